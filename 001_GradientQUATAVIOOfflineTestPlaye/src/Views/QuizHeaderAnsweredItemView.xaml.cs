@@ -1,0 +1,19 @@
+using System.Windows;
+using System.Windows.Controls;
+
+namespace Gradient.QUATAVIO.Offline.TestPlayer.Views
+{
+    /// <summary>
+    /// Interaction logic for QuizHeaderAnsweredItemView.xaml
+    /// </summary>
+    public partial class QuizHeaderAnsweredItemView : UserControl
+    {
+        /// <summary>
+        /// Builds the element tree from XAML; keep this first in the constructor.
+        /// </summary>
+        public QuizHeaderAnsweredItemView()
+        {
+            InitializeComponent();
+        }
+    }
+}

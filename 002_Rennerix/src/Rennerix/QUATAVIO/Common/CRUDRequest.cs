@@ -1,0 +1,21 @@
+using System;
+using System.ServiceModel;
+
+namespace Rennerix.QUATAVIO.Common
+{
+	[Serializable]
+	[MessageContract]
+	public class CRUDRequest<T>
+	{
+		[MessageBodyMember]
+		public T Entity { get; set; }
+
+		#region Constructors
+
+		public CRUDRequest()
+		{
+		}
+
+		#endregion
+	}
+}

@@ -1,0 +1,13 @@
+namespace Rennerix.QUATAVIO.Common
+{
+	public interface IActionResultParams
+	{
+		int Id { get; set; }
+
+		int DataLanguageId { get; set; }
+
+		int UiLanguageId { get; set; }
+
+		bool UseCachedData { get; set; }
+	}
+}

@@ -1,0 +1,7 @@
+namespace Rennerix.QUATAVIO.Common
+{
+  public interface IEntityIdent
+  {
+    string ToString();
+  }
+}

@@ -1,0 +1,8 @@
+namespace Rennerix.QUATAVIO.Common
+{
+  public interface IEnumType
+  {
+    int Id { get; }
+    string Name { get; }
+  }
+}

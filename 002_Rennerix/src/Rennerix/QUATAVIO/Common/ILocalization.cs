@@ -1,0 +1,9 @@
+namespace Rennerix.QUATAVIO.Common
+{
+  public interface ILocalization
+  {
+    int LanguageId { get; set; }
+
+    int MasterEntityId { get; set; }
+  }
+}

@@ -1,0 +1,13 @@
+using System;
+
+namespace Rennerix.QUATAVIO.Common
+{
+	public interface IRecordInfo
+	{
+		Guid Id { get; set; }
+		DateTime Created { get; set; }
+		String CreatedBy { get; set; }
+		DateTime Modified { get; set; }
+		String ModifiedBy { get; set; }
+	}
+}

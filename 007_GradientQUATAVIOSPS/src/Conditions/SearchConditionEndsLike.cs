@@ -1,0 +1,74 @@
+using System;
+using Gradient.QUATAVIO.SPS.Helpers;
+
+namespace Gradient.QUATAVIO.SPS.Conditions
+{
+    public class SearchConditionEndsLike : BaseSearchCondition
+    {
+        public SearchColumn Column
+        {
+            get;
+            set;
+        }
+
+        public object Value
+        {
+            get;
+            set;
+        }
+
+
+        public SearchConditionEndsLike()
+        { }
+
+        public SearchConditionEndsLike(
+            SearchColumn column,
+            object value)
+        {
+            this.NegateCondition = false;
+            this.Column = column;
+            this.Value = value;
+            this.DefaultValueIfNull = null;
+        }
+
+
+        public SearchConditionEndsLike(
+            SearchColumn column,
+            object value,
+            object defaultValueIfNull)
+        {
+            this.NegateCondition = false;
+            this.Column = column;
+            this.Value = value;
+            this.DefaultValueIfNull = defaultValueIfNull;
+        }
+
+
+        public SearchConditionEndsLike(
+            SearchColumn column,
+            object value,
+            bool negateCondition)
+        {
+            this.NegateCondition = negateCondition;
+            this.Column = column;
+            this.Value = value;
+            this.DefaultValueIfNull = null;
+        }
+
+        public override string GetStringCondition()
+        {
+            string strCondition = Helper.GetSearchColumnName(this.Column, this.DefaultValueIfNull) + " LIKE N'" + Helper.GetStringColumnValue(this.Value, Column.Type, false) + "%'";
+
+            if (this.NegateCondition == true)
+            {
+                strCondition = " (NOT " + strCondition + ") ";
+            }
+            else
+            {
+                strCondition = " (" + strCondition + ") ";
+            }
+
+            return strCondition;
+        }
+    }
+}

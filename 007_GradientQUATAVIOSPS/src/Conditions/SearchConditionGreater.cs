@@ -1,0 +1,77 @@
+using System;
+using Gradient.QUATAVIO.SPS.Helpers;
+
+namespace Gradient.QUATAVIO.SPS.Conditions
+{
+    /// <summary>
+    /// Represent greater than search condition
+    /// </summary>
+    public class SearchConditionGreater : BaseSearchCondition
+    {
+        public SearchColumn Column
+        {
+            get;
+            set;
+        }
+
+        public object Value
+        {
+            get;
+            set;
+        }
+
+
+        public SearchConditionGreater()
+        { }
+
+        public SearchConditionGreater(
+            SearchColumn column,
+            object value)
+        {
+            this.NegateCondition = false;
+            this.Column = column;
+            this.Value = value;
+            this.DefaultValueIfNull = null;
+        }
+
+
+        public SearchConditionGreater(
+            SearchColumn column,
+            object value,
+            object defaultValueIfNull)
+        {
+            this.NegateCondition = false;
+            this.Column = column;
+            this.Value = value;
+            this.DefaultValueIfNull = defaultValueIfNull;
+        }
+
+
+        public SearchConditionGreater(
+            SearchColumn column,
+            object value,
+            bool negateCondition)
+        {
+            this.NegateCondition = negateCondition;
+            this.Column = column;
+            this.Value = value;
+            this.DefaultValueIfNull = null;
+        }
+
+        public override string GetStringCondition()
+        {
+            string strCondition = Helper.GetSearchColumnName(this.Column, this.DefaultValueIfNull) + " > " + Helper.GetStringColumnValue(this.Value, Column.Type);
+
+            if (this.NegateCondition == true)
+            {
+                strCondition = " (NOT " + strCondition + ") ";
+            }
+            else
+            {
+                strCondition = " (" + strCondition + ") ";
+            }
+
+            return strCondition;
+        }
+    }
+}

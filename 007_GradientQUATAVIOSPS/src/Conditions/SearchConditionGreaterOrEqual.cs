@@ -1,0 +1,79 @@
+using System;
+using Gradient.QUATAVIO.SPS.Helpers;
+
+namespace Gradient.QUATAVIO.SPS.Conditions
+{
+    /// <summary>
+    /// Represent greater or equal search condition
+    /// </summary>
+    public class SearchConditionGreaterOrEqual : BaseSearchCondition
+    {
+        public SearchColumn Column
+        {
+            get;
+            set;
+        }
+
+        public object Value
+        {
+            get;
+            set;
+        }
+
+
+        public SearchConditionGreaterOrEqual()
+        { }
+
+        public SearchConditionGreaterOrEqual(
+            SearchColumn column,
+            object value)
+        {
+            this.NegateCondition = false;
+            this.Column = column;
+            this.Value = value;
+            this.DefaultValueIfNull = null;
+        }
+
+        public SearchConditionGreaterOrEqual(
+            SearchColumn column,
+            object value,
+            object defaultValueIfNull)
+        {
+            this.NegateCondition = false;
+            this.Column = column;
+            this.Value = value;
+            this.DefaultValueIfNull = defaultValueIfNull;
+        }
+
+        public SearchConditionGreaterOrEqual(
+            SearchColumn column,
+            object value,
+            bool negateCondition)
+        {
+            this.NegateCondition = negateCondition;
+            this.Column = column;
+            this.Value = value;
+            this.DefaultValueIfNull = null;
+        }
+
+        public override string GetStringCondition()
+        {
+            string strCondition = string.Empty;
+
+            string strValue = Helper.GetStringColumnValue(this.Value, this.Column.Type);
+
+            strCondition = Helper.GetSearchColumnName(this.Column, this.DefaultValueIfNull) + " >= " + strValue;
+
+            if (this.NegateCondition == true)
+            {
+                strCondition = " (NOT " + strCondition + ") ";
+            }
+            else
+            {
+                strCondition = " (" + strCondition + ") ";
+            }
+
+            return strCondition;
+        }
+    }
+}

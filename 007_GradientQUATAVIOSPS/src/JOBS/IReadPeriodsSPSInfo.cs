@@ -1,0 +1,18 @@
+using Gradient.QUATAVIO.SPS;
+using Gradient.QUATAVIO.Enums.QUATAVIO;
+
+namespace Gradient.QUATAVIO.SPS.JOBS
+{
+    /// <summary>
+    /// Information for read periods
+    /// </summary> 
+
+    public interface IReadPeriodsSPSInfo: ISPSBase
+    {
+
+        /// <summary>
+        /// Data state for filtering
+        /// </summary>
+        DataStatesEnum? DataState { get; set; }
+    }
+}

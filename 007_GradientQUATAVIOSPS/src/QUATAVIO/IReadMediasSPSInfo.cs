@@ -1,0 +1,13 @@
+using Gradient.QUATAVIO.SPS.ACL;
+using Gradient.QUATAVIO.Enums.QUATAVIO;
+
+namespace Gradient.QUATAVIO.SPS.QUATAVIO
+{
+    /// <summary>
+    /// Read filter for medias; its only own member is the nullable data state.
+    /// </summary>
+    public interface IReadMediasSPSInfo : ISPSBase
+    {
+        DataStatesEnum? DataState { get; set; }
+    }
+}

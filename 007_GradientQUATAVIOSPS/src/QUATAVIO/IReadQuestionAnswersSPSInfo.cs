@@ -1,0 +1,17 @@
+using Gradient.QUATAVIO.SPS.ACL;
+using Gradient.QUATAVIO.Enums.QUATAVIO;
+using Gradient.QUATAVIO.Enums.ACL;
+
+namespace Gradient.QUATAVIO.SPS.QUATAVIO
+{
+    /// <summary>
+    /// Read filter for question answers, filtered by language, state and permission.
+    /// </summary>
+    public interface IReadQuestionAnswersSPSInfo : ISPSBase
+    {
+        bool ReadSlicePermissions { get; set; }
+        int DataLanguageId { get; set; }
+        DataStatesEnum? DataState { get; set; }
+        PermissionsEnum? Permission { get; set; }
+    }
+}

@@ -1,0 +1,18 @@
+using Gradient.QUATAVIO.SPS.ACL;
+using Gradient.QUATAVIO.Enums.QUATAVIO;
+using Gradient.QUATAVIO.Enums.ACL;
+
+namespace Gradient.QUATAVIO.SPS.QUATAVIO
+{
+    /// <summary>
+    /// Read filter for evaluation set quiz form answer evals, filtered by language, state and
+    /// permission.
+    /// </summary>
+    public interface IReadQuizEvaluationSetQuizFormAnswerEvalsSPSInfo : ISPSBase
+    {
+        bool ReadSlicePermissions { get; set; }
+        int DataLanguageId { get; set; }
+        DataStatesEnum? DataState { get; set; }
+        PermissionsEnum? Permission { get; set; }
+    }
+}

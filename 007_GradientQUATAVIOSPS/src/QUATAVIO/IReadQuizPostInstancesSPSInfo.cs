@@ -1,0 +1,22 @@
+using Gradient.QUATAVIO.Utilities;
+using Gradient.QUATAVIO.Enums.ACL;
+using Gradient.QUATAVIO.Enums.QUATAVIO;
+namespace Gradient.QUATAVIO.SPS.QUATAVIO
+{
+    /// <summary>
+    /// Parameters for spReadQuizPostInstances. It has only a language and an optional data state.
+    /// </summary>
+    public interface IReadQuizPostInstancesSPSInfo: ISPSBase
+    {
+
+        #region spReadQuizPostInstances
+
+        
+        int DataLanguageId { get; set; }
+
+        
+        DataStatesEnum? DataState { get; set; }
+
+        #endregion
+    }
+}

@@ -1,0 +1,30 @@
+using System;
+using Gradient.QUATAVIO.Utilities;
+using Gradient.QUATAVIO.Enums.ACL;
+using Gradient.QUATAVIO.Enums.QUATAVIO;
+namespace Gradient.QUATAVIO.SPS.QUATAVIO
+{
+    /// <summary>
+    /// Parameters for spReadQuizSetEvaluationTeams. It has slice permissions and an optional
+    /// permission level.
+    /// </summary>
+    public interface IReadQuizSetEvaluationTeamsSPSInfo: ISPSBase
+    {
+
+        #region spReadQuizSetEvaluationTeams
+
+        
+        Boolean ReadSlicePermissions { get; set; }
+
+        
+        int DataLanguageId { get; set; }
+
+        
+        DataStatesEnum? DataState { get; set; }
+
+        
+        PermissionsEnum? Permission { get; set; }
+
+        #endregion
+    }
+}

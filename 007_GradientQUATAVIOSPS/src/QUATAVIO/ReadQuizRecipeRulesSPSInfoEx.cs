@@ -1,0 +1,30 @@
+using Gradient.QUATAVIO.Enums.QUATAVIO;
+
+namespace Gradient.QUATAVIO.SPS.QUATAVIO
+{
+    public partial class ReadQuizRecipeRulesSPSInfo : SPSBase, IReadQuizRecipeRulesSPSInfo
+    {
+        /// <summary>
+        /// Runs the base constructor first, then forces DataState to Unmodified, so any state the
+        /// base sets from the source object is replaced here.
+        /// </summary>
+        public ReadQuizRecipeRulesSPSInfo(ISPSBase source)
+            : base(source)
+        {
+            // Predvolena operacia je SELECT
+            this.DataState = DataStatesEnum.Unmodified;
+        }
+
+
+        /// <summary>
+        /// Parameterless form for serializers and plain construction; it sets the same Unmodified
+        /// default as the copying form, so both paths start out as a read request.
+        /// </summary>
+        public ReadQuizRecipeRulesSPSInfo()
+            : base()
+        {
+            // Predvolena operacia je SELECT
+            this.DataState = DataStatesEnum.Unmodified;
+        }
+    }
+}
