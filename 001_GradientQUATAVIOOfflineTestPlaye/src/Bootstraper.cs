@@ -10,7 +10,7 @@ using Gradient.QUATAVIO.Offline.TestPlayer.Code;
 using Gradient.QUATAVIO.Offline.TestPlayer.Code.Quiz;
 using System.ComponentModel;
 using System.ComponentModel.Design;
-using Gradient.QUATAVIO.Offline.TestPlayer.Resources.Strings;
+using static Gradient.QUATAVIO.Offline.TestPlayer.Resources.Strings;
 using System.IO;
 using Path = System.IO.Path;
 using Gradient.QUATAVIO.Tex;
@@ -85,9 +85,9 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer
             uiService.ShellViewModel = (ShellViewModel)this.shellView.DataContext;
 
             // show shell
-            Application.Current.MainWindow = this.shellView;
+            System.Windows.Application.Current.MainWindow = this.shellView;
             // The window is shown before the checks, so their error dialogs have a visible owner.
-            Application.Current.MainWindow.Show();
+            System.Windows.Application.Current.MainWindow.Show();
 
             bool canPlayMp4;
             // Any exception from the codec probe counts as "cannot play MP4"; it only leads to an

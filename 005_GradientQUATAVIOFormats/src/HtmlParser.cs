@@ -1,4 +1,7 @@
+using System.Linq;
 using System.Windows;
+using System.Xml;
+using HtmlAgilityPack;
 
 namespace Gradient.QUATAVIO.Formats
 {
@@ -32,6 +35,78 @@ namespace Gradient.QUATAVIO.Formats
         public const string QuatavioAttributeStorageId = "storageid";
         public const string QuatavioAttributeImageId = "imageid";
         public const string QuatavioAttributeMediaType = "mediatype";
+    }
+
+    /// <summary>
+    /// Parses html (or the stored xml markup) into an XmlElement named html in the XHTML namespace;
+    /// the parsing itself is done by HtmlAgilityPack, whose tree is copied node by node.
+    /// </summary>
+    internal static class HtmlParser
+    {
+        internal const string XhtmlNamespace = "http://www.w3.org/1999/xhtml";
+
+        internal static XmlElement ParseHtml(string htmlString)
+        {
+            HtmlDocument htmlDocument = new HtmlDocument();
+            htmlDocument.LoadHtml(htmlString ?? "");
+
+            XmlDocument xmlDocument = new XmlDocument();
+            XmlElement htmlRootElement = xmlDocument.CreateElement("html", XhtmlNamespace);
+            xmlDocument.AppendChild(htmlRootElement);
+            AddChildren(htmlRootElement, htmlDocument.DocumentNode);
+            return htmlRootElement;
+        }
+
+        private static void AddChildren(XmlElement xmlParent, HtmlNode htmlParent)
+        {
+            XmlDocument xmlDocument = xmlParent.OwnerDocument;
+            foreach (HtmlNode htmlNode in htmlParent.ChildNodes)
+            {
+                switch (htmlNode.NodeType)
+                {
+                    case HtmlNodeType.Text:
+                        xmlParent.AppendChild(xmlDocument.CreateTextNode(HtmlEntity.DeEntitize(((HtmlTextNode)htmlNode).Text)));
+                        break;
+
+                    case HtmlNodeType.Comment:
+                        // A doctype comes as a comment too; only real <!-- --> comments are kept.
+                        string comment = ((HtmlCommentNode)htmlNode).Comment;
+                        if (comment.StartsWith("<!--") && comment.EndsWith("-->") && comment.Length >= 7)
+                        {
+                            xmlParent.AppendChild(xmlDocument.CreateComment(comment.Substring(4, comment.Length - 7)));
+                        }
+                        break;
+
+                    case HtmlNodeType.Element:
+                        // An html element of the input is merged into the root, so there is one html.
+                        if (htmlNode.Name == "html")
+                        {
+                            AddChildren(xmlParent, htmlNode);
+                            break;
+                        }
+
+                        // An xmlns attribute puts the element (and its children) in that namespace.
+                        string namespaceUri = HtmlEntity.DeEntitize(htmlNode.GetAttributeValue("xmlns", null)) ?? xmlParent.NamespaceURI;
+                        XmlElement xmlElement = xmlDocument.CreateElement(ToXmlName(htmlNode.Name), namespaceUri);
+                        foreach (HtmlAttribute htmlAttribute in htmlNode.Attributes)
+                        {
+                            string attributeName = htmlAttribute.Name == "xmlns" || htmlAttribute.Name == "xml:lang" ? htmlAttribute.Name : ToXmlName(htmlAttribute.Name);
+                            xmlElement.SetAttribute(attributeName, HtmlEntity.DeEntitize(htmlAttribute.Value ?? ""));
+                        }
+                        xmlParent.AppendChild(xmlElement);
+                        AddChildren(xmlElement, htmlNode);
+                        break;
+                }
+            }
+        }
+
+        /// <summary>
+        /// A name that is no xml name (such as o:p) is encoded; an encoded name stays as it is.
+        /// </summary>
+        private static string ToXmlName(string name)
+        {
+            return XmlConvert.IsStartNCNameChar(name[0]) && name.All(XmlConvert.IsNCNameChar) ? name : XmlConvert.EncodeLocalName(name);
+        }
     }
 
     /// <summary>

@@ -1,12 +1,12 @@
-using System.Windows.Documents;
 using Gradient.QUATAVIO.Enums;
 using Gradient.QUATAVIO.Enums.QUATAVIO;
 
 namespace Gradient.QUATAVIO.Formats
 {
     /// <summary>
-    /// Conversions between stored markup XML, browser HTML and WPF FlowDocument, plus extraction of
-    /// the media each one refers to.
+    /// Conversions between stored markup XML and browser HTML, plus extraction of the media each one
+    /// refers to. The WPF FlowDocument conversions stand on MarkupConverter only, so that this
+    /// interface loads where WPF is missing.
     /// </summary>
     public interface IMarkupConverter
     {
@@ -23,26 +23,7 @@ namespace Gradient.QUATAVIO.Formats
         #region Html->MarkupXml
 
         string ConvertHtmlToXml(string htmlString);
-        /// <summary>
-        /// The media collection supplies the content for the media elements referenced in the
-        /// markup.
-        /// </summary>
-        FlowDocument ConvertXmlToFlowDocument(string xmlString, MarkupMediaCollection mediaList);
 
         #endregion
-
-        #region Xml->FlowDocument
-
-        MarkupMediaCollection GetImageListFromFlowDocument(FlowDocument inputFlowDoc);
-        /// <summary>
-        /// The image list goes with the document so that media content is stored together with the
-        /// markup.
-        /// </summary>
-        string ConvertFlowDocumentToXml(FlowDocument inputFlowDoc, MarkupMediaCollection imageList);
-
-        #endregion
-
-        string ConvertFlowDocumentToHtml(FlowDocument flowDocument);
-        FlowDocument ConvertHtmlToFlowDocument(string htmlString);
     }
 }

@@ -1,9 +1,7 @@
 using Gradient.QUATAVIO.Common;
 using System.Windows.Documents;
 using Gradient.QUATAVIO.Enums;
-using static Gradient.QUATAVIO.Enums.ExceptionsEnums;
 using Gradient.QUATAVIO.Utilities.Common;
-using Gradient.QUATAVIO.Exceptions.Markup;
 using System.Text.RegularExpressions;
 
 namespace Gradient.QUATAVIO.Formats
@@ -104,8 +102,7 @@ namespace Gradient.QUATAVIO.Formats
         public string ConvertFlowDocumentToHtml(FlowDocument flowDocument)
         {
             string xml = this.FlowDocumentToXmlConverter.ConvertFlowDocumentToXml(flowDocument, false);
-            // A null url provider is passed, so HTML built this way is made without web file URLs.
-            return XmlToHtmlConverter.ConvertXmlToHtml(xml, null);
+            return XmlToHtmlConverter.ConvertXmlToHtml(xml, webFileUrlProvider);
         }
 
         /// <summary>

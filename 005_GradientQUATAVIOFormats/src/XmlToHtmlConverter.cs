@@ -5,7 +5,6 @@ using System.Xml;
 using Gradient.QUATAVIO.Common;
 using Gradient.QUATAVIO.Enums;
 using Gradient.QUATAVIO.Enums.QUATAVIO;
-using Gradient.QUATAVIO.Tex;
 using Gradient.QUATAVIO.Utilities;
 using Gradient.QUATAVIO.Utilities.Common;
 
@@ -177,11 +176,10 @@ namespace Gradient.QUATAVIO.Formats
                                                 mediaType = mediaType_uint;
                                             }
                                         }
-                                        else
+                                        else if (rd.Name.ToLower() != HtmlMarkupConsts.HtmlAttributeSrc)
                                         {
-                                            // Other attributes, including any original src, are
-                                            // copied here, so the computed src below can produce a
-                                            // second src.
+                                            // Other attributes are copied here; an original src is
+                                            // dropped, the computed src below replaces it.
                                             wr.WriteStartAttribute(rd.Name.ToLower());
                                             wr.WriteString(rd.Value);
                                             wr.WriteEndAttribute();

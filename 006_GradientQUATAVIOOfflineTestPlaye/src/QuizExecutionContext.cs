@@ -13,6 +13,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Core
     using global::Gradient.QUATAVIO.Enums;
     using global::Gradient.QUATAVIO.Enums.QUATAVIO;
     using global::Gradient.QUATAVIO.Enums.QUATAVIO.OfflineApp;
+    using global::Gradient.QUATAVIO.Utilities;
     using global::Gradient.QUATAVIO.Utilities.Common;
     using global::Gradient.QUATAVIO.Utilities.Json;
     using global::Gradient.QUATAVIO.WCF.Offline;
@@ -20,7 +21,6 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Core
     using global::Gradient.QUATAVIO.WCF.Offline.Entities;
     using global::Gradient.QUATAVIO.WCF.Offline.Packages;
     using global::Gradient.QUATAVIO.WCF.Offline.Units;
-    using global::Gradient.QUATAVIO.WCF.Server;
     using global::Newtonsoft.Json;
     using global::Newtonsoft.Json.Linq;
     using QuizFormGeneratorStatusEnum = global::Gradient.QUATAVIO.Enums.QuizFormGeneratorStatusEnum;
@@ -181,6 +181,36 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Core
             this.ResultPackage.QuizFormRecipies.AddRange(quizFormsQuizRecipes);
             this.ResultPackage.QuizFormQuestions.AddRange(generatedQuizFormQuestions);
             this.ResultPackage.QuizFormAnswers.AddRange(generatedQuizFormAnswers);
+            this.ResultPackage.QuizFormAnswerGroups.AddRange(this.CreateQuizFormAnswerGroups(generatedQuizFormQuestions));
+            this.BookmarkedQuestionIds = new List<Int32>();
+        }
+
+        private IEnumerable<QuizFormAnswerGroupOffline> CreateQuizFormAnswerGroups(List<QuizFormQuestionOffline> quizFormQuestions)
+        {
+            var bundles = new[] { this.QuizInstancePackage.RootQuizInstanceBundle }.Concat(this.QuizInstancePackage.PostQuizInstanceBundles ?? new List<QuizInstanceBundleOffline>());
+            var questions = bundles.Where(x => x.Questions != null).SelectMany(x => x.Questions).Where(x => x.Question != null && x.QuestionAnswerGroups != null).ToList();
+
+            foreach (var quizFormQuestion in quizFormQuestions)
+            {
+                var question = questions.FirstOrDefault(x => x.Question.Id == quizFormQuestion.QuestionId);
+                if (question == null)
+                {
+                    continue;
+                }
+
+                var orderIndex = 0;
+                foreach (var group in question.QuestionAnswerGroups.OrderBy(x => x.GroupIndex))
+                {
+                    yield return new QuizFormAnswerGroupOffline
+                    {
+                        Id = OfflineIdent.NewOffline(),
+                        QuizFormId = quizFormQuestion.QuizFormId,
+                        QuestionId = quizFormQuestion.QuestionId,
+                        QuestionAnswerGroupId = group.Id,
+                        QuizFormAnswerGroupOrderIndex = orderIndex++
+                    };
+                }
+            }
         }
 
         private void ResetTimer()
@@ -220,7 +250,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Core
 
         private void OnExecutionTimerExpired(DateTime expirationDate)
         {
-            var clientEvent = this.NewClientEvent(QuizExecutionClientEventTypeEnums.QuizFormExecutionTimeExpired);
+            var clientEvent = this.NewClientEvent(QuizExecutionClientEventTypeEnums.ExecutionTimerExpired);
             this.Invoke(clientEvent, () =>
             {
                 this.InvokeActionWithLockedSaveState(() =>
@@ -248,13 +278,13 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Core
             switch (executionState)
             {
                 case QuizFormExecutionState.WaitingToStart:
-                    return QuizFormStatesEnum.QuizFormCreated;
+                    return QuizFormStatesEnum.Created;
 
                 case QuizFormExecutionState.Running:
-                    return QuizFormStatesEnum.QuizFormStarted;
+                    return QuizFormStatesEnum.InProgress;
 
                 case QuizFormExecutionState.Ended:
-                    return QuizFormStatesEnum.QuizFormEnded;
+                    return QuizFormStatesEnum.Finished;
 
                 default:
                     throw new ArgumentOutOfRangeException("executionState");
@@ -435,6 +465,21 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Core
                         .ToList());
             }
         }
+        public List<QuizFormAnswerGroupOffline> QuizFormAnswerGroups
+        {
+            get
+            {
+                return this.ResultPackage.QuizFormAnswerGroups
+                    .Where(x => x.QuizFormId.OfflineId == this.QuizFormId.OfflineId)
+                    .ToList();
+            }
+        }
+
+        /// <summary>
+        /// Ids of the questions the candidate marked for later; saved with the state.
+        /// </summary>
+        public List<Int32> BookmarkedQuestionIds { get; private set; }
+
         public List<QuizFormAnswerOffline> QuizFormAnswers
         {
             get
@@ -549,7 +594,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Core
                         this.QuizForm.QuizFormStarted = startTime.Value;
                         this.QuizForm.IsFinished = false;
 
-                        this.AuditSupervisorAccess(QuizFormStatesEnum.QuizFormCreated);
+                        this.AuditSupervisorAccess(QuizFormStatesEnum.Created);
                     }
 
                     this.UpdateQuizFormExecutionState(QuizFormExecutionState.Running);
@@ -562,7 +607,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Core
 
                     this.UpdateQuizFormExecutionState(QuizFormExecutionState.Ended);
 
-                    this.AuditSupervisorAccess(QuizFormStatesEnum.QuizFormEnded);
+                    this.AuditSupervisorAccess(QuizFormStatesEnum.Finished);
 
                     this.OnQuizFormEnded();
                 }
@@ -600,9 +645,9 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Core
 
         private void InternalSaveResultToFile()
         {
-            this.packageManager.WriteToEventLog(EventLogEntryType.Information, "Saving quiz results to files: '{0}' and backup '{1}' started.".FormatWith(this.lastPackageResultsFileName, this.lastPackageResultsBackupFileName));
+            QuizOfflinePackageManager.WriteToEventLog(EventLogEntryType.Information, "Saving quiz results to files: '{0}' and backup '{1}' started.".FormatWith(this.lastPackageResultsFileName, this.lastPackageResultsBackupFileName));
             this.packageManager.SaveResultToFile(this.lastPackageResultsFileName, this.lastPackageResultsBackupFileName, this.ResultPackage);
-            this.packageManager.WriteToEventLog(EventLogEntryType.Information, "Saving quiz results to files: '{0}' and backup '{1}' ended.".FormatWith(this.lastPackageResultsFileName, this.lastPackageResultsBackupFileName));
+            QuizOfflinePackageManager.WriteToEventLog(EventLogEntryType.Information, "Saving quiz results to files: '{0}' and backup '{1}' ended.".FormatWith(this.lastPackageResultsFileName, this.lastPackageResultsBackupFileName));
         }
 
         private Boolean HasExtraAttempt(Int32 rootQuizInstanceId)
@@ -638,7 +683,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Core
 
                 extraAttempt.Used = true;
 
-                var useExtraAttemptEvent = this.NewClientEvent(QuizExecutionClientEventTypeEnums.RetryAttemptExtraUsedBySupervisor);
+                var useExtraAttemptEvent = this.NewClientEvent(QuizExecutionClientEventTypeEnums.UsedExtraRetryAttempt);
                 this.AddClientEvent(this.GetActualUtcTime(), useExtraAttemptEvent);
 
                 this.extraRetryAttemptForRootQuizInstance = null;
@@ -872,6 +917,19 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Core
             return brandNewAnswer;
         }
 
+        public void BookmarkQuestion(Int32 questionId)
+        {
+            if (!this.BookmarkedQuestionIds.Contains(questionId))
+            {
+                this.BookmarkedQuestionIds.Add(questionId);
+            }
+        }
+
+        public void UnbookmarkQuestion(Int32 questionId)
+        {
+            this.BookmarkedQuestionIds.Remove(questionId);
+        }
+
         public void RemoveQuizFormAnswer(QuizFormAnswerOffline quizFormAnswer)
         {
             ArgumentValidator.EnsureArgumentNotNull(quizFormAnswer, "quizFormAnswer");
@@ -990,7 +1048,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Core
                 if (this.LoadLastActiveState(actualTime, !this.restoreSavedStateEnabled))
                 {
                     this.QuizFormStateRestored = true;
-                    initializeResult.GeneratorStatus = QuizFormGeneratorStatusEnum.OK;
+                    initializeResult.GeneratorStatus = QuizFormGeneratorStatusEnum.Success;
                     initializeResult.Result = InitializeQuizFormResult.Success;
 
                     QuizFormOffline nextQuizForm;
@@ -1137,7 +1195,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Core
 
                     initializeResult.GeneratorStatus = generateResult.QuizFormGeneratorStatus.GetValueOrDefault(QuizFormGeneratorStatusEnum.Error);
 
-                    if (initializeResult.GeneratorStatus == QuizFormGeneratorStatusEnum.OK)
+                    if (initializeResult.GeneratorStatus == QuizFormGeneratorStatusEnum.Success)
                     {
                         this.CheckQuizFormWasSet();
 
@@ -1158,7 +1216,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Core
                     restoredQuizFormEnded = true;
                 }
 
-                if (initializeResult.GeneratorStatus == QuizFormGeneratorStatusEnum.OK && !restoredQuizFormEnded && !timeExpired)
+                if (initializeResult.GeneratorStatus == QuizFormGeneratorStatusEnum.Success && !restoredQuizFormEnded && !timeExpired)
                 {
                     // Force set last saved time
                     this.SaveCurrentState();
@@ -1529,6 +1587,36 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Core
             return tui;
         }
 
+        /// <summary>
+        /// Result packages of the saved states that belong to the given quiz bundle, each with the
+        /// result file name it is written under.
+        /// </summary>
+        internal static List<Tuple<String, QuizResultPackage>> GetSavedResultPackages(QuizOfflinePackageManager manager, Int32 quizBundleId, String quizSetCode)
+        {
+            var result = new List<Tuple<String, QuizResultPackage>>();
+            var info = GetUserTestingInfo(manager);
+
+            if (info != null && info.Executions != null)
+            {
+                foreach (var execution in info.Executions)
+                {
+                    foreach (var quizInstanceExecutionId in execution.Value ?? new List<Int32>())
+                    {
+                        String pStateJSON = manager.LoadAndUnprotectData(ProgressStateDirectory, ProgressStateFileName.FormatWith(execution.Key, quizInstanceExecutionId));
+                        TestingState pState = pStateJSON.IsNullOrEmpty() ? null : JsonConvert.DeserializeObject<TestingState>(pStateJSON);
+
+                        if (pState != null && pState.ResultPackage != null && pState.ResultPackage.QuizBundleId == quizBundleId)
+                        {
+                            var fileName = ResultTemplateFileName.FormatWith(quizSetCode, quizInstanceExecutionId, info.GetUserLogin(execution.Key)) + ResultPackageFileExtension;
+                            result.Add(Tuple.Create(fileName, pState.ResultPackage));
+                        }
+                    }
+                }
+            }
+
+            return result;
+        }
+
         internal static void RemoveUsersStates(QuizOfflinePackageManager manager)
         {
             ArgumentValidator.EnsureArgumentNotNull(manager, "manager");
@@ -1635,6 +1723,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Core
             ps.UserId = this.UserId;
             ps.QuizInstanceExecutionId = this.QuizInstanceExecutionId;
             ps.ExtraRetryAttempt = this.extraRetryAttemptForRootQuizInstance;
+            ps.BookmarkedQuestionIds = this.BookmarkedQuestionIds;
 
             this.CheckQuizFormWasSet();
             var isi = ps.AddOrGetIteration(this.TryAttemptForRootQuizInstance, this.RootQuizFormId.OfflineId, this.QuizFormId.OfflineId);
@@ -1751,7 +1840,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Core
 
             if (result)
             {
-                var clientEvent = this.NewClientEvent(QuizExecutionClientEventTypeEnums.PostQuizFormStarted);
+                var clientEvent = this.NewClientEvent(QuizExecutionClientEventTypeEnums.ChangeNextQuiz);
 
                 this.Invoke(clientEvent, () =>
                 {
@@ -1795,7 +1884,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Core
 
         private void SetClientEventSupervisor(QuizExecutionClientEventOffline clientEvent, Int32 supervisorUserId)
         {
-            clientEvent.AddEventData(QuizExecutionClientEventDataKeyProvider.SupervisorUserId, supervisorUserId.ToString(CultureInfo.InvariantCulture));
+            clientEvent.AddEventData(QuizExecutionClientEventKeys.SupervisorUserId, supervisorUserId.ToString(CultureInfo.InvariantCulture));
         }
 
         public EnableExtraRetryAttemptResult EnableExtraRetryAttempt(String supervisorLogin, String offlineAccessKey)
@@ -1829,9 +1918,9 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Core
                         result = EnableExtraRetryAttemptResult.InvalidCredentials;
                     }
 
-                    SupervisorActionTypesEnum actionType = SupervisorActionTypesEnum.QuizFormEnableOverTesting;
+                    SupervisorActionTypesEnum actionType = SupervisorActionTypesEnum.AddOfQuizTry;
                     clientEvent.AddEventData(
-                        QuizExecutionClientEventDataKeyProvider.SupervisorActionTypeId,
+                        QuizExecutionClientEventKeys.SupervisorActionType,
                         Convert.ToInt32(actionType));
 
                     if (result == EnableExtraRetryAttemptResult.Success)
@@ -1899,8 +1988,8 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Core
                         this.executionTimer.Stop();
                     }
 
-                    SupervisorActionTypesEnum actionType = SupervisorActionTypesEnum.QuizFormBlock;
-                    clientEvent.AddEventData(QuizExecutionClientEventDataKeyProvider.SupervisorActionTypeId, Convert.ToInt32(actionType));
+                    SupervisorActionTypesEnum actionType = SupervisorActionTypesEnum.BlockQuiz;
+                    clientEvent.AddEventData(QuizExecutionClientEventKeys.SupervisorActionType, Convert.ToInt32(actionType));
 
                     this.AddClientEvent(this.GetActualUtcTime(), clientEvent);
 
@@ -1932,16 +2021,15 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Core
                     {
                         result = UnblockQuizResult.Success;
                         this.SetClientEventSupervisor(clientEvent, supervisorUserId);
+                        this.IsQuizBlocked = false;
                     }
                     else
                     {
                         result = UnblockQuizResult.InvalidCredentials;
                     }
 
-                    this.IsQuizBlocked = false;
-
                     SupervisorActionTypesEnum actionType = SupervisorActionTypesEnum.QuizFormUnblock;
-                    clientEvent.AddEventData(QuizExecutionClientEventDataKeyProvider.SupervisorActionTypeId, Convert.ToInt32(actionType));
+                    clientEvent.AddEventData(QuizExecutionClientEventKeys.SupervisorActionType, Convert.ToInt32(actionType));
 
                     this.AddClientEvent(this.GetActualUtcTime(), clientEvent);
 
@@ -1990,7 +2078,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Core
                 return false;
             }
 
-            var clientEvent = this.NewClientEvent(QuizExecutionClientEventTypeEnums.QuizFormResultConfirmedByCandidate);
+            var clientEvent = this.NewClientEvent(QuizExecutionClientEventTypeEnums.ConfirmQuizResult);
             var actualTime = this.GetActualUtcTime();
 
             this.Invoke(clientEvent, () =>
@@ -2066,17 +2154,17 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Core
                         }
                     }
 
-                    clientEvent.AddEventData(QuizExecutionClientEventDataKeyProvider.OvertimeTime, overtime);
-                    clientEvent.AddEventData(QuizExecutionClientEventDataKeyProvider.ActionNote, overtimeReason);
+                    clientEvent.AddEventData(QuizExecutionClientEventKeys.OvertimeTime, overtime);
+                    clientEvent.AddEventData(QuizExecutionClientEventKeys.ActionNote, overtimeReason);
 
                     if (overtime != TimeSpan.Zero)
                     {
                         var overtimeEventType = overtime < TimeSpan.Zero
-                            ? SupervisorActionTypesEnum.QuizFormOverTimeDecreased
-                            : SupervisorActionTypesEnum.QuizFormOverTimeIncreased;
+                            ? SupervisorActionTypesEnum.TimeDecrease
+                            : SupervisorActionTypesEnum.TimeIncrease;
 
                         clientEvent.AddEventData(
-                            QuizExecutionClientEventDataKeyProvider.SupervisorActionTypeId,
+                            QuizExecutionClientEventKeys.SupervisorActionType,
                             Convert.ToInt32(overtimeEventType));
                     }
 
@@ -2185,6 +2273,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Core
                     this.TryAttemptForRootQuizInstance = lastState.QuizInstanceRetryAttempt;
                     this.lastSavedStateTime = lastState.GetSaveTime();
                     this.IsQuizBlocked = lastState.IsQuizBlocked;
+                    this.BookmarkedQuestionIds = savedState.BookmarkedQuestionIds ?? new List<Int32>();
 
                     TimeSpan actualRemainingTime;
                     var calcTimeResult = this.CalculateActualRemainingTime(actualTime, this.lastSavedStateTime.Value, out actualRemainingTime);
@@ -2417,6 +2506,8 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Core
             public List<TestingIterationState> Iterations { get; set; }
 
             public Tuple<Int32, Boolean, Guid> ExtraRetryAttempt { get; set; }
+
+            public List<Int32> BookmarkedQuestionIds { get; set; }
 
             public override String ToString()
             {

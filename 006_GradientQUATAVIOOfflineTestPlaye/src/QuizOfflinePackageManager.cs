@@ -297,12 +297,12 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Core
                         this.OnSaveResultsToFileFailed(fileName, zip, ex);
                     }
 
-                    this.WriteToEventLog(EventLogEntryType.Error, string.Format("SaveResultToFile '{0}' failed, error: {1}, ioRelated: {2}", fileName, Utility.GetFullExceptionDetails(ex, true), ioRelated));
+                    WriteToEventLog(EventLogEntryType.Error, string.Format("SaveResultToFile '{0}' failed, error: {1}, ioRelated: {2}", fileName, Utility.GetFullExceptionDetails(ex, true), ioRelated));
                 }
             }
         }
 
-        internal void WriteToEventLog(EventLogEntryType entryType, string message)
+        public static void WriteToEventLog(EventLogEntryType entryType, string message)
         {
             try
             {
@@ -317,6 +317,72 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Core
             }
             catch (Exception)
             {
+            }
+        }
+
+        /// <summary>
+        /// Probes what the player's encryption needs on this machine: protecting data for the
+        /// current user in the local store (saved states), AES (packages, results) and RSA (key
+        /// wrapping, signatures). Throws when one of them fails.
+        /// </summary>
+        public void ValidateEncryptionAbility()
+        {
+            const string probeFileName = "qecprobe";
+            byte[] probe = Utility.GenerateRandomBytes(32);
+
+            bool saved = this.protectedData.ProtectAndSave(null, probeFileName, probe);
+            byte[] unprotected = this.protectedData.LoadAnUnprotect(null, probeFileName);
+            this.protectedData.Remove(null, probeFileName);
+            if (!saved || unprotected == null || !unprotected.SequenceEqual(probe))
+            {
+                throw new System.Security.Cryptography.CryptographicException("Protecting local data for the current user failed!");
+            }
+
+            byte[] key = Symmetric.GenerateKey();
+            var encrypted = new MemoryStream();
+            new Symmetric().Encrypt(new MemoryStream(probe), encrypted, key);
+            var decrypted = new MemoryStream();
+            new Symmetric().Decrypt(new MemoryStream(encrypted.ToArray()), decrypted, key);
+
+            using (var rsa = new System.Security.Cryptography.RSACryptoServiceProvider(2048))
+            {
+                if (!decrypted.ToArray().SequenceEqual(probe) || !rsa.Decrypt(rsa.Encrypt(key, true), true).SequenceEqual(key))
+                {
+                    throw new System.Security.Cryptography.CryptographicException("Encryption round trip failed!");
+                }
+            }
+        }
+
+        /// <summary>
+        /// Writes into outputFolder the result file (.rpkg) of every saved state that belongs to the
+        /// given big package, as the player would write it at the end of the quiz.
+        /// </summary>
+        /// <exception cref="System.InvalidOperationException">The big package could not be loaded.</exception>
+        public void DumpQuizResultPackagesFromSavedStates(string bigPackageFileName, string decryptionKey, string outputFolder)
+        {
+            ArgumentValidator.EnsureArgumentNotNullOrEmpty(decryptionKey, "decryptionKey");
+            ArgumentValidator.EnsureArgumentNotNullOrEmpty(outputFolder, "outputFolder");
+
+            this.decryptionKey = decryptionKey;
+            this.BigPackageFileName = bigPackageFileName;
+            this.LoadAndDecryptBigPackage(bigPackageFileName);
+
+            if (this.initializeResult != QuizOfflinePackageInitializeResult.Success)
+            {
+                throw new InvalidOperationException("Big package '{0}' was not loaded: {1}".FormatWith(bigPackageFileName, this.initializeResult));
+            }
+
+            X509Certificate2 certPub = this.securityContext.GetTelvirioPubCertificate();
+            X509Certificate2 certPrivKey = this.securityContext.GetAppPrivateCertificate(this.appKeyPasswordToPrivateKey);
+            string quizSetCode = this.BigPackage.QuizSet == null ? null : this.BigPackage.QuizSet.QuizSetCode;
+
+            foreach (var savedResult in QuizExecutionContext.GetSavedResultPackages(this, this.QuizBundleId, quizSetCode))
+            {
+                using (var ms = new MemoryStream(QuizResultPackageZipBuilder.Default.CreateZip(savedResult.Item2)))
+                using (var outfs = File.Open(Path.Combine(outputFolder, savedResult.Item1), FileMode.Create))
+                {
+                    CryptoHelper.CreateResultPackage(ms, outfs, certPub, certPrivKey);
+                }
             }
         }
 
@@ -361,7 +427,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Core
             ArgumentValidator.EnsureArgumentNotNullOrEmpty(supervisorLogin, "supervisorLogin");
             supervisorUserId = -1;
 
-            var eventLog = this.AddManagerClientEvent(QuizExecutionClientEventTypeEnums.LoginSupervisorTry);
+            var eventLog = this.AddManagerClientEvent(QuizExecutionClientEventTypeEnums.LoginSupervisor);
 
             var result = QuizOfflinePackageLoginSupervisorResult.Valid;
 
@@ -446,7 +512,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Core
 
             ArgumentValidator.EnsureArgumentNotNullOrEmpty(participantLogin, "participantLogin");
 
-            var eventLog = this.AddManagerClientEvent(QuizExecutionClientEventTypeEnums.LoginParticipantTry);
+            var eventLog = this.AddManagerClientEvent(QuizExecutionClientEventTypeEnums.LoginParticipant);
 
             var result = QuizOfflinePackageParticipantLoginResult.Valid;
 
@@ -757,7 +823,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Core
             ArgumentValidator.EnsureArgumentNotNullOrEmpty(fileName, "fileName");
 
             bool isPackageSmallPackage = type == QuizOfflinePackageManager.typeQuizSmallPackage;
-            QuizExecutionClientEventTypeEnums eventType = isPackageSmallPackage ? QuizExecutionClientEventTypeEnums.SmallPackageLoadTry : QuizExecutionClientEventTypeEnums.BigPackageLoadTry;
+            QuizExecutionClientEventTypeEnums eventType = isPackageSmallPackage ? QuizExecutionClientEventTypeEnums.LoadSmallPackage : QuizExecutionClientEventTypeEnums.LoadBigPackage;
             QuizExecutionClientEventOffline eventLog = this.AddManagerClientEvent(eventType);
 
             try

@@ -30,7 +30,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Core
         {
             toString = "PortalType: {0}, urlPath: {1}".FormatWith(portalType, urlPath);
 
-            var domain = portalType.ToLowerInvariant();
+            var domain = portalType.ToString().ToLowerInvariant();
             urlPath = urlPath.ToLowerInvariant();
             // Only the exact path "/" means the portal root; every other path is matched by
             // prefix.

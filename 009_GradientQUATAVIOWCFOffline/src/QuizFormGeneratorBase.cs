@@ -419,7 +419,7 @@ namespace Gradient.QUATAVIO.WCF.Offline
 
                 for (int i = 0; i < limit - this.QuizInstance.NumberOfRecipesToSelect; i++)
                 {
-                    this.QuizRecipeIds.RemoveAt(i);
+                    this.QuizRecipeIds.RemoveAt(0);
                 }
             }
 
@@ -713,7 +713,7 @@ namespace Gradient.QUATAVIO.WCF.Offline
                 {
                     if (listOfQuizFormQuestion.Where(x => x.QuestionId == item.QuestionId).ToList().Count > 1)
                     {
-                        this.HandleGenerationResult(null, QuizFormGeneratorStatusEnum.DuplicateQuestions);
+                        this.HandleGenerationResult(null, QuizFormGeneratorStatusEnum.DuplicatedQuestionDefined);
                         this.GeneratorActionResult.Result = ResultEnum.Error;
                         return;
                     }
@@ -1102,7 +1102,7 @@ namespace Gradient.QUATAVIO.WCF.Offline
                     // form with NotEnoughQuestions.
                     if (thisQuizRecipeQuestionBundle.NumberOfQuestions != finalList.Count)
                     {
-                        this.HandleGenerationResult(QuizFormGeneratorStatusEnum.NotEnoughQuestions);
+                        this.HandleGenerationResult(QuizFormGeneratorStatusEnum.NotEnoughQuesions);
                         this.GeneratorActionResult.Result = ResultEnum.Error;
                         return;
                     }
@@ -1178,7 +1178,7 @@ namespace Gradient.QUATAVIO.WCF.Offline
                     // or the form fails with NotEnoughQuestions.
                     if (thisQuizRecipeQuestionCategory.NumberOfQuestions != null && thisQuizRecipeQuestionCategory.NumberOfQuestions.Value != selectedQuestions.Count)
                     {
-                        this.HandleGenerationResult(QuizFormGeneratorStatusEnum.NotEnoughQuestions);
+                        this.HandleGenerationResult(QuizFormGeneratorStatusEnum.NotEnoughQuesions);
                         this.GeneratorActionResult.Result = ResultEnum.Error;
                         return;
                     }

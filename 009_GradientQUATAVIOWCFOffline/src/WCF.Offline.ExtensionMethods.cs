@@ -156,7 +156,7 @@ namespace Gradient.QUATAVIO.WCF.Offline
                 NotFilledPoints = source.NotFilledPoints,
                 QuestionEvalType = source.QuestionEvalType,
                 QuizRecipeSectionId = source.QuizRecipeSectionId,
-                QuestionCommonContentId = source.QuestionCommonContentId ?? 0,
+                QuestionCommonContentId = source.QuestionCommonContentId,
                 QuestionType = source.QuestionType,
                 EnableMixAnswers = source.EnableMixAnswers,
                 QuestionCommonContentIsFloating = source.QuestionCommonContentIsFloating,
@@ -186,7 +186,7 @@ namespace Gradient.QUATAVIO.WCF.Offline
                 NotFilledPoints = questionBundleSlice.NotFilledPoints,
                 QuestionEvalType = questionBundleSlice.QuestionEvalType,
                 QuizRecipeSectionId = questionBundleSlice.QuizRecipeSectionId,
-                QuestionCommonContentId = questionBundleQuestionSlice.QuestionCommonContentId ?? 0,
+                QuestionCommonContentId = questionBundleQuestionSlice.QuestionCommonContentId,
                 QuestionType = (QuestionTypesEnum)questionBundleQuestionSlice.QuestionTypeId,
                 EnableMixAnswers = questionBundleQuestionSlice.EnableMixAnswers
             };
@@ -213,7 +213,7 @@ namespace Gradient.QUATAVIO.WCF.Offline
                 NotFilledPoints = questionCategorySlice.NotFilledPoints,
                 QuestionEvalType = questionCategorySlice.QuestionEvalType,
                 QuizRecipeSectionId = questionCategorySlice.QuizRecipeSectionId,
-                QuestionCommonContentId = questionSelectorEntity.QuestionCommonContentId ?? 0,
+                QuestionCommonContentId = questionSelectorEntity.QuestionCommonContentId,
                 QuestionType = (QuestionTypesEnum)questionSelectorEntity.QuestionTypeId,
                 EnableMixAnswers = questionSelectorEntity.EnableMixAnswers
             };

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using Gradient.QUATAVIO.Offline.TestPlayer.ConfigUpgrade;
 using Gradient.QUATAVIO.Offline.TestPlayer.Models;
 using Gradient.QUATAVIO.Offline.TestPlayer.Usb;
 

@@ -14,7 +14,6 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Controls
     using System.Windows.Markup;
     using System.Windows.Media;
     using System.Windows.Media.Imaging;
-    using Gradient.QUATAVIO.Common.Utils;
     using Gradient.QUATAVIO.Enums.QUATAVIO;
     using Gradient.QUATAVIO.Formats;
     using Gradient.QUATAVIO.Offline.TestPlayer.Code;

@@ -12,12 +12,10 @@ using Gradient.QUATAVIO.Offline.TestPlayer;
 using Gradient.QUATAVIO.Offline.TestPlayer.ViewModels;
 using Gradient.QUATAVIO.Offline.TestPlayer.Models;
 using Gradient.QUATAVIO.Offline.TestPlayer.Code.Extensions;
-using Gradient.QUATAVIO.Offline.TestPlayer.Components;
 using Gradient.QUATAVIO.Common;
 using Gradient.QUATAVIO.Utilities;
 using Gradient.QUATAVIO.Tex;
 using Gradient.QUATAVIO.Formats;
-using Gradient.QUATAVIO.Formats.IMSQTI;
 using Gradient.QUATAVIO.Enums.QUATAVIO;
 using MColors = System.Windows.Media.Colors;
 

@@ -8,6 +8,7 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Media;
 using Gradient.QUATAVIO.Enums.QUATAVIO;
+using Gradient.QUATAVIO.Common.DomainModel.Entities.Media;
 using Gradient.QUATAVIO.Formats;
 using Gradient.QUATAVIO.Offline.TestPlayer.Code;
 using System.Windows.Threading;

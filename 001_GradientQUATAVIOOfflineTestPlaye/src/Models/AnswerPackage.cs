@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using Gradient.QUATAVIO.Offline.TestPlayer.Code;
-using Gradient.QUATAVIO.Offline.TestPlayer.Code.Utility;
 using Gradient.QUATAVIO.WCF.Offline.Entities;
 
 namespace Gradient.QUATAVIO.Offline.TestPlayer.Models

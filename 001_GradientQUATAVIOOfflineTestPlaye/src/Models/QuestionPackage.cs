@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Gradient.QUATAVIO.Offline.TestPlayer.Code;
-using Gradient.QUATAVIO.Offline.TestPlayer.Code.Utility;
 using Gradient.QUATAVIO.WCF.Offline.Entities;
 using Gradient.QUATAVIO.WCF.Offline.Units;
 

@@ -4,8 +4,9 @@ using System.Windows.Input;
 using Gradient.QUATAVIO.Offline.TestPlayer.Code;
 using Gradient.QUATAVIO.Offline.TestPlayer.Code.Navigation;
 using Gradient.QUATAVIO.Offline.TestPlayer.Code.Extensions;
-using Gradient.QUATAVIO.Offline.TestPlayer.Resources.Strings.ViewsInternal;
+using static Gradient.QUATAVIO.Offline.TestPlayer.Resources.Strings.ViewsInternal;
 using Gradient.QUATAVIO.Offline.TestPlayer.Controls;
+using wyDay.Controls;
 using Translations = Gradient.QUATAVIO.Offline.TestPlayer.Resources.Strings.AutoUpdateInternal;
 
 namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels

@@ -6,7 +6,6 @@ using Gradient.QUATAVIO.Enums.QUATAVIO;
 using Gradient.QUATAVIO.Offline.TestPlayer.Code;
 using Gradient.QUATAVIO.Offline.TestPlayer.Core;
 using Gradient.QUATAVIO.Offline.TestPlayer.Models;
-using Gradient.QUATAVIO.Offline.TestPlayer.Services.EvaluatingService;
 using Gradient.QUATAVIO.WCF.Offline.Entities;
 
 namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels

@@ -7,7 +7,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Input;
-using Gradient.QUATAVIO.Offline.TestPlayer.Resources.Strings;
+using static Gradient.QUATAVIO.Offline.TestPlayer.Resources.Strings;
 
 namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels
 {

@@ -1,5 +1,6 @@
 using System;
 using Gradient.QUATAVIO.Enums.QUATAVIO;
+using Gradient.QUATAVIO.Common.DomainModel.Entities.Media;
 using Gradient.QUATAVIO.Formats;
 using Gradient.QUATAVIO.Offline.TestPlayer.Code;
 

@@ -1,7 +1,6 @@
 using System;
 using Gradient.QUATAVIO.Offline.TestPlayer.Code;
 using Gradient.QUATAVIO.Offline.TestPlayer.Code.Navigation;
-using Gradient.QUATAVIO.Offline.TestPlayer.ConfigUpgrade;
 
 namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels
 {

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
 using Gradient.QUATAVIO.Offline.TestPlayer.Models;
-using Gradient.QUATAVIO.Offline.TestPlayer.Helpers;
 
 namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels
 {    

@@ -4,11 +4,9 @@ using System.Collections.ObjectModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows;
-using Gradient.QUATAVIO.Offline.TestPlayer.Views.Quiz;
 using Gradient.QUATAVIO.Offline.TestPlayer.Models;
 using GongSolutions.Wpf.DragDrop;
-using Gradient.QUATAVIO.Offline.TestPlayer.Resources.Strings.ViewsInternal.QuizExecutionInternal;
-using Gradient.QUATAVIO.Offline.TestPlayer.Helpers;
+using static Gradient.QUATAVIO.Offline.TestPlayer.Resources.Strings.ViewsInternal.QuizExecutionInternal;
 using Point = System.Windows.Point;
 
 namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels

@@ -2,7 +2,7 @@ using Gradient.QUATAVIO.Offline.TestPlayer.Code;
 using Gradient.QUATAVIO.Offline.TestPlayer.Code.Navigation;
 using Gradient.QUATAVIO.Offline.TestPlayer.Core;
 using Gradient.QUATAVIO.Offline.TestPlayer.Models;
-using Gradient.QUATAVIO.Offline.TestPlayer.Resources.Strings.ViewsInternal;
+using static Gradient.QUATAVIO.Offline.TestPlayer.Resources.Strings.ViewsInternal;
 using System;
 using System.Linq;
 using System.Windows.Input;

@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using Gradient.QUATAVIO.Offline.TestPlayer.Code.Extensions;
 using Gradient.QUATAVIO.Offline.TestPlayer.Models;
-using Gradient.QUATAVIO.Offline.TestPlayer.Resources.Strings.ViewsInternal;
+using static Gradient.QUATAVIO.Offline.TestPlayer.Resources.Strings.ViewsInternal;
 
 namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels
 {

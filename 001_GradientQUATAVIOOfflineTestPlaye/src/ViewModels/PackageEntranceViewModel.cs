@@ -3,7 +3,7 @@ using Gradient.QUATAVIO.Offline.TestPlayer.Code.Navigation;
 using Gradient.QUATAVIO.Offline.TestPlayer.Core;
 using Gradient.QUATAVIO.Offline.TestPlayer.Properties;
 using Gradient.QUATAVIO.Offline.TestPlayer.Code;
-using Gradient.QUATAVIO.Offline.TestPlayer.Resources.Strings.ViewsInternal;
+using static Gradient.QUATAVIO.Offline.TestPlayer.Resources.Strings.ViewsInternal;
 using System.Windows.Input;
 using System.Linq;
 using Gradient.QUATAVIO.WCF.Offline.Entities;

@@ -2,7 +2,7 @@ using System;
 using Gradient.QUATAVIO.Offline.TestPlayer.Code;
 using Gradient.QUATAVIO.Offline.TestPlayer.Code.Extensions;
 using Gradient.QUATAVIO.Offline.TestPlayer.Code.Quiz;
-using Gradient.QUATAVIO.Offline.TestPlayer.Resources.Strings.ViewsInternal.QuizExecutionInternal;
+using static Gradient.QUATAVIO.Offline.TestPlayer.Resources.Strings.ViewsInternal.QuizExecutionInternal;
 using Gradient.QUATAVIO.Offline.TestPlayer.Core;
 
 namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels

@@ -1,14 +1,10 @@
 using Gradient.QUATAVIO.Common;
 using Gradient.QUATAVIO.Offline.TestPlayer.Code;
-using Gradient.QUATAVIO.Offline.TestPlayer.Code.DialogWindow;
 using Gradient.QUATAVIO.Offline.TestPlayer.Code.Extensions;
 using Gradient.QUATAVIO.Offline.TestPlayer.Code.Quiz;
-using Gradient.QUATAVIO.Offline.TestPlayer.Code.Quiz.QuizForm;
 using Gradient.QUATAVIO.Offline.TestPlayer.Core;
-using Gradient.QUATAVIO.Offline.TestPlayer.Data;
-using Gradient.QUATAVIO.Offline.TestPlayer.Data.QuizForm;
-using Gradient.QUATAVIO.Offline.TestPlayer.Resources.Strings;
-using Gradient.QUATAVIO.Offline.TestPlayer.Resources.Strings.ViewsInternal.QuizEntranceInternal;
+using static Gradient.QUATAVIO.Offline.TestPlayer.Resources.Strings;
+using static Gradient.QUATAVIO.Offline.TestPlayer.Resources.Strings.ViewsInternal.QuizEntranceInternal;
 using Gradient.QUATAVIO.Utilities.Common;
 using Gradient.QUATAVIO.WCF.Offline.Entities;
 using System;

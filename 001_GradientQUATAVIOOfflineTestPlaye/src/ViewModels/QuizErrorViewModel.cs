@@ -4,10 +4,7 @@ using Gradient.QUATAVIO.Offline.TestPlayer.Code;
 using Gradient.QUATAVIO.Offline.TestPlayer.Code.Navigation;
 using Gradient.QUATAVIO.Offline.TestPlayer.Code.Quiz;
 using Gradient.QUATAVIO.Offline.TestPlayer.Models;
-using Gradient.QUATAVIO.Offline.TestPlayer.Resources.Strings.ViewsInternal.QuizExecutionInternal;
-using Gradient.QUATAVIO.Offline.TestPlayer.Views.Quiz;
-using Gradient.QUATAVIO.WCF.Offline.Proxy;
-using Gradient.QUATAVIO.WCF.Offline.Proxy.Helpers.Results;
+using static Gradient.QUATAVIO.Offline.TestPlayer.Resources.Strings.ViewsInternal.QuizExecutionInternal;
 
 namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels
 {

@@ -12,7 +12,7 @@ using Gradient.QUATAVIO.Offline.TestPlayer.Code.Navigation;
 using Gradient.QUATAVIO.Offline.TestPlayer.Code.Quiz;
 using Gradient.QUATAVIO.Offline.TestPlayer.Core;
 using Gradient.QUATAVIO.Offline.TestPlayer.Models;
-using Gradient.QUATAVIO.Offline.TestPlayer.Resources.Strings;
+using static Gradient.QUATAVIO.Offline.TestPlayer.Resources.Strings;
 using Gradient.QUATAVIO.Offline.TestPlayer.Views;
 using Gradient.QUATAVIO.WCF.Offline.Entities;
 using PdfSharp.Xps;
@@ -20,7 +20,6 @@ using Microsoft.Win32;
 using System.Windows.Controls;
 using Gradient.QUATAVIO.Enums;
 using System.Windows.Xps.Packaging;
-using Gradient.QUATAVIO.Offline.TestPlayer.Models.FontSize;
 using System.Windows.Xps;
 
 namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels

@@ -1,6 +1,6 @@
 using Gradient.QUATAVIO.Offline.TestPlayer.Core;
 using Gradient.QUATAVIO.Offline.TestPlayer.Models;
-using Gradient.QUATAVIO.Offline.TestPlayer.Resources.Strings.ViewsInternal.QuizExecutionInternal;
+using static Gradient.QUATAVIO.Offline.TestPlayer.Resources.Strings.ViewsInternal.QuizExecutionInternal;
 
 namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels
 {

@@ -1,6 +1,6 @@
 using System;
 using Gradient.QUATAVIO.Offline.TestPlayer.Code.Quiz;
-using Gradient.QUATAVIO.Offline.TestPlayer.Resources.Strings.ViewsInternal.QuizExecutionInternal;
+using static Gradient.QUATAVIO.Offline.TestPlayer.Resources.Strings.ViewsInternal.QuizExecutionInternal;
 
 namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels
 {

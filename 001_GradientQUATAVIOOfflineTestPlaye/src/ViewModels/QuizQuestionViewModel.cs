@@ -3,7 +3,7 @@ using Gradient.QUATAVIO.Offline.TestPlayer.Code;
 using Gradient.QUATAVIO.Offline.TestPlayer.Code.Quiz;
 using Gradient.QUATAVIO.Offline.TestPlayer.Models;
 using System;
-using Gradient.QUATAVIO.Offline.TestPlayer.Resources.Strings.ViewsInternal;
+using static Gradient.QUATAVIO.Offline.TestPlayer.Resources.Strings.ViewsInternal;
 using System.Windows.Input;
 
 namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Gradient.QUATAVIO.Offline.TestPlayer.Code.Navigation;
 using Gradient.QUATAVIO.Offline.TestPlayer.Models;
-using Gradient.QUATAVIO.Offline.TestPlayer.Resources.Strings.ViewsInternal;
+using static Gradient.QUATAVIO.Offline.TestPlayer.Resources.Strings.ViewsInternal;
 using System;
 
 namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels

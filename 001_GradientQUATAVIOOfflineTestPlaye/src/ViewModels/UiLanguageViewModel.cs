@@ -1,5 +1,5 @@
 using Gradient.QUATAVIO.Offline.TestPlayer.Models;
-using Gradient.QUATAVIO.Offline.TestPlayer.Resources.Strings.ViewsInternal;
+using static Gradient.QUATAVIO.Offline.TestPlayer.Resources.Strings.ViewsInternal;
 using System;
 
 namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels

@@ -2,7 +2,7 @@ using System;
 using Gradient.QUATAVIO.Offline.TestPlayer.Code.Navigation;
 using Gradient.QUATAVIO.Offline.TestPlayer.Code;
 using Gradient.QUATAVIO.Offline.TestPlayer.Code.Extensions;
-using Gradient.QUATAVIO.Offline.TestPlayer.Resources.Strings.ViewsInternal;
+using static Gradient.QUATAVIO.Offline.TestPlayer.Resources.Strings.ViewsInternal;
 
 namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels
 {

@@ -11,9 +11,7 @@ using System.Security.Cryptography;
 
 using Gradient.QUATAVIO.Utilities;
 using Gradient.QUATAVIO.Enums.QUATAVIO;
-using Gradient.QUATAVIO.Globals;
 
-using Gradient.QUATAVIO.Result;
 
 #endregion
 

@@ -19,27 +19,27 @@ namespace Gradient.QUATAVIO.SPS.CMS
   {
     /// <summary>
     /// The base constructor runs first, then these two defaults are applied, so the copy
-    /// constructor always ends with DataState = All and ReadSlicePermissions = false, whatever the
-    /// source holds.
+    /// constructor always ends with DataState = null (no state filter) and ReadSlicePermissions =
+    /// false, whatever the source holds.
     /// </summary>
     public ReadNavigationTreeItemsSPSInfo(ISPSBase source)
       : base(source)
     {
       // Keep these defaults in step with the parameterless constructor below; both paths must
       // yield the same starting state.
-      DataState = DataStatesEnum.All;
+      DataState = null;
       ReadSlicePermissions = false;
     }
 
     /// <summary>
     /// DataContractSerializer does not run constructors when deserializing, so on the receiving
     /// side these defaults apply only if the values travel in the message. A missing DataState
-    /// arrives as null, not All.
+    /// arrives as null, the same no-filter default.
     /// </summary>
     public ReadNavigationTreeItemsSPSInfo() 
     {
 			// DataLanguageId is not set here and stays 0; Permission stays null.
-			DataState = DataStatesEnum.All;
+			DataState = null;
 			ReadSlicePermissions = false;
     }
 
@@ -57,7 +57,7 @@ namespace Gradient.QUATAVIO.SPS.CMS
 
     /// <summary>
     /// Nullable, so null is a distinct value from every enum member and is passed through as is;
-    /// the constructors only replace it with All at construction.
+    /// the constructors set it to null (no state filter) at construction.
     /// </summary>
     [DataMember]
     [MessageBodyMember]

@@ -3,7 +3,6 @@ using System.ServiceModel;
 using System.Runtime.Serialization;
 using System.ComponentModel.Design;
 using System.Collections.Generic;
-using Gradient.BASE.Utility;
 using Gradient.QUATAVIO.Enums.QUATAVIO;
 
 

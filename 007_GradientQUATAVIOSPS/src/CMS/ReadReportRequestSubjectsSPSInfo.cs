@@ -22,11 +22,11 @@ namespace Gradient.QUATAVIO.SPS.CMS
         /// <summary>
         ///    ReadReportRequestSubjectsSPSInfo base constructior
         /// </summary> 
-        public ReadReportRequestSubjectsSPSInfo(ISPSBase source) : base(source) { this.DataState = DataStatesEnum.ACTIVE; }
+        public ReadReportRequestSubjectsSPSInfo(ISPSBase source) : base(source) { this.DataState = DataStatesEnum.Active; }
         /// <summary>
         ///    Another  base constructor  of ReadReportRequestSubjectsSPSInfo class.
         /// </summary> 
-        public ReadReportRequestSubjectsSPSInfo() { this.DataState = DataStatesEnum.ACTIVE; }
+        public ReadReportRequestSubjectsSPSInfo() { this.DataState = DataStatesEnum.Active; }
         #endregion
         #region  [Properities]
         /// <summary>

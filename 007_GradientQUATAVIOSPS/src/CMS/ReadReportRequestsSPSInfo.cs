@@ -9,7 +9,6 @@ using System.Xml.Serialization;
 
 using Gradient.QUATAVIO.Enums.QUATAVIO;
 using Gradient.QUATAVIO.Utilities;
-using Gradient.QUATAVIO.Utilities.Business;
 
 namespace Gradient.QUATAVIO.SPS.CMS
 {

@@ -81,11 +81,11 @@ namespace Gradient.QUATAVIO.SPS.Conditions
 				{
 					if (this.JoinerOperator == SearchJoinerOperator.OR)
 					{
-						strCondition = strCondition.Remove((strCondition.Length - 5));
+						strCondition = strCondition.Remove((strCondition.Length - 4));
 					}
 					else
 					{
-						strCondition = strCondition.Remove((strCondition.Length - 4));
+						strCondition = strCondition.Remove((strCondition.Length - 5));
 					}
 
 				}

@@ -58,7 +58,7 @@ namespace Gradient.QUATAVIO.SPS.Conditions
 
         public override string GetStringCondition()
         {
-            string strCondition = Helper.GetSearchColumnName(this.Column, this.DefaultValueIfNull) + " LIKE N'%" + Helper.GetStringColumnValue(this.Value, Column.Type, false) + "'";
+            string strCondition = Helper.GetSearchColumnName(this.Column, this.DefaultValueIfNull) + " LIKE N'" + Helper.GetStringColumnValue(this.Value, Column.Type, false) + "%'";
 
             if (this.NegateCondition == true)
             {

@@ -22,11 +22,11 @@ namespace Gradient.QUATAVIO.SPS.JOBS
         /// <summary>
         ///    ReadAuditJobsSPSInfo base constructior
         /// </summary> 
-        public ReadAuditJobsSPSInfo(ISPSBase source) : base(source) { this.DataState = DataStatesEnum.ACTIVE; }
+        public ReadAuditJobsSPSInfo(ISPSBase source) : base(source) { this.DataState = DataStatesEnum.Active; }
         /// <summary>
         ///    Another  base constructor  of ReadAuditJobsSPSInfo class.
         /// </summary> 
-        public ReadAuditJobsSPSInfo() { this.DataState = DataStatesEnum.ACTIVE; }
+        public ReadAuditJobsSPSInfo() { this.DataState = DataStatesEnum.Active; }
         #endregion
         #region  [Properities]
         /// <summary>

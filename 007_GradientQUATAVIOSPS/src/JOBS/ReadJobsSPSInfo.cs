@@ -14,18 +14,18 @@ namespace Gradient.QUATAVIO.SPS.JOBS
     public class ReadJobsSPSInfo : SPSBase, IReadJobsSPSInfo
     {
         /// <summary>
-        /// Copies the base values from source and then sets DataState to Normal. Any state the
+        /// Copies the base values from source and then sets DataState to Active. Any state the
         /// source carries does not decide DataState here.
         /// </summary>
         public ReadJobsSPSInfo(ISPSBase source) : base(source) 
         {
-            // Both constructors default to Normal, so a request built in code reads only normal
+            // Both constructors default to Active, so a request built in code reads only active
             // records unless the caller changes DataState afterwards.
-            this.DataState = Enums.QUATAVIO.DataStatesEnum.Normal;
+            this.DataState = Enums.QUATAVIO.DataStatesEnum.Active;
         }
         public ReadJobsSPSInfo()
         {
-            this.DataState = Enums.QUATAVIO.DataStatesEnum.Normal;
+            this.DataState = Enums.QUATAVIO.DataStatesEnum.Active;
         }
 		
 		/// <summary>

@@ -3,11 +3,7 @@ namespace Gradient.QUATAVIO.SPS.JOBS {
     using System.ServiceModel;
     using System.Collections.Generic;
     using System.Runtime.Serialization;
-    using Gradient.QUATAVIO.Utils;
-    using Gradient.QUATAVIO.Utils.SQL;
-    using Gradient.QUATAVIO.Utils.SQL.SQLBind;
     using Gradient.QUATAVIO.SPS.JOBS;
-    using Gradient.QUATAVIO.SPS.GEN;
     using Enums = Gradient.QUATAVIO.Enums;
 
     /// <summary>
@@ -20,18 +16,18 @@ namespace Gradient.QUATAVIO.SPS.JOBS {
     [MessageContract(IsWrapped=false)]
     public class ReadCvsJobsSPSInfo : SPSBase, IReadCvsJobsSPSInfo {
         /// <summary>
-        /// DataState is set to Current after the base constructor has run, so a copy made from
+        /// DataState is set to Active after the base constructor has run, so a copy made from
         /// source always starts out restricted to current records, whatever the source asked for.
         /// </summary>
         public ReadCvsJobsSPSInfo(ISPSBase source) : base(source) {
-            DataState = Enums.QUATAVIO.DataStatesEnum.Current;
+            DataState = Enums.QUATAVIO.DataStatesEnum.Active;
         }
         /// <summary>
         /// This constructor also defaults to current records. A caller that wants other states has
         /// to set DataState after construction.
         /// </summary>
         public ReadCvsJobsSPSInfo() {
-            DataState = Enums.QUATAVIO.DataStatesEnum.Current;
+            DataState = Enums.QUATAVIO.DataStatesEnum.Active;
         }
         /// <summary>
         /// The property is nullable, so a caller may clear it to null. What the procedure does with

@@ -21,10 +21,10 @@ namespace Gradient.QUATAVIO.SPS.LMS
         public ReadLessonObjectsSPSInfo(ISPSBase source)
             : base(source)
         {
-            // DataState is nullable, so null and Undefined are distinct. Each constructor sets
-            // Undefined explicitly, so a newly built request never starts as null. A change to
+            // DataState is nullable, so null and Active are distinct. Each constructor sets
+            // Active explicitly, so a newly built request never starts as null. A change to
             // this default must be made in both constructors.
-            DataState = Enums.QUATAVIO.DataStatesEnum.Undefined;
+            DataState = Enums.QUATAVIO.DataStatesEnum.Active;
         }
 
         /// <summary>
@@ -35,7 +35,7 @@ namespace Gradient.QUATAVIO.SPS.LMS
         {
             // This matches the default set in the other constructor. The two must stay in step, or
             // requests built in different ways would filter differently.
-            DataState = Enums.QUATAVIO.DataStatesEnum.Undefined;
+            DataState = Enums.QUATAVIO.DataStatesEnum.Active;
         }
 
         #region interface methods
@@ -48,7 +48,7 @@ namespace Gradient.QUATAVIO.SPS.LMS
         public int DataLanguageId { get; set; }
         /// <summary>
         /// The data-state filter. Null is possible over the wire even though both constructors set
-        /// Undefined.
+        /// Active.
         /// </summary>
         [DataMember]
         [MessageBodyMember]

@@ -10,7 +10,7 @@ namespace Gradient.QUATAVIO.SPS.LMS
 {
     /// <summary>
     /// DataContractSerializer creates instances without running a constructor, so a deserialized
-    /// request does not get the Read and false defaults below. Missing members keep their CLR
+    /// request does not get the Active and false defaults below. Missing members keep their CLR
     /// defaults: null for DataState and Permission, false and 0 for the others.
     /// </summary>
     [DataContract(Namespace = "Gradient.QUATAVIO.SPS.LMS")]
@@ -25,9 +25,9 @@ namespace Gradient.QUATAVIO.SPS.LMS
         public ReadLessonsSPSInfo(ISPSBase source)
             : base(source)
         {
-            // The default of Read is applied after base(source), so a DataState carried by source
+            // The default of Active is applied after base(source), so a DataState carried by source
             // is not kept here. Set it again after construction if it must differ.
-            this.DataState = DataStatesEnum.Read;
+            this.DataState = DataStatesEnum.Active;
             this.ReadSlicePermissions = false;
         }
         /// <summary>
@@ -36,7 +36,7 @@ namespace Gradient.QUATAVIO.SPS.LMS
         /// </summary>
         public ReadLessonsSPSInfo()
         {
-            this.DataState = DataStatesEnum.Read;
+            this.DataState = DataStatesEnum.Active;
             this.ReadSlicePermissions = false;
         }
     
@@ -57,7 +57,7 @@ namespace Gradient.QUATAVIO.SPS.LMS
         public Int32 DataLanguageId { get; set; }
         /// <summary>
         /// Nullable, so null can be sent when a deserialized or caller-edited request clears it.
-        /// The constructors always start it at Read.
+        /// The constructors always start it at Active.
         /// </summary>
         [MessageBodyMember]
         [DataMember]

@@ -1,7 +1,5 @@
 using Gradient.QUATAVIO.Enums.ACL;
 using Gradient.QUATAVIO.Enums.QUATAVIO;
-using Gradient.QUATAVIO.Utilities.DataManager;
-using Gradient.QUATAVIO.Utilities.Sorter;
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;

@@ -1,4 +1,3 @@
-using Gradient.QUATAVIO.SPS.EXT.NOTIFY;
 using Gradient.QUATAVIO.Enums.QUATAVIO;
 using System;
 using System.Collections.Generic;
@@ -15,28 +14,28 @@ namespace Gradient.QUATAVIO.SPS.NOTIFY
     public class ReadQueueNotificationAttachmentsSPSInfo: SPSBase, IReadQueueNotificationAttachmentsSPSInfo
     {
         /// <summary>
-        /// The base constructor runs first with the source. DataState is then set to New
-        /// afterwards, so a copied instance always starts as New whatever the source held.
+        /// The base constructor runs first with the source. DataState is then set to Active
+        /// afterwards, so a copied instance always starts as Active whatever the source held.
         /// </summary>
         public ReadQueueNotificationAttachmentsSPSInfo(ISPSBase source): base(source)
         {
-            //If ' when adding new entity  is not set by data layer set initial as new
-            this.DataState = DataStatesEnum.New;
+            //If ' when adding new entity  is not set by data layer set initial as active
+            this.DataState = DataStatesEnum.Active;
         }
 
         /// <summary>
         /// This matches the copying constructor, so both ways of creating an instance leave
-        /// DataState as New until the data layer sets it.
+        /// DataState as Active until the data layer sets it.
         /// </summary>
         public ReadQueueNotificationAttachmentsSPSInfo()
         {
-            //If ' when adding new entity  is not set by data layer set initial as new
-            this.DataState = DataStatesEnum.New;
+            //If ' when adding new entity  is not set by data layer set initial as active
+            this.DataState = DataStatesEnum.Active;
         }
 
         /// <summary>
         /// This is nullable, so a deserialized message that omits the member arrives as null rather
-        /// than New. The constructors' default only applies to instances built in code.
+        /// than Active. The constructors' default only applies to instances built in code.
         /// </summary>
         [DataMember]
         [MessageBodyMember]

@@ -24,7 +24,7 @@ namespace Gradient.QUATAVIO.SPS.NOTIFY
             // This runs after the base constructor has copied from source, so every instance built
             // this way starts with this DataState, whatever the source held. A caller who wants
             // another state, or null, must set it after construction.
-            this.DataState = Enums.QUATAVIO.DataStatesEnum._0000000001;
+            this.DataState = Enums.QUATAVIO.DataStatesEnum.Active;
         }
 
         /// <summary>
@@ -35,7 +35,7 @@ namespace Gradient.QUATAVIO.SPS.NOTIFY
             // This default applies only when the object is built through this constructor.
             // DataContractSerializer does not run constructors when it deserializes. A message
             // that omits DataState therefore arrives with null, not this value.
-            this.DataState = Enums.QUATAVIO.DataStatesEnum._0000000001;
+            this.DataState = Enums.QUATAVIO.DataStatesEnum.Active;
         }
 
         /// <summary>

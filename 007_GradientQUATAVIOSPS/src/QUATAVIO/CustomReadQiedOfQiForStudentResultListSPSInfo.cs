@@ -8,10 +8,6 @@ using System.Data.SqlTypes;
 
 
 using Gradient.QUATAVIO.Utilities;
-using Gradient.QUATAVIO.DAF;
-using Gradient.QUATAVIO.BLLs.Bases.BaseClasses;
-using Gradient.QUATAVIO.BLLs.TypedBases.BaseClasses;
-using Gradient.QUATAVIO.SAM.QUATAVIO;
 
 
 namespace Gradient.QUATAVIO.SPS.QUATAVIO

@@ -21,13 +21,13 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
         /// Both constructors set the same defaults, so a change to one must also go into the other.
         /// DataContractSerializer does not run constructors when it deserializes, so a received
         /// instance keeps only what came over the wire. If DataState is missing from the message it
-        /// arrives as null, not Normal.
+        /// arrives as null, not Active.
         /// </summary>
         public CustomReadQuizSetsForListSPSInfo(ISPSBase source) : base(source)
         {
             // DataState is overwritten here even when the source object is passed to the base
             // constructor, so this value wins over anything the base copies.
-            this.DataState = DataStatesEnum.Normal;
+            this.DataState = DataStatesEnum.Active;
             // The default is false, so slice permissions are read only when a caller asks for
             // them.
             this.ReadSlicePermissions = false;
@@ -38,7 +38,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
         /// </summary>
         public CustomReadQuizSetsForListSPSInfo()
         {
-            this.DataState = DataStatesEnum.Normal;
+            this.DataState = DataStatesEnum.Active;
             this.ReadSlicePermissions = false;
         }
 
@@ -59,8 +59,8 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
         public int DataLanguageId { get; set; }
 
         /// <summary>
-        /// This is nullable, so null can be sent and is a different value from Normal. The
-        /// constructors only set Normal for instances built in code.
+        /// This is nullable, so null can be sent and is a different value from Active. The
+        /// constructors only set Active for instances built in code.
         /// </summary>
         [MessageBodyMember]
         [DataMember]

@@ -25,12 +25,12 @@ using _Enums_QUATAVIO_DataStatesEnum = Gradient.QUATAVIO.Enums.QUATAVIO.DataStat
         /// <param name="source">
         ///     The source.
         /// </param>
-        public ReadQuizRecipeEncryptionsSPSInfo(Gradient.QUATAVIO.SPS.QUATAVIO.ISPSBase source) : base(source)
+        public ReadQuizRecipeEncryptionsSPSInfo(Gradient.QUATAVIO.SPS.ISPSBase source) : base(source)
         {
-            // Both constructors default the request to records in the Present state with slice
+            // Both constructors default the request to records in the Active state with slice
             // permissions off. A caller that wants other states must overwrite DataState after
             // construction, or set it to null.
-            this.DataState = Gradient.QUATAVIO.Enums.QUATAVIO.DataStatesEnum.Present;
+            this.DataState = Gradient.QUATAVIO.Enums.QUATAVIO.DataStatesEnum.Active;
             this.ReadSlicePermissions = false;
         }
 
@@ -42,7 +42,7 @@ using _Enums_QUATAVIO_DataStatesEnum = Gradient.QUATAVIO.Enums.QUATAVIO.DataStat
             // This is the same default as the copying constructor, so a parameterless instance and
             // a copied one start with the same DataState and ReadSlicePermissions. Permission is
             // left null.
-            this.DataState = Gradient.QUATAVIO.Enums.QUATAVIO.DataStatesEnum.Present;
+            this.DataState = Gradient.QUATAVIO.Enums.QUATAVIO.DataStatesEnum.Active;
             this.ReadSlicePermissions = false;
         }
 
@@ -814,11 +814,11 @@ using _Enums_QUATAVIO_DataStatesEnum = Gradient.QUATAVIO.Enums.QUATAVIO.DataStat
         /// <param name="source">
         ///     The source.
         /// </param>
-        public ReadQuizRecipePagingsSPSInfo(Gradient.QUATAVIO.SPS.QUATAVIO.ISPSBase source) : base(source)
+        public ReadQuizRecipePagingsSPSInfo(Gradient.QUATAVIO.SPS.ISPSBase source) : base(source)
         {
-            // Defaults to Present records only. DataLanguageId is not set here and keeps its int
+            // Defaults to Active records only. DataLanguageId is not set here and keeps its int
             // default of zero.
-            this.DataState = Gradient.QUATAVIO.Enums.QUATAVIO.DataStatesEnum.Present;
+            this.DataState = Gradient.QUATAVIO.Enums.QUATAVIO.DataStatesEnum.Active;
         }
 
         /// <summary>
@@ -828,7 +828,7 @@ using _Enums_QUATAVIO_DataStatesEnum = Gradient.QUATAVIO.Enums.QUATAVIO.DataStat
         {
             // This matches the copying constructor's default. DataLanguageId stays zero unless the
             // caller sets it.
-            this.DataState = Gradient.QUATAVIO.Enums.QUATAVIO.DataStatesEnum.Present;
+            this.DataState = Gradient.QUATAVIO.Enums.QUATAVIO.DataStatesEnum.Active;
         }
 
 

@@ -1,4 +1,3 @@
-using System.ComponentModel.DataAnnotations;
 using Gradient.QUATAVIO.SPS;
 using Gradient.QUATAVIO.Enums.QUATAVIO;
 

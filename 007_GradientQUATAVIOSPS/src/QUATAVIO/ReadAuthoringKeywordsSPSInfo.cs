@@ -24,7 +24,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
             // This is assigned after base(source) has run, so it always replaces whatever
             // DataState the object held at that point. Callers override it afterwards if needed.
             // DataLanguageId is not set here and stays 0 unless assigned.
-            this.DataState = Enums.QUATAVIO.DataStatesEnum._0000000001;
+            this.DataState = Enums.QUATAVIO.DataStatesEnum.Active;
         }
 
         /// <summary>
@@ -34,7 +34,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
         {
             // The serializer does not run this constructor when it deserializes. A request that
             // omits DataState is read as null, and one that omits DataLanguageId is read as 0.
-            this.DataState = Enums.QUATAVIO.DataStatesEnum._0000000001;
+            this.DataState = Enums.QUATAVIO.DataStatesEnum.Active;
         }
 
         /// <summary>

@@ -26,10 +26,10 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
     		: base(source)
     	{
     		// Set after the base constructor has copied the common parameters from source, so a
-    		// request built for another business layer still reads only Normal-state rows unless
+    		// request built for another business layer still reads only Active-state rows unless
     		// the caller changes DataState afterwards. ISPSBase carries no DataState of its own,
     		// so this value never comes from source.
-    		this.DataState = Gradient.QUATAVIO.Enums.QUATAVIO.DataStatesEnum.Normal;
+    		this.DataState = Gradient.QUATAVIO.Enums.QUATAVIO.DataStatesEnum.Active;
     	}
     	
     	/// <summary>
@@ -37,10 +37,10 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
     	/// </summary>
     	public ReadBloomTaxonomiesSPSInfo()
     	{
-            // A new request defaults to Normal-state rows rather than leaving DataState null.
+            // A new request defaults to Active-state rows rather than leaving DataState null.
             // Callers that want a different state must assign it after construction. The property
             // is nullable, so null stays a possible value when the message is deserialized.
-            this.DataState = Gradient.QUATAVIO.Enums.QUATAVIO.DataStatesEnum.Normal;
+            this.DataState = Gradient.QUATAVIO.Enums.QUATAVIO.DataStatesEnum.Active;
         }
     
     	#endregion

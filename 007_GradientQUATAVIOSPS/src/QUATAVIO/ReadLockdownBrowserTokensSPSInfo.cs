@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 using Gradient.QUATAVIO.Enums.ACL;
 using Gradient.QUATAVIO.Enums.QUATAVIO;
 using Gradient.QUATAVIO.SPS.QUATAVIO;
-using Gradient.QUATAVIO.Utilities.Interfaces;
 
 
 
@@ -34,7 +33,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
         {
               // Token reads default to non-deleted rows and to not reading slice permissions. A
               // caller who wants other rows must set DataState after construction.
-              DataState = DataStatesEnum.NotDeleted; ReadSlicePermissions = false; 
+              DataState = DataStatesEnum.Active; ReadSlicePermissions = false; 
         }
         /// <summary>
         /// The parameterless constructor is used when the request is deserialized or built fresh.
@@ -43,7 +42,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
         /// </summary>
         public ReadLockdownBrowserTokensSPSInfo()
         {
-          DataState = DataStatesEnum.NotDeleted; ReadSlicePermissions = false; 
+          DataState = DataStatesEnum.Active; ReadSlicePermissions = false; 
         }
 		#endregion
 
@@ -59,7 +58,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
         [DataMember]
         public bool ReadSlicePermissions { get; set; } 
         /// <summary>
-        /// Nullable, so a caller can clear it explicitly. Both constructors start it at NotDeleted
+        /// Nullable, so a caller can clear it explicitly. Both constructors start it at Active
         /// rather than null.
         /// </summary>
         [MessageBodyMember]

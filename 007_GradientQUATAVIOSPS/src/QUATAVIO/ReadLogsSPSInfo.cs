@@ -5,7 +5,6 @@ using System.ServiceModel;
 using System.Xml.Serialization;
 using Gradient.QUATAVIO.Enums.QUATAVIO;
 using Gradient.QUATAVIO.SPS.QUATAVIO;
-using Gradient.QUATAVIO.Utilities.Interfaces;
 
 
 
@@ -25,12 +24,12 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
 
 		/// <summary>
 		/// Copies the shared base values from the source and then forces DataState back to
-		/// NotDeleted, so the source's state filter is never inherited.
+		/// Active, so the source's state filter is never inherited.
 		/// </summary>
 		public ReadLogsSPSInfo(ISPSBase source)
             : base(source)
         {
-              DataState = DataStatesEnum.NotDeleted; 
+              DataState = DataStatesEnum.Active; 
         }
         /// <summary>
         /// Same default as the copying constructor. A log read without an explicit state covers
@@ -38,7 +37,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
         /// </summary>
         public ReadLogsSPSInfo()
         {
-          DataState = DataStatesEnum.NotDeleted; 
+          DataState = DataStatesEnum.Active; 
         }
 		#endregion
 

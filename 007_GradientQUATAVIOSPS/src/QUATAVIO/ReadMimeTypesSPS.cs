@@ -19,19 +19,19 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
 		
 		public ReadMimeTypesSPSInfo(ISPSBase source) : base(source)
 		{
-			// The data state defaults to Functional, so a caller that does not set it reads only
+			// The data state defaults to Active, so a caller that does not set it reads only
 			// that state's rows.
-			DataState = DataStatesEnum.Functional;
+			DataState = DataStatesEnum.Active;
 		}
 
     /// <summary>
     /// The parameterless constructor also defaults the data state. DataContract deserialization
     /// does not run constructors, so a received message without DataState arrives as null, not
-    /// Functional.
+    /// Active.
     /// </summary>
     public ReadMimeTypesSPSInfo()
     {
-      DataState = DataStatesEnum.Functional;
+      DataState = DataStatesEnum.Active;
     }
 
 		/// <summary>

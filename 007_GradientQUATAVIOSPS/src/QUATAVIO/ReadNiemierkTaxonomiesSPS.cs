@@ -20,8 +20,8 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
 		
 		public ReadNiemierkTaxonomiesSPSInfo(ISPSBase source) : base(source)
 		{
-			// The data state defaults to Functional unless the caller overrides it.
-			DataState = DataStatesEnum.Functional;
+			// The data state defaults to Active unless the caller overrides it.
+			DataState = DataStatesEnum.Active;
 		}
 
     /// <summary>
@@ -30,7 +30,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
     /// </summary>
     public ReadNiemierkTaxonomiesSPSInfo()
     {
-      DataState = DataStatesEnum.Functional;
+      DataState = DataStatesEnum.Active;
     }
 
 		/// <summary>

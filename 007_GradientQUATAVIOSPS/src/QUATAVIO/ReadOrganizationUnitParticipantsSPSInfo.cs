@@ -24,13 +24,13 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
     {
         /// <summary>
         /// Copies the shared request settings from source through the base constructor, then resets
-        /// DataState to ALL. Whatever state the source might carry is not kept here.
+        /// DataState to null (every record state). Whatever state the source might carry is not kept here.
         /// </summary>
         public ReadOrganizationUnitParticipantsSPSInfo(ISPSBase source) : base(source)
         {
-            // ALL is the default, so a request built in code does not narrow results by record
+            // null is the default, so a request built in code does not narrow results by record
             // state unless the caller sets DataState afterwards.
-            this.DataState = DataStatesEnum.ALL;
+            this.DataState = null;
         }
 
         /// <summary>
@@ -40,12 +40,12 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
         /// </summary>
         public ReadOrganizationUnitParticipantsSPSInfo()
         {
-            // Same default as the copying constructor, so both construction paths start from ALL.
-            this.DataState = DataStatesEnum.ALL;
+            // Same default as the copying constructor, so both construction paths start from null.
+            this.DataState = null;
         }
 
         /// <summary>
-        /// Nullable so that a message with no state element can be told apart from an explicit ALL.
+        /// Nullable; null (no state element) means no record-state restriction.
         /// Consumers must handle null as well as the enum values.
         /// </summary>
         [DataMember]

@@ -10,8 +10,6 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
 
 	using Gradient.QUATAVIO.Enums.ACL;
 	using Gradient.QUATAVIO.Enums.QUATAVIO;
-	using Gradient.QUATAVIO.Utilities.SPSTools;
-	using Gradient.QUATAVIO.Utilities.Tools.Helpers;
 
 	/// <summary>
 	/// QUATAVIO.SelectOrganizationUnitsByFilter

@@ -29,10 +29,10 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
         /// </summary>
         public ReadOrganizationUnitsSPSInfo(ISPSBase source) : base(source)
         {
-            // New requests read only rows in the Actual data state unless the caller changes it.
+            // New requests read only rows in the Active data state unless the caller changes it.
             // DataContractSerializer does not run constructors, so a received message that leaves
-            // this member out arrives as null, not as Actual.
-            DataState = DataStatesEnum.Actual;
+            // this member out arrives as null, not as Active.
+            DataState = DataStatesEnum.Active;
             // This is false already by default for a bool. It is set here so that both
             // constructors state the same defaults side by side.
             ReadSlicePermissions = false;
@@ -44,7 +44,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
         /// </summary>
         public ReadOrganizationUnitsSPSInfo() 
         {
-            DataState = DataStatesEnum.Actual;
+            DataState = DataStatesEnum.Active;
             ReadSlicePermissions = false;
         }
 

@@ -10,7 +10,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
     /// </summary>
     [System.Runtime.Serialization.DataContractAttribute(Namespace="Gradient.QUATAVIO.SPS.QUATAVIO")]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
-    public class ReadParticipantsOfOrganizationUnitSPSInfo : Gradient.QUATAVIO.SPS.QUATAVIO.SPSBase, Gradient.QUATAVIO.SPS.QUATAVIO.IReadParticipantsOfOrganizationUnitSPSInfo, ISPSBase {
+    public class ReadParticipantsOfOrganizationUnitSPSInfo : Gradient.QUATAVIO.SPS.SPSBase, Gradient.QUATAVIO.SPS.QUATAVIO.IReadParticipantsOfOrganizationUnitSPSInfo, ISPSBase {
 
         /// <summary>
         /// Passes the source straight to the base constructor, which decides what is taken over
@@ -97,11 +97,11 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
             /// "[lv].[SurName]". The match is case-sensitive because the dictionary uses the
             /// default string comparer, so "surname" is rejected.
             /// </summary>
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn ByColumnName(string columnname)
+            public static Gradient.QUATAVIO.SPS.SortColumn ByColumnName(string columnname)
             {
                 // Starts as null but is always overwritten before the method returns, because an
                 // unknown name throws first.
-                Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn result_ = null;
+                Gradient.QUATAVIO.SPS.SortColumn result_ = null;
                 // A null name makes ContainsKey throw ArgumentNullException, so the custom message
                 // below only appears for names that are non-null but unknown.
                 if(!SortColumnDict.ContainsKey(columnname)){
@@ -121,128 +121,128 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
             /// Each property builds a new SortColumn on every get. Two reads of the same property
             /// therefore give two distinct instances.
             /// </summary>
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn Id
+            public static Gradient.QUATAVIO.SPS.SortColumn Id
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn("[lv].[Id]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[Id]");
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn UserCode
+            public static Gradient.QUATAVIO.SPS.SortColumn UserCode
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn("[lv].[UserCode]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[UserCode]");
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn TitleBefore
+            public static Gradient.QUATAVIO.SPS.SortColumn TitleBefore
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn("[lv].[TitleBefore]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[TitleBefore]");
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn FirstName
+            public static Gradient.QUATAVIO.SPS.SortColumn FirstName
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn("[lv].[FirstName]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[FirstName]");
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn MiddleName
+            public static Gradient.QUATAVIO.SPS.SortColumn MiddleName
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn("[lv].[MiddleName]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[MiddleName]");
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn SurName
+            public static Gradient.QUATAVIO.SPS.SortColumn SurName
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn("[lv].[SurName]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[SurName]");
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn BirthName
+            public static Gradient.QUATAVIO.SPS.SortColumn BirthName
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn("[lv].[BirthName]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[BirthName]");
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn TitleAfter
+            public static Gradient.QUATAVIO.SPS.SortColumn TitleAfter
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn("[lv].[TitleAfter]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[TitleAfter]");
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn FullName
+            public static Gradient.QUATAVIO.SPS.SortColumn FullName
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn("[lv].[FullName]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[FullName]");
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn ShortName
+            public static Gradient.QUATAVIO.SPS.SortColumn ShortName
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn("[lv].[ShortName]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[ShortName]");
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn PIN
+            public static Gradient.QUATAVIO.SPS.SortColumn PIN
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn("[lv].[PIN]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[PIN]");
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn Email
+            public static Gradient.QUATAVIO.SPS.SortColumn Email
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn("[lv].[Email]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[Email]");
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn Comment
+            public static Gradient.QUATAVIO.SPS.SortColumn Comment
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn("[lv].[Comment]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[Comment]");
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn PreferedLanguageId
+            public static Gradient.QUATAVIO.SPS.SortColumn PreferedLanguageId
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn("[lv].[PreferedLanguageId]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[PreferedLanguageId]");
                 }
             }
                 
@@ -252,227 +252,227 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
             /// procedure exposes them. What may be sorted on is decided only by this list and the
             /// dictionary.
             /// </summary>
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn IsLocked
+            public static Gradient.QUATAVIO.SPS.SortColumn IsLocked
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn("[lv].[IsLocked]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[IsLocked]");
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn IsTelvirioEmployee
+            public static Gradient.QUATAVIO.SPS.SortColumn IsTelvirioEmployee
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn("[lv].[IsTelvirioEmployee]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[IsTelvirioEmployee]");
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn WrongPasswordLoginAttempts
+            public static Gradient.QUATAVIO.SPS.SortColumn WrongPasswordLoginAttempts
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn("[lv].[WrongPasswordLoginAttempts]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[WrongPasswordLoginAttempts]");
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn ChangePasswordLinkToken
+            public static Gradient.QUATAVIO.SPS.SortColumn ChangePasswordLinkToken
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn("[lv].[ChangePasswordLinkToken]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[ChangePasswordLinkToken]");
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn DataStateId
+            public static Gradient.QUATAVIO.SPS.SortColumn DataStateId
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn("[lv].[DataStateId]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[DataStateId]");
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn RowVersion
+            public static Gradient.QUATAVIO.SPS.SortColumn RowVersion
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn("[lv].[RowVersion]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[RowVersion]");
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn CreatedTime
+            public static Gradient.QUATAVIO.SPS.SortColumn CreatedTime
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn("[lv].[CreatedTime]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[CreatedTime]");
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn LastModifiedTime
+            public static Gradient.QUATAVIO.SPS.SortColumn LastModifiedTime
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn("[lv].[LastModifiedTime]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[LastModifiedTime]");
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn LastModifiedBy
+            public static Gradient.QUATAVIO.SPS.SortColumn LastModifiedBy
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn("[lv].[LastModifiedBy]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[LastModifiedBy]");
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn DataStateDisplayName
+            public static Gradient.QUATAVIO.SPS.SortColumn DataStateDisplayName
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn("[lv].[DataStateDisplayName]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[DataStateDisplayName]");
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn UiLanguageId
+            public static Gradient.QUATAVIO.SPS.SortColumn UiLanguageId
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn("[lv].[UiLanguageId]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[UiLanguageId]");
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn Login
+            public static Gradient.QUATAVIO.SPS.SortColumn Login
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn("[lv].[Login]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[Login]");
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn LastLoginTime
+            public static Gradient.QUATAVIO.SPS.SortColumn LastLoginTime
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn("[lv].[LastLoginTime]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[LastLoginTime]");
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn LastModifiedByShortName
+            public static Gradient.QUATAVIO.SPS.SortColumn LastModifiedByShortName
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn("[lv].[LastModifiedByShortName]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[LastModifiedByShortName]");
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn TimeZoneId
+            public static Gradient.QUATAVIO.SPS.SortColumn TimeZoneId
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn("[lv].[TimeZoneId]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[TimeZoneId]");
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn TimeZoneDisplayName
+            public static Gradient.QUATAVIO.SPS.SortColumn TimeZoneDisplayName
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn("[lv].[TimeZoneDisplayName]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[TimeZoneDisplayName]");
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn FirstNameSurName
+            public static Gradient.QUATAVIO.SPS.SortColumn FirstNameSurName
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn("[lv].[FirstNameSurName]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[FirstNameSurName]");
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn SurNameFirstName
+            public static Gradient.QUATAVIO.SPS.SortColumn SurNameFirstName
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn("[lv].[SurNameFirstName]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[SurNameFirstName]");
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn DataStateShortDisplayName
+            public static Gradient.QUATAVIO.SPS.SortColumn DataStateShortDisplayName
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn("[lv].[DataStateShortDisplayName]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[DataStateShortDisplayName]");
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn DataStateCodeName
+            public static Gradient.QUATAVIO.SPS.SortColumn DataStateCodeName
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn("[lv].[DataStateCodeName]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[DataStateCodeName]");
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn DataStateExternalId
+            public static Gradient.QUATAVIO.SPS.SortColumn DataStateExternalId
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn("[lv].[DataStateExternalId]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[DataStateExternalId]");
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn TimeZoneShortDisplayName
+            public static Gradient.QUATAVIO.SPS.SortColumn TimeZoneShortDisplayName
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn("[lv].[TimeZoneShortDisplayName]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[TimeZoneShortDisplayName]");
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn TimeZoneCodeName
+            public static Gradient.QUATAVIO.SPS.SortColumn TimeZoneCodeName
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn("[lv].[TimeZoneCodeName]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[TimeZoneCodeName]");
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn TimeZoneExternalId
+            public static Gradient.QUATAVIO.SPS.SortColumn TimeZoneExternalId
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn("[lv].[TimeZoneExternalId]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[TimeZoneExternalId]");
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn TimeZoneName
+            public static Gradient.QUATAVIO.SPS.SortColumn TimeZoneName
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn("[lv].[TimeZoneName]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[TimeZoneName]");
                 }
             }
                 
@@ -481,92 +481,92 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
             /// The name is spelled exactly as the procedure's column, "InitiallPwd". The string
             /// must stay identical to the result column for the sort to bind.
             /// </summary>
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn InitiallPwd
+            public static Gradient.QUATAVIO.SPS.SortColumn InitiallPwd
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn("[lv].[InitiallPwd]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[InitiallPwd]");
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn InitiallPwdSalt
+            public static Gradient.QUATAVIO.SPS.SortColumn InitiallPwdSalt
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn("[lv].[InitiallPwdSalt]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[InitiallPwdSalt]");
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn PersonalNo
+            public static Gradient.QUATAVIO.SPS.SortColumn PersonalNo
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn("[lv].[PersonalNo]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[PersonalNo]");
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn ExternalId
+            public static Gradient.QUATAVIO.SPS.SortColumn ExternalId
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn("[lv].[ExternalId]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[ExternalId]");
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn PhoneNumber
+            public static Gradient.QUATAVIO.SPS.SortColumn PhoneNumber
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn("[lv].[PhoneNumber]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[PhoneNumber]");
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn InitiallPwdReset
+            public static Gradient.QUATAVIO.SPS.SortColumn InitiallPwdReset
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn("[lv].[InitiallPwdReset]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[InitiallPwdReset]");
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn ProfileSynchronizationStateId
+            public static Gradient.QUATAVIO.SPS.SortColumn ProfileSynchronizationStateId
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn("[lv].[ProfileSynchronizationStateId]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[ProfileSynchronizationStateId]");
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn ProfileSynchronizationData
+            public static Gradient.QUATAVIO.SPS.SortColumn ProfileSynchronizationData
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn("[lv].[ProfileSynchronizationData]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[ProfileSynchronizationData]");
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn PwdSynchronizationStateId
+            public static Gradient.QUATAVIO.SPS.SortColumn PwdSynchronizationStateId
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn("[lv].[PwdSynchronizationStateId]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[PwdSynchronizationStateId]");
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn PwdSynchronizationData
+            public static Gradient.QUATAVIO.SPS.SortColumn PwdSynchronizationData
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn("[lv].[PwdSynchronizationData]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[PwdSynchronizationData]");
                 }
             }
                 
@@ -577,7 +577,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
             /// TypeInitializationException. The entries must stay in step with the properties
             /// above, or ByColumnName will reject a column that has a property.
             /// </summary>
-            private static System.Collections.Generic.Dictionary<string, Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn> SortColumnDict = new System.Collections.Generic.Dictionary<string, Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn>
+            private static System.Collections.Generic.Dictionary<string, Gradient.QUATAVIO.SPS.SortColumn> SortColumnDict = new System.Collections.Generic.Dictionary<string, Gradient.QUATAVIO.SPS.SortColumn>
             {
                 {"Id",Id},
                 {"UserCode",UserCode},
@@ -1177,10 +1177,10 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
             /// "[lv].[IsLocked]" typed as bool. A null name throws ArgumentNullException, and any
             /// name not in SearchColumnDict throws Exception, including names that Sort does know.
             /// </summary>
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn ByColumnName(string columnname)
+            public static Gradient.QUATAVIO.SPS.SearchColumn ByColumnName(string columnname)
             {
                 // Always replaced before returning, because an unknown name throws first.
-                Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn result_ = null;
+                Gradient.QUATAVIO.SPS.SearchColumn result_ = null;
                 // Guards the indexer so the error names the missing column instead of raising
                 // KeyNotFoundException.
                 if(!SearchColumnDict.ContainsKey(columnname)){
@@ -1196,391 +1196,391 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
             /// The type argument states the CLR type of the column's values. Id is searched as int,
             /// so a search value for it has to be an integer, not text.
             /// </summary>
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn Id
+            public static Gradient.QUATAVIO.SPS.SearchColumn Id
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn("[lv].[Id]", typeof(int));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[Id]", typeof(int));
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn UserCode
+            public static Gradient.QUATAVIO.SPS.SearchColumn UserCode
             {
                 get
                 {
                     // Text columns are typed as string, so a search on them is given a text value.
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn("[lv].[UserCode]", typeof(string));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[UserCode]", typeof(string));
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn TitleBefore
+            public static Gradient.QUATAVIO.SPS.SearchColumn TitleBefore
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn("[lv].[TitleBefore]", typeof(string));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[TitleBefore]", typeof(string));
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn FirstName
+            public static Gradient.QUATAVIO.SPS.SearchColumn FirstName
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn("[lv].[FirstName]", typeof(string));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[FirstName]", typeof(string));
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn MiddleName
+            public static Gradient.QUATAVIO.SPS.SearchColumn MiddleName
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn("[lv].[MiddleName]", typeof(string));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[MiddleName]", typeof(string));
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn SurName
+            public static Gradient.QUATAVIO.SPS.SearchColumn SurName
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn("[lv].[SurName]", typeof(string));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[SurName]", typeof(string));
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn BirthName
+            public static Gradient.QUATAVIO.SPS.SearchColumn BirthName
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn("[lv].[BirthName]", typeof(string));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[BirthName]", typeof(string));
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn TitleAfter
+            public static Gradient.QUATAVIO.SPS.SearchColumn TitleAfter
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn("[lv].[TitleAfter]", typeof(string));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[TitleAfter]", typeof(string));
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn FullName
+            public static Gradient.QUATAVIO.SPS.SearchColumn FullName
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn("[lv].[FullName]", typeof(string));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[FullName]", typeof(string));
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn ShortName
+            public static Gradient.QUATAVIO.SPS.SearchColumn ShortName
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn("[lv].[ShortName]", typeof(string));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[ShortName]", typeof(string));
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn FirstNameSurName
+            public static Gradient.QUATAVIO.SPS.SearchColumn FirstNameSurName
             {
                 get
                 {
                     // Listed in the search set right after ShortName, unlike in Sort and
                     // FilterColumn. Order does not matter for lookup, only the key does.
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn("[lv].[FirstNameSurName]", typeof(string));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[FirstNameSurName]", typeof(string));
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn SurNameFirstName
+            public static Gradient.QUATAVIO.SPS.SearchColumn SurNameFirstName
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn("[lv].[SurNameFirstName]", typeof(string));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[SurNameFirstName]", typeof(string));
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn PIN
+            public static Gradient.QUATAVIO.SPS.SearchColumn PIN
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn("[lv].[PIN]", typeof(string));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[PIN]", typeof(string));
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn Email
+            public static Gradient.QUATAVIO.SPS.SearchColumn Email
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn("[lv].[Email]", typeof(string));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[Email]", typeof(string));
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn Comment
+            public static Gradient.QUATAVIO.SPS.SearchColumn Comment
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn("[lv].[Comment]", typeof(string));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[Comment]", typeof(string));
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn PreferedLanguageId
+            public static Gradient.QUATAVIO.SPS.SearchColumn PreferedLanguageId
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn("[lv].[PreferedLanguageId]", typeof(int));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[PreferedLanguageId]", typeof(int));
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn IsLocked
+            public static Gradient.QUATAVIO.SPS.SearchColumn IsLocked
             {
                 get
                 {
                     // Boolean columns are typed as bool, so a search value for them is true or
                     // false, not a number or text.
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn("[lv].[IsLocked]", typeof(bool));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[IsLocked]", typeof(bool));
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn IsTelvirioEmployee
+            public static Gradient.QUATAVIO.SPS.SearchColumn IsTelvirioEmployee
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn("[lv].[IsTelvirioEmployee]", typeof(bool));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[IsTelvirioEmployee]", typeof(bool));
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn WrongPasswordLoginAttempts
+            public static Gradient.QUATAVIO.SPS.SearchColumn WrongPasswordLoginAttempts
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn("[lv].[WrongPasswordLoginAttempts]", typeof(int));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[WrongPasswordLoginAttempts]", typeof(int));
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn ChangePasswordLinkToken
+            public static Gradient.QUATAVIO.SPS.SearchColumn ChangePasswordLinkToken
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn("[lv].[ChangePasswordLinkToken]", typeof(string));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[ChangePasswordLinkToken]", typeof(string));
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn CreatedTime
+            public static Gradient.QUATAVIO.SPS.SearchColumn CreatedTime
             {
                 get
                 {
                     // Time columns are typed as System.DateTime. A search value for them has to be
                     // a date and time, not text.
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn("[lv].[CreatedTime]", typeof(System.DateTime));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[CreatedTime]", typeof(System.DateTime));
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn LastModifiedTime
+            public static Gradient.QUATAVIO.SPS.SearchColumn LastModifiedTime
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn("[lv].[LastModifiedTime]", typeof(System.DateTime));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[LastModifiedTime]", typeof(System.DateTime));
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn LastModifiedBy
+            public static Gradient.QUATAVIO.SPS.SearchColumn LastModifiedBy
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn("[lv].[LastModifiedBy]", typeof(int));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[LastModifiedBy]", typeof(int));
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn Login
+            public static Gradient.QUATAVIO.SPS.SearchColumn Login
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn("[lv].[Login]", typeof(string));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[Login]", typeof(string));
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn LastLoginTime
+            public static Gradient.QUATAVIO.SPS.SearchColumn LastLoginTime
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn("[lv].[LastLoginTime]", typeof(System.DateTime));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[LastLoginTime]", typeof(System.DateTime));
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn LastModifiedByShortName
+            public static Gradient.QUATAVIO.SPS.SearchColumn LastModifiedByShortName
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn("[lv].[LastModifiedByShortName]", typeof(string));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[LastModifiedByShortName]", typeof(string));
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn TimeZoneId
+            public static Gradient.QUATAVIO.SPS.SearchColumn TimeZoneId
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn("[lv].[TimeZoneId]", typeof(int));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[TimeZoneId]", typeof(int));
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn TimeZoneDisplayName
+            public static Gradient.QUATAVIO.SPS.SearchColumn TimeZoneDisplayName
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn("[lv].[TimeZoneDisplayName]", typeof(string));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[TimeZoneDisplayName]", typeof(string));
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn TimeZoneShortDisplayName
+            public static Gradient.QUATAVIO.SPS.SearchColumn TimeZoneShortDisplayName
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn("[lv].[TimeZoneShortDisplayName]", typeof(string));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[TimeZoneShortDisplayName]", typeof(string));
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn TimeZoneCodeName
+            public static Gradient.QUATAVIO.SPS.SearchColumn TimeZoneCodeName
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn("[lv].[TimeZoneCodeName]", typeof(string));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[TimeZoneCodeName]", typeof(string));
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn TimeZoneExternalId
+            public static Gradient.QUATAVIO.SPS.SearchColumn TimeZoneExternalId
             {
                 get
                 {
                     // TimeZoneExternalId is typed as int here. The type given must match the
                     // procedure's column, or a typed search value will not fit it.
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn("[lv].[TimeZoneExternalId]", typeof(int));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[TimeZoneExternalId]", typeof(int));
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn TimeZoneName
+            public static Gradient.QUATAVIO.SPS.SearchColumn TimeZoneName
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn("[lv].[TimeZoneName]", typeof(string));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[TimeZoneName]", typeof(string));
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn InitiallPwd
+            public static Gradient.QUATAVIO.SPS.SearchColumn InitiallPwd
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn("[lv].[InitiallPwd]", typeof(string));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[InitiallPwd]", typeof(string));
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn InitiallPwdSalt
+            public static Gradient.QUATAVIO.SPS.SearchColumn InitiallPwdSalt
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn("[lv].[InitiallPwdSalt]", typeof(string));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[InitiallPwdSalt]", typeof(string));
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn PersonalNo
+            public static Gradient.QUATAVIO.SPS.SearchColumn PersonalNo
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn("[lv].[PersonalNo]", typeof(string));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[PersonalNo]", typeof(string));
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn ExternalId
+            public static Gradient.QUATAVIO.SPS.SearchColumn ExternalId
             {
                 get
                 {
                     // ExternalId is also an int column. Changing the type argument changes how
                     // callers have to supply search values for it.
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn("[lv].[ExternalId]", typeof(int));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[ExternalId]", typeof(int));
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn PhoneNumber
+            public static Gradient.QUATAVIO.SPS.SearchColumn PhoneNumber
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn("[lv].[PhoneNumber]", typeof(string));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[PhoneNumber]", typeof(string));
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn InitiallPwdReset
+            public static Gradient.QUATAVIO.SPS.SearchColumn InitiallPwdReset
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn("[lv].[InitiallPwdReset]", typeof(bool));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[InitiallPwdReset]", typeof(bool));
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn ProfileSynchronizationStateId
+            public static Gradient.QUATAVIO.SPS.SearchColumn ProfileSynchronizationStateId
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn("[lv].[ProfileSynchronizationStateId]", typeof(int));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[ProfileSynchronizationStateId]", typeof(int));
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn ProfileSynchronizationData
+            public static Gradient.QUATAVIO.SPS.SearchColumn ProfileSynchronizationData
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn("[lv].[ProfileSynchronizationData]", typeof(string));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[ProfileSynchronizationData]", typeof(string));
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn PwdSynchronizationStateId
+            public static Gradient.QUATAVIO.SPS.SearchColumn PwdSynchronizationStateId
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn("[lv].[PwdSynchronizationStateId]", typeof(int));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[PwdSynchronizationStateId]", typeof(int));
                 }
             }
                 
 
-            public static Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn PwdSynchronizationData
+            public static Gradient.QUATAVIO.SPS.SearchColumn PwdSynchronizationData
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn("[lv].[PwdSynchronizationData]", typeof(string));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[PwdSynchronizationData]", typeof(string));
                 }
             }
                 
@@ -1590,7 +1590,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
             /// column that has a property. A duplicate key makes the static initialiser throw, so
             /// that Search fails on every use.
             /// </summary>
-            private static System.Collections.Generic.Dictionary<string, Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn> SearchColumnDict = new System.Collections.Generic.Dictionary<string, Gradient.QUATAVIO.SPS.QUATAVIO.SearchColumn>
+            private static System.Collections.Generic.Dictionary<string, Gradient.QUATAVIO.SPS.SearchColumn> SearchColumnDict = new System.Collections.Generic.Dictionary<string, Gradient.QUATAVIO.SPS.SearchColumn>
             {
                 {"Id",Id},
                 {"UserCode",UserCode},

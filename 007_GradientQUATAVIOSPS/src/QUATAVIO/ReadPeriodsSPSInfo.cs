@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ServiceModel;
 using System.Runtime.Serialization;
 
-using Gradient.QUATAVIO.SPS.Base;
 using Gradient.QUATAVIO.Enums.QUATAVIO;
 
 namespace Gradient.QUATAVIO.SPS.QUATAVIO
@@ -27,17 +26,17 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
         {
             // This default replaces any DataState the source carried. Set DataState after
             // construction if you need a different state.
-            DataState = DataStatesEnum.OriginalData;
+            DataState = DataStatesEnum.Active;
         }
 
 		/// <summary>
 		/// DataContractSerializer does not run constructors. A request deserialized without a
-		/// DataState element therefore arrives with null rather than OriginalData. Only instances
+		/// DataState element therefore arrives with null rather than Active. Only instances
 		/// built in code get this default.
 		/// </summary>
 		public ReadPeriodsSPSInfo()
 		{
-			DataState = DataStatesEnum.OriginalData;
+			DataState = DataStatesEnum.Active;
 		}
 
 		/// <summary>
@@ -50,7 +49,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
 
 		/// <summary>
 		/// The type is nullable, so null is a valid value on the wire. Any code that reads it must
-		/// handle null as well as OriginalData.
+		/// handle null as well as Active.
 		/// </summary>
 		[MessageBodyMember]
 		[DataMember]

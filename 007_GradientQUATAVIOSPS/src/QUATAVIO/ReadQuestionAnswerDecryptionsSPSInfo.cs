@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ServiceModel;
 using System.Runtime.Serialization;
 using Gradient.QUATAVIO.Enums.QUATAVIO;
-using Gradient.QUATAVIO.Utilities.Utilities;
 using Gradient.QUATAVIO.Enums.ACL;
 
 namespace Gradient.QUATAVIO.SPS.QUATAVIO
@@ -27,9 +26,9 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
             : base(source)
         {
             // These defaults are set after base(source) has run, so a new instance starts with
-            // only Approved data and slice permissions off, whatever source holds. Keep these two
+            // only Active data and slice permissions off, whatever source holds. Keep these two
             // assignments identical to those in the parameterless constructor.
-            DataState = DataStatesEnum.Approved;
+            DataState = DataStatesEnum.Active;
             // Slice permissions stay off unless the caller turns them on.
             ReadSlicePermissions = false;
         }
@@ -40,7 +39,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
         /// </summary>
         public ReadQuestionAnswerDecryptionsSPSInfo()
         {
-            DataState = DataStatesEnum.Approved;
+            DataState = DataStatesEnum.Active;
             ReadSlicePermissions = false;
         }
         #endregion

@@ -15,18 +15,18 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
 	/// </summary>
 	[DataContractAttribute(Namespace="Gradient.QUATAVIO.SPS.QUATAVIO")]
 	[MessageContractAttribute(IsWrapped = false)]
-	public class ReadQuestionAnswersOfQuizInstanceExecutionSPSInfo : Gradient.QUATAVIO.SPS.QUATAVIO.SPSBase, Gradient.QUATAVIO.SPS.QUATAVIO.IReadQuestionAnswersOfQuizInstanceExecutionSPSInfo
+	public class ReadQuestionAnswersOfQuizInstanceExecutionSPSInfo : Gradient.QUATAVIO.SPS.SPSBase, Gradient.QUATAVIO.SPS.QUATAVIO.IReadQuestionAnswersOfQuizInstanceExecutionSPSInfo
 	{
 		/// <summary>
 		/// Copies the shared request data from the given source through the base constructor, then
 		/// applies this request's own defaults.
 		/// </summary>
-		public ReadQuestionAnswersOfQuizInstanceExecutionSPSInfo(Gradient.QUATAVIO.SPS.QUATAVIO.ISPSBase source) :
+		public ReadQuestionAnswersOfQuizInstanceExecutionSPSInfo(Gradient.QUATAVIO.SPS.ISPSBase source) :
 				base(source)
 		{
 			// Defaults to active records only. A caller must set DataState explicitly to see
 			// records in other states.
-			this.DataState = DataStatesEnum.OnlyActive;
+			this.DataState = DataStatesEnum.Active;
 			// Slice permissions are not read unless a caller opts in.
 			this.ReadSlicePermissions = false;
 		}
@@ -38,7 +38,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
 		public ReadQuestionAnswersOfQuizInstanceExecutionSPSInfo()
 		{
 			// Keep these defaults identical to the ones in the copying constructor.
-			this.DataState = DataStatesEnum.OnlyActive;
+			this.DataState = DataStatesEnum.Active;
 			this.ReadSlicePermissions = false;
 		}
 		
@@ -63,7 +63,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
 		#region DataState
 		/// <summary>
 		/// Nullable, so a caller can send no filter at all by setting null. The constructors start
-		/// it at OnlyActive instead.
+		/// it at Active instead.
 		/// </summary>
 		[DataMemberAttribute()]
 		[MessageBodyMember()]

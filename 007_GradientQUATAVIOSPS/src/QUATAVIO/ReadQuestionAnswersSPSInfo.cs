@@ -1,5 +1,4 @@
 using Gradient.QUATAVIO.Enums.QUATAVIO;
-using Gradient.QUATAVIO.Utilities.QUATAVIO;
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
@@ -26,7 +25,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
         {
             // Only active rows are read unless the caller changes this. Setting it to null leaves
             // the state unset rather than choosing a default.
-            DataState = DataStatesEnum.ACTIVE;
+            DataState = DataStatesEnum.Active;
             // Slice permissions are read only when the caller asks for them.
             ReadSlicePermissions = false;
         }
@@ -36,7 +35,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
         /// applies the same defaults as the copying constructor.
         /// </summary>
         public ReadQuestionAnswersSPSInfo() {
-            DataState = DataStatesEnum.ACTIVE;
+            DataState = DataStatesEnum.Active;
 			ReadSlicePermissions = false;
         }
 

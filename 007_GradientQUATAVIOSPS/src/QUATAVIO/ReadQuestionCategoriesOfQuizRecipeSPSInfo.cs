@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using Gradient.QUATAVIO;
 using Gradient.QUATAVIO.Enums.QUATAVIO;
-using Gradient.QUATAVIO.Enums.GENERAL;
 using System.Security.Permissions;
 using Gradient.QUATAVIO.Enums;
 using Gradient.QUATAVIO.Enums.ACL;

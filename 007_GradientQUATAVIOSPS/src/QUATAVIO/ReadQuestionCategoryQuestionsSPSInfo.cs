@@ -17,24 +17,24 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
         IReadQuestionCategoryQuestionsSPSInfo
     {
         /// <summary>
-        /// Both constructors default DataState to EnabledAll. So, unless a caller sets DataState to
-        /// something else or to null, a request is filtered to EnabledAll.
+        /// Both constructors default DataState to Active. So, unless a caller sets DataState to
+        /// something else or to null, a request is filtered to Active.
         /// </summary>
         public ReadQuestionCategoryQuestionsSPSInfo(ISPSBase source)
             : base(source)
         {
             // The base constructor runs first, so this assignment overrides any data state the
             // base may have copied from source.
-            DataState = DataStatesEnum.EnabledAll;
+            DataState = DataStatesEnum.Active;
         }
 
         /// <summary>
-        /// Even the serializer's construction path gets the EnabledAll default. Whether a value
+        /// Even the serializer's construction path gets the Active default. Whether a value
         /// received on the wire then replaces it depends on the serializer.
         /// </summary>
         public ReadQuestionCategoryQuestionsSPSInfo()
         {
-            DataState = DataStatesEnum.EnabledAll;
+            DataState = DataStatesEnum.Active;
         }
 
         /// <summary>

@@ -4,7 +4,6 @@ using System.ServiceModel;
 using System.Runtime.Serialization;
 using Gradient.QUATAVIO.Enums.QUATAVIO;
 using Gradient.QUATAVIO.Enums.ACL;
-using SHD = Gradient.QUATAVIO.SPS.QUATAVIO.__SharedData;
 
 namespace Gradient.QUATAVIO.SPS.QUATAVIO
 {

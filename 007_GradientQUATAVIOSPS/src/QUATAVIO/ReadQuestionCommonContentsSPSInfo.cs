@@ -3,7 +3,6 @@ using System.ServiceModel;
 using System.Runtime.Serialization;
 using System.Collections.Generic;
 using Gradient;
-using Gradient.QUATAVIO.BOs.DAO.QUATAVIO;
 using Gradient.QUATAVIO.Enums.QUATAVIO;
 using Gradient.QUATAVIO.Utilities;
 using Gradient.QUATAVIO.Enums.ACL;

@@ -27,7 +27,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
         public ReadQuestionMetadatasSPSInfo(ISPSBase source): base(source) {
             // Defaults the request to active records. Callers must set DataState explicitly to
             // read other states, or set it to null.
-            DataState = DataStatesEnum.ACTIVE;
+            DataState = DataStatesEnum.Active;
         }
 
         public ReadQuestionMetadatasSPSInfo()
@@ -36,7 +36,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
             // same state filter. DataContractSerializer does not run constructors, so a
             // deserialized message carries whatever DataState was sent, which is null when the
             // member is absent.
-            DataState = DataStatesEnum.ACTIVE;
+            DataState = DataStatesEnum.Active;
         }
         #endregion
         #region Parameters
@@ -55,7 +55,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
 
         #region DataState
         /// <summary>
-        /// Nullable so that a caller can clear the state filter. The constructors set it to ACTIVE.
+        /// Nullable so that a caller can clear the state filter. The constructors set it to Active.
         /// </summary>
         [DataMember]
         [MessageBodyMember]

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using Gradient.QUATAVIO.SPS.QUATAVIO;
-using Gradient.QUATAVIO.SPS.BBL;
 using Gradient.QUATAVIO.SPS.ACL;
 using Gradient.QUATAVIO.Utilities;
 using Gradient.QUATAVIO.Enums.QUATAVIO;

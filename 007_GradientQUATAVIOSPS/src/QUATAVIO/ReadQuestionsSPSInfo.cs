@@ -3,11 +3,8 @@ using System.Collections.Generic;
 using System.ServiceModel;
 using System.Runtime.Serialization;
 
-using Gradient.QUATAVIO.Enums.All;
 using Gradient.QUATAVIO.Enums.ACL;
-using Gradient.QUATAVIO.Enums.UIM;
 using Gradient.QUATAVIO.Enums.QUATAVIO;
-using Gradient.QUATAVIO.SPS.UIM;
 
 namespace Gradient.QUATAVIO.SPS.QUATAVIO
 {
@@ -30,18 +27,18 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
         {
             // Both constructors set the same defaults, so a default-built request never returns
             // deleted rows. Keep the two constructors in step.
-            DataState = DataStatesEnum.NOT_DELETED;
+            DataState = DataStatesEnum.Active;
             ReadSlicePermissions = false;
         }
 
         /// <summary>
         /// DataContractSerializer does not run constructors when it deserializes. An incoming
-        /// message that leaves out DataState therefore arrives with null, not NOT_DELETED, and
+        /// message that leaves out DataState therefore arrives with null, not Active, and
         /// ReadSlicePermissions arrives as false only because that is the default for bool.
         /// </summary>
         public ReadQuestionsSPSInfo()
         {
-            DataState = DataStatesEnum.NOT_DELETED;
+            DataState = DataStatesEnum.Active;
             ReadSlicePermissions = false;
         }
 
@@ -78,7 +75,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
 
         /// <summary>
         /// Nullable, so a caller can explicitly send no data state. The constructors default it to
-        /// NOT_DELETED.
+        /// Active.
         /// </summary>
         [MessageBodyMember]
         [DataMember]

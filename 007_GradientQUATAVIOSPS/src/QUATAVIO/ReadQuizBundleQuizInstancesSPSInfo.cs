@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ServiceModel;
 using System.Runtime.Serialization;
 using Gradient.QUATAVIO.Enums.QUATAVIO;
-using Gradient.QUATAVIO.Enums.QUATAVIO.Join;
 using Gradient.QUATAVIO.Enums.ACL;
 
 namespace Gradient.QUATAVIO.SPS.QUATAVIO

@@ -3,16 +3,11 @@ using System.Data.SqlClient;
 using System.Collections.Generic;
 using System.ServiceModel;
 using System.Runtime.Serialization;
-using Gradient.QUATAVIO.Utilities.Configuration;
-using Gradient.QUATAVIO.Utilities.Db;
-using Gradient.QUATAVIO.Utilities.Extensions;
 using Gradient.QUATAVIO.Utilities;
 using Gradient.QUATAVIO.Enums;
 using Gradient.QUATAVIO.Enums.QUATAVIO;
-using Gradient.QUATAVIO.Enums.ClientServer;
 using Gradient.QUATAVIO.SPS.QUATAVIO;
 using Gradient.QUATAVIO.SPS;
-using Gradient.QUATAVIO.SPS.ClientServer;
 
 namespace Gradient.QUATAVIO.SPS.QUATAVIO
 {
@@ -33,11 +28,11 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
             : base(source)
         {
             // The default record state is set after the base copy constructor has run, so every
-            // instance built this way starts filtered to ActiveBundle whatever the source carried.
+            // instance built this way starts filtered to Active whatever the source carried.
             // A caller that wants another state has to assign DataState after construction.
             // DataState is declared on this class rather than on the base, so copying from an
             // ISPSBase source cannot supply it.
-            this.DataState = Gradient.QUATAVIO.Enums.QUATAVIO.DataStatesEnum.ActiveBundle;
+            this.DataState = Gradient.QUATAVIO.Enums.QUATAVIO.DataStatesEnum.Active;
         }
 
         /// <summary>
@@ -46,12 +41,12 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
         public ReadQuizBundleSubmittedResultItemsSPSInfo()
             : base()
         {
-            // This gives the same ActiveBundle default as the copy constructor, so both
+            // This gives the same Active default as the copy constructor, so both
             // construction paths begin with the same filter. When WCF deserializes through the
             // DataContractSerializer, constructors are not run, so a received instance holds
             // whatever DataState the message carried, or null if the message left it out. It does
             // not get this default.
-            this.DataState = Gradient.QUATAVIO.Enums.QUATAVIO.DataStatesEnum.ActiveBundle;
+            this.DataState = Gradient.QUATAVIO.Enums.QUATAVIO.DataStatesEnum.Active;
         }
         
         #endregion

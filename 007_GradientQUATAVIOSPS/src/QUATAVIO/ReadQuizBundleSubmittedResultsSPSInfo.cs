@@ -4,7 +4,6 @@ using System.ServiceModel;
 using System.Runtime.Serialization;
 using Gradient.QUATAVIO.Enums.ACL;
 using Gradient.QUATAVIO.Enums.QUATAVIO;
-using TP = Gradient.QUATAVIO.Utilities.Types.Types;
 using Gradient.QUATAVIO.SPS.QUATAVIO;
 
 namespace Gradient.QUATAVIO.SPS.QUATAVIO

@@ -20,14 +20,14 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
     {
         /// <summary>
         /// Deserialization does not run either constructor, so members missing from a message keep
-        /// CLR defaults: DataState null rather than ACTIVE_OR_DEPRECATED.
+        /// CLR defaults: DataState null rather than Active.
         /// </summary>
         public ReadQuizBundlesSPSInfo(ISPSBase source)
             : base(source)
         {
 			// Both constructors must set the same defaults. Otherwise a copy built from a source
 			// and a fresh instance would read different data states.
-			DataState = DataStatesEnum.ACTIVE_OR_DEPRECATED;
+			DataState = DataStatesEnum.Active;
 			// Slice permissions are opt-in. A caller has to set this to true explicitly after
 			// construction.
 			ReadSlicePermissions = false;
@@ -40,7 +40,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
         public ReadQuizBundlesSPSInfo()
             : base()
         {
-			DataState = DataStatesEnum.ACTIVE_OR_DEPRECATED;
+			DataState = DataStatesEnum.Active;
 			ReadSlicePermissions = false;
         }
 

@@ -17,7 +17,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
     /// </summary>
     [MessageContract(IsWrapped = false)]
     [DataContract(Namespace = "Gradient.QUATAVIO.SPS.QUATAVIO")]
-    public class ReadQuizCategoriesOfQuizInstanceSPSInfo : Gradient.QUATAVIO.SPS.QUATAVIO.SPSBase, Gradient.QUATAVIO.SPS.QUATAVIO.IReadQuizCategoriesOfQuizInstanceSPSInfo
+    public class ReadQuizCategoriesOfQuizInstanceSPSInfo : Gradient.QUATAVIO.SPS.SPSBase, Gradient.QUATAVIO.SPS.QUATAVIO.IReadQuizCategoriesOfQuizInstanceSPSInfo
     {
 		#region constructors / destructor
 		/// <summary>
@@ -26,7 +26,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
 		/// copied request never asks for slice permissions unless the caller sets it again
 		/// afterwards.
 		/// </summary>
-		public ReadQuizCategoriesOfQuizInstanceSPSInfo(Gradient.QUATAVIO.SPS.QUATAVIO.ISPSBase source) : base(source) {
+		public ReadQuizCategoriesOfQuizInstanceSPSInfo(Gradient.QUATAVIO.SPS.ISPSBase source) : base(source) {
 			ReadSlicePermissions = false;
 		}
 

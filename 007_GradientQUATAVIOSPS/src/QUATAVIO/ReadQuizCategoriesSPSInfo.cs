@@ -2,9 +2,7 @@ using System;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using Gradient.QUATAVIO.Enums.QUATAVIO;
-using Gradient.QUATAVIO.Utilities.DbUtils;
 using Gradient.QUATAVIO.Enums.ACL;
-using Gradient.QUATAVIO.Utilities.LinqHelpers.QUATAVIO;
 
 namespace Gradient.QUATAVIO.SPS.QUATAVIO
 {
@@ -18,14 +16,14 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
     public class ReadQuizCategoriesSPSInfo : SPSBase, IReadQuizCategoriesSPSInfo
     {
         /// <summary>
-        /// Both constructors apply the same defaults. DataState starts at DataStatesEnum.Default
+        /// Both constructors apply the same defaults. DataState starts at DataStatesEnum.Active
         /// rather than null, and slice permissions are off. DataLanguageId is left at 0 and
         /// Permission at null unless the caller sets them.
         /// </summary>
         public ReadQuizCategoriesSPSInfo(ISPSBase source)
             : base(source)
         {
-            DataState = DataStatesEnum.Default;
+            DataState = DataStatesEnum.Active;
             ReadSlicePermissions = false;
         }
         /// <summary>
@@ -35,7 +33,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
         public ReadQuizCategoriesSPSInfo()
             : base()
         {
-            DataState = DataStatesEnum.Default;
+            DataState = DataStatesEnum.Active;
             ReadSlicePermissions = false;
         }
         /// <summary>

@@ -19,9 +19,9 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
 		public ReadQuizEvaluationSetJobsSPSInfo(ISPSBase source)
 			: base(source)
 		{
-			// Reads default to Normal rows. A caller who wants another state, or no state filter
+			// Reads default to Active rows. A caller who wants another state, or no state filter
 			// (null), must set it after construction.
-			DataState = DataStatesEnum.Normal;
+			DataState = DataStatesEnum.Active;
 			// Slice permissions are off by default. Permission is left null.
 			ReadSlicePermissions = false;
 		}
@@ -32,7 +32,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
 		/// </summary>
 		public ReadQuizEvaluationSetJobsSPSInfo()
 		{
-			DataState = DataStatesEnum.Normal;
+			DataState = DataStatesEnum.Active;
 			ReadSlicePermissions = false;
 		}
 		#endregion Constructors
@@ -47,7 +47,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
 		public bool ReadSlicePermissions { get; set; }
 		/// <summary>
 		/// Nullable so that "no state given" can be told apart from any enum value. Both
-		/// constructors still set it to Normal.
+		/// constructors still set it to Active.
 		/// </summary>
 		[MessageBodyMember]
 		[DataMember]

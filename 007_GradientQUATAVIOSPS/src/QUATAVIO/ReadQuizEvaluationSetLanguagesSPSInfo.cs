@@ -13,13 +13,13 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
 	{
 		#region Constructors
 		/// <summary>
-		/// Copies the base fields, then resets DataState to Normal and ReadSlicePermissions to
+		/// Copies the base fields, then resets DataState to Active and ReadSlicePermissions to
 		/// false whatever the source held. DataLanguageId is not copied and stays 0.
 		/// </summary>
 		public ReadQuizEvaluationSetLanguagesSPSInfo(ISPSBase source)
 			: base(source)
 		{
-			DataState = DataStatesEnum.Normal;
+			DataState = DataStatesEnum.Active;
 			ReadSlicePermissions = false;
 		}
 
@@ -29,7 +29,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
 		/// </summary>
 		public ReadQuizEvaluationSetLanguagesSPSInfo()
 		{
-			DataState = DataStatesEnum.Normal;
+			DataState = DataStatesEnum.Active;
 			ReadSlicePermissions = false;
 		}
 		#endregion Constructors
@@ -50,7 +50,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
 		[DataMember]
 		public int DataLanguageId { get; set; }
 		/// <summary>
-		/// Null means no state was given. Both constructors start it at Normal.
+		/// Null means no state was given. Both constructors start it at Active.
 		/// </summary>
 		[MessageBodyMember]
 		[DataMember]

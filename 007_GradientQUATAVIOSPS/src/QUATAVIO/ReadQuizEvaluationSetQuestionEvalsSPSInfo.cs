@@ -23,7 +23,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
         {
             // Rows that exist and are not deleted are the default. The property is nullable, so a
             // caller can still set it to null or to another state after construction.
-            DataState = Enums.QUATAVIO.DataStatesEnum.ExistingAndNotDeleted;
+            DataState = Enums.QUATAVIO.DataStatesEnum.Active;
             // Slice permissions are not read unless a caller asks for them.
             ReadSlicePermissions = false;
         }
@@ -34,7 +34,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
         /// </summary>
         public ReadQuizEvaluationSetQuestionEvalsSPSInfo()
         {
-            DataState = Enums.QUATAVIO.DataStatesEnum.ExistingAndNotDeleted;
+            DataState = Enums.QUATAVIO.DataStatesEnum.Active;
             ReadSlicePermissions = false;
         }
         
@@ -54,7 +54,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
         public int DataLanguageId {get; set;}
 	
         /// <summary>
-        /// Limits the rows to this data state. Both constructors set it to ExistingAndNotDeleted,
+        /// Limits the rows to this data state. Both constructors set it to Active,
         /// and it may be set to null afterwards.
         /// </summary>
         [System.Runtime.Serialization.DataMember]

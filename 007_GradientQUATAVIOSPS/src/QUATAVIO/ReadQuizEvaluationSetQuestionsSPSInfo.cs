@@ -20,12 +20,12 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
 		/// <summary>
 		/// The base constructor runs first with the source, then DataState and ReadSlicePermissions
 		/// are set here. So a copy never carries over the source's values for these two; they
-		/// always start as Normal and false.
+		/// always start as Active and false.
 		/// </summary>
 		public ReadQuizEvaluationSetQuestionsSPSInfo(ISPSBase source)
             : base(source)
 		{
-			this.DataState = DataStatesEnum.Normal;
+			this.DataState = DataStatesEnum.Active;
 			this.ReadSlicePermissions = false;
 		}
 
@@ -38,7 +38,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
 			// These defaults only apply when the object is built in code. The data contract
 			// serializer does not run constructors when it deserializes, so a received message
 			// keeps whatever the sender put in it.
-			this.DataState = DataStatesEnum.Normal;
+			this.DataState = DataStatesEnum.Active;
 			this.ReadSlicePermissions = false;
 
 		}

@@ -19,9 +19,9 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
 		public ReadQuizEvaluationSetQuizFormAnswerEvalsSPSInfo(ISPSBase source) : base(source)
         {
             // The (ISPSBase) constructor lets the base copy the shared settings first, then this
-            // line sets the record-state filter to Original. A caller that wants every state must
+            // line sets the record-state filter to Active. A caller that wants every state must
             // set DataState to null after construction.
-            DataState = DataStatesEnum.Original;
+            DataState = DataStatesEnum.Active;
             // Permission slicing is off by default. Callers must set this flag explicitly to have
             // slice permissions read.
             ReadSlicePermissions = false;
@@ -33,8 +33,8 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
         public ReadQuizEvaluationSetQuizFormAnswerEvalsSPSInfo()
         {
             // This default must stay the same as in the (ISPSBase) constructor, so both ways of
-            // building a request filter on Original records.
-            DataState = DataStatesEnum.Original;
+            // building a request filter on Active records.
+            DataState = DataStatesEnum.Active;
             // This default is false in both constructors. DataLanguageId is left at 0 and
             // Permission at null, so a caller that needs them must set them.
             ReadSlicePermissions = false;            

@@ -19,22 +19,22 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
 
         /// <summary>
         /// Copies the common request fields from source through the base constructor, then forces
-        /// DataState to Actual and ReadSlicePermissions to false, whatever source carried for those
+        /// DataState to Active and ReadSlicePermissions to false, whatever source carried for those
         /// two. DataLanguageId and Permission are left at their defaults, 0 and null.
         /// </summary>
         public ReadQuizEvaluationSetRatingElementsSPSInfo(ISPSBase source) : base(source)
         {
-            this.DataState = DataStatesEnum.Actual;
+            this.DataState = DataStatesEnum.Active;
             this.ReadSlicePermissions = false;
         }
 
 		/// <summary>
-		/// Uses the same defaults as the copying constructor, so both paths start from Actual
+		/// Uses the same defaults as the copying constructor, so both paths start from Active
 		/// records with slice permissions off.
 		/// </summary>
 		public ReadQuizEvaluationSetRatingElementsSPSInfo()
         {
-            this.DataState = DataStatesEnum.Actual;
+            this.DataState = DataStatesEnum.Active;
             this.ReadSlicePermissions = false;
         }
         #endregion
@@ -58,7 +58,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
         
         /// <summary>
         /// Nullable, so a caller can set it to null to send no record-state value at all,
-        /// overriding the Actual default set in both constructors.
+        /// overriding the Active default set in both constructors.
         /// </summary>
         [MessageBodyMember]
         [DataMember]

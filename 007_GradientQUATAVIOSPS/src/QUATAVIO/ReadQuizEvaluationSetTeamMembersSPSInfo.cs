@@ -23,9 +23,9 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
 			   // Off by default, so no per-instance permission list is requested unless a caller
 			   // turns it on after construction.
 			   this.ReadSlicePermissions = false;
-	       // DataState is nullable, but both constructors start it at All rather than null, so a
+	       // DataState is nullable; both constructors start it at null (every data state), so a
 	       // caller narrowing the search must overwrite it.
-	       DataState = Gradient.QUATAVIO.Enums.QUATAVIO.DataStatesEnum.All;
+	       DataState = null;
 		}
        
        
@@ -35,7 +35,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
 		/// </summary>
 		public ReadQuizEvaluationSetTeamMembersSPSInfo() {
 			   this.ReadSlicePermissions = false;
-	       DataState = Gradient.QUATAVIO.Enums.QUATAVIO.DataStatesEnum.All;
+	       DataState = null;
 		}
 
 		/// <summary>

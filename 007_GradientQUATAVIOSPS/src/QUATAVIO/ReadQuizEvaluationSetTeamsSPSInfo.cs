@@ -16,15 +16,15 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
 	{
 		/// <summary>
 		/// Copies the shared settings from source, then forces slice permissions off and the data
-		/// state to All, as the team-members request does.
+		/// state to null (every data state), as the team-members request does.
 		/// </summary>
 		public ReadQuizEvaluationSetTeamsSPSInfo(ISPSBase source) : base(source) {
 			   // Off by default, so the per-instance permission list is only requested when a
 			   // caller enables it explicitly.
 			   this.ReadSlicePermissions = false;
-	       // Starts at All instead of null, so a caller must overwrite it to limit the search to
+	       // Starts at null (every data state), so a caller must overwrite it to limit the search to
 	       // one data state.
-	       DataState = Gradient.QUATAVIO.Enums.QUATAVIO.DataStatesEnum.All;
+	       DataState = null;
 		}
        
        
@@ -34,7 +34,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
 		/// </summary>
 		public ReadQuizEvaluationSetTeamsSPSInfo() {
 			   this.ReadSlicePermissions = false;
-	       DataState = Gradient.QUATAVIO.Enums.QUATAVIO.DataStatesEnum.All;
+	       DataState = null;
 		}
 
 		/// <summary>

@@ -27,7 +27,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
             {
                 // Reads default to current data only; set DataState to another value, or to null,
                 // to change that.
-                DataState = DataStatesEnum.Actual;
+                DataState = DataStatesEnum.Active;
                 ReadSlicePermissions = false;
             }
 
@@ -38,7 +38,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
             /// </summary>
             public ReadQuizEvaluationSetsSPSInfo()
             {
-                DataState = DataStatesEnum.Actual;
+                DataState = DataStatesEnum.Active;
                 ReadSlicePermissions = false;
             }
 
@@ -58,7 +58,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
             public int DataLanguageId { get; set; }
 
             /// <summary>
-            /// Nullable: the constructors set Actual, but a caller can clear it to null to send no
+            /// Nullable: the constructors set Active, but a caller can clear it to null to send no
             /// data-state value at all.
             /// </summary>
             [MessageBodyMember]

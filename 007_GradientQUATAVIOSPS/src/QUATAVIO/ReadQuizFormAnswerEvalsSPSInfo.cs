@@ -5,8 +5,8 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
 {
     /// <summary>
     /// Instances built by DataContractSerializer are created without running either constructor, so
-    /// a deserialized request gets DataState only if the sender set it; otherwise it stays null
-    /// rather than ALL.
+    /// a deserialized request gets DataState only if the sender set it; otherwise it stays null,
+    /// the same no-filter default.
     /// </summary>
     [System.Runtime.Serialization.DataContractAttribute(Namespace = "Gradient.QUATAVIO.SPS.QUATAVIO")]
     [System.ServiceModel.MessageContract(IsWrapped = false)]
@@ -20,9 +20,9 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
         public ReadQuizFormAnswerEvalsSPSInfo(Gradient.QUATAVIO.SPS.ISPSBase source)
             : base(source)
         {
-            // ALL is the default filter, so no rows are left out by data state unless a caller
+            // null is the default filter, so no rows are left out by data state unless a caller
             // narrows it.
-            this.DataState = Gradient.QUATAVIO.Enums.QUATAVIO.DataStatesEnum.ALL;
+            this.DataState = null;
             ReadSlicePermissions = false;
         }
         /// <summary>
@@ -31,7 +31,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
         /// </summary>
         public ReadQuizFormAnswerEvalsSPSInfo()
         {
-            this.DataState = Gradient.QUATAVIO.Enums.QUATAVIO.DataStatesEnum.ALL;
+            this.DataState = null;
             ReadSlicePermissions = false;
         }
 

@@ -24,20 +24,20 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO {
     /// </summary>
     public ReadQuizFormAnswersOfQuizFormSPSInfo (ISPSBase source) : base (source) {
 
-      // A new request starts with DataState set to UndefinedState, not null. A caller who wants a
+      // A new request starts with DataState set to Active, not null. A caller who wants a
       // different record-state filter must overwrite it after construction.
-      DataState = DataStatesEnum.UndefinedState;
+      DataState = DataStatesEnum.Active;
 
     }
     
     /// <summary>
     /// This parameterless constructor is the one used when building the request without a source.
-    /// It still forces DataState to UndefinedState, so both construction paths leave the same
+    /// It still forces DataState to Active, so both construction paths leave the same
     /// starting filter.
     /// </summary>
     public ReadQuizFormAnswersOfQuizFormSPSInfo () {
 
-      DataState = DataStatesEnum.UndefinedState;
+      DataState = DataStatesEnum.Active;
       
     }
     

@@ -1,9 +1,7 @@
   using System;
   using System.Data.SqlClient;
   using Gradient.QUATAVIO.Enums.QUATAVIO;
-  using Gradient.QUATAVIO.Utilities.QUATAVIO;
   using System.Collections.Generic;
-  using Gradient.QUATAVIO.Utilities.ACL;
   using Gradient.QUATAVIO.Enums.ACL;
   namespace Gradient.QUATAVIO.SPS.QUATAVIO
   {
@@ -25,9 +23,9 @@
           public ReadQuizFormAnswersSPSInfo(ISPSBase source)
               :base(source)
           {
-              // Requests start filtered to the Normal data state. Callers must set DataState
+              // Requests start filtered to the Active data state. Callers must set DataState
               // explicitly to read rows in any other state.
-              DataState = DataStatesEnum.Normal;
+              DataState = DataStatesEnum.Active;
               ReadSlicePermissions = false;
           }
   
@@ -38,7 +36,7 @@
           /// </summary>
           public ReadQuizFormAnswersSPSInfo()
           {
-              DataState = DataStatesEnum.Normal;
+              DataState = DataStatesEnum.Active;
               ReadSlicePermissions = false;
           }
   
@@ -49,7 +47,7 @@
           [System.ServiceModel.MessageBodyMemberAttribute(), System.Runtime.Serialization.DataMemberAttribute()]
           public bool ReadSlicePermissions { get; set; }
           /// <summary>
-          /// DataState is nullable, so null is a value it can legally hold. It starts as Normal
+          /// DataState is nullable, so null is a value it can legally hold. It starts as Active
           /// only because both constructors assign it.
           /// </summary>
           [System.ServiceModel.MessageBodyMemberAttribute(), System.Runtime.Serialization.DataMemberAttribute()]

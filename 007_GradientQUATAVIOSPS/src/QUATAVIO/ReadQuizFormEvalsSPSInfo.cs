@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.ServiceModel;
 using System.Runtime.Serialization;
-using Gradient.Utilities;
 
 namespace Gradient.QUATAVIO.SPS.QUATAVIO
 {
@@ -25,9 +24,9 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
 		/// </summary>
 		public ReadQuizFormEvalsSPSInfo(ISPSBase source) : base(source)
 		{
-			// DataState defaults to Valid, not null, so a request built by either constructor
-			// filters on Valid unless the caller sets it explicitly.
-			DataState = DataStatesEnum.Valid;
+			// DataState defaults to Active, not null, so a request built by either constructor
+			// filters on Active unless the caller sets it explicitly.
+			DataState = DataStatesEnum.Active;
 			ReadSlicePermissions = false;
 		}
 		/// <summary>
@@ -36,7 +35,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
 		/// </summary>
 		public ReadQuizFormEvalsSPSInfo()
 		{
-			DataState = DataStatesEnum.Valid;
+			DataState = DataStatesEnum.Active;
 			ReadSlicePermissions = false;
 		}		
 		[DataMember]

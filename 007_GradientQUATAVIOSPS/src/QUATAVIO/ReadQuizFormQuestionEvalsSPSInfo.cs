@@ -11,7 +11,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
   /// Request contract for reading question evaluations. Both serializers read the same members, so
   /// a new member needs both DataMember and MessageBodyMember to travel under either one.
   /// Deserialization does not run these constructors, so a caller that omits DataState or
-  /// ReadSlicePermissions gets null and false, not the Normal default set below.
+  /// ReadSlicePermissions gets null and false, not the Active default set below.
   /// </summary>
   [DataContract(Namespace = "Gradient.QUATAVIO.SPS.QUATAVIO")]
   [MessageContract(IsWrapped = false)]
@@ -19,15 +19,15 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
   {
     /// <summary>
     /// Builds the request from another request's shared settings. The two defaults are assigned
-    /// after the base constructor runs, so they always start as Normal and false whatever the
+    /// after the base constructor runs, so they always start as Active and false whatever the
     /// source holds.
     /// </summary>
     public ReadQuizFormQuestionEvalsSPSInfo(ISPSBase source)
       : base(source)
     {
-      // Only Normal rows are read unless the caller overrides this. Setting it to null leaves the
+      // Only Active rows are read unless the caller overrides this. Setting it to null leaves the
       // state filter to whatever the procedure does with a null value.
-      this.DataState = DataStatesEnum.Normal;
+      this.DataState = DataStatesEnum.Active;
       // Slice permissions are not read unless the caller asks for them.
       this.ReadSlicePermissions = false;
     }
@@ -38,7 +38,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
     /// </summary>
     public ReadQuizFormQuestionEvalsSPSInfo()
     {
-      this.DataState = DataStatesEnum.Normal;
+      this.DataState = DataStatesEnum.Active;
       this.ReadSlicePermissions = false;
     }
     [DataMember]
@@ -48,7 +48,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
     [DataMember]
     public int DataLanguageId { get; set; }
     /// <summary>
-    /// Nullable so a caller can explicitly clear the Normal default.
+    /// Nullable so a caller can explicitly clear the Active default.
     /// </summary>
     [DataMember]
     [MessageBodyMember]

@@ -10,7 +10,7 @@ using Gradient.QUATAVIO.Enums.QUATAVIO;
 namespace Gradient.QUATAVIO.SPS.QUATAVIO
 {
     /// <summary>
-    /// Both constructors set DataState to Visible. DataContract deserialization does not run
+    /// Both constructors set DataState to Active. DataContract deserialization does not run
     /// constructors, so an instance received over the wire carries whatever DataState the message
     /// holds, and null if the message leaves it out.
     /// </summary>
@@ -20,20 +20,20 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
     {
         /// <summary>
         /// Lets the base class take what it copies from an existing source, then resets DataState
-        /// to Visible. Any DataState the source might carry is not kept here.
+        /// to Active. Any DataState the source might carry is not kept here.
         /// </summary>
         public ReadQuizFormQuestionsSPSInfo(ISPSBase source) : base(source)
         {
-            DataState = DataStatesEnum.Visible;
+            DataState = DataStatesEnum.Active;
         }
 
         /// <summary>
-        /// Parameterless constructor, kept alongside the copying one. It gives the same Visible
+        /// Parameterless constructor, kept alongside the copying one. It gives the same Active
         /// default as the other constructor.
         /// </summary>
         public ReadQuizFormQuestionsSPSInfo()
         {
-            DataState = DataStatesEnum.Visible;
+            DataState = DataStatesEnum.Active;
         }
 
 

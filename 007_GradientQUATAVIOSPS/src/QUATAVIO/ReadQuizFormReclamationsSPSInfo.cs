@@ -1,6 +1,4 @@
 using Gradient.QUATAVIO.Enums.QUATAVIO;
-using Gradient.QUATAVIO.SPS.QUATAVIO.Contracts;
-using Gradient.QUATAVIO.SPS.QUATAVIO.Base;
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
@@ -55,7 +53,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
 			/// The lookup is case-sensitive, so "id" is rejected while "Id" is accepted. A null
 			/// name throws ArgumentNullException from ContainsKey instead of the message below.
 			/// </summary>
-			public static Base.SortColumn ByColumnName(string columnname)
+			public static SortColumn ByColumnName(string columnname)
 				{
 				SortColumn retVal = null;
 
@@ -203,7 +201,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
 			/// <summary>
 			/// The lookup is case-sensitive, and a null name throws ArgumentNullException.
 			/// </summary>
-			public static Base.SearchColumn ByColumnName(string columnname)
+			public static SearchColumn ByColumnName(string columnname)
 				{
 				SearchColumn retVal = null;
 

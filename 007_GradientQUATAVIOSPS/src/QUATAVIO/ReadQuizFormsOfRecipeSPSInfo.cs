@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
-using Gradient.QUATAVIO.Interfaces;
 using Gradient.QUATAVIO.SPS;
-using Gradient.QUATAVIO.Entities;
 using System.Runtime.Serialization;
-using Gradient.QUATAVIO.WELBELIX.SPS.SPS;
 using System.ServiceModel;
 using Gradient.QUATAVIO.Enums.QUATAVIO;
 

@@ -3,10 +3,8 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO {
     using System.Collections.Generic;
     using System.ServiceModel;
     using System.Runtime.Serialization;
-    using Gradient.QUATAVIO.Enums.Common;
     using Gradient.QUATAVIO.Enums.QUATAVIO;
     using Gradient.QUATAVIO.Enums.ACL;
-    using Gradient.QUATAVIO.Utilities.DataAccess;
 
     /// <summary>
     /// The class is both a data contract and an unwrapped message contract, so each property below

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ServiceModel;
 using System.Runtime.Serialization;
 using Gradient.QUATAVIO.SPS;
-using Gradient.Utilities.General;
 using Gradient.QUATAVIO.Enums.QUATAVIO;
 using Gradient.QUATAVIO.Enums.ACL;
 
@@ -26,10 +25,10 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
         public ReadQuizFormsSPSInfo(ISPSBase source)
             : base(source)
         {
-            // Undefined is set explicitly so a request built in code carries a defined state
+            // Active is set explicitly so a request built in code carries a defined state
             // rather than null. DataContractSerializer does not run constructors when it
             // deserialises, so a received instance keeps null for any member that was not sent.
-            this.DataState = DataStatesEnum.Undefined;
+            this.DataState = DataStatesEnum.Active;
             // Slice permissions are only read when a caller opts in by setting this to true.
             this.ReadSlicePermissions = false;
         }
@@ -43,7 +42,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
         {
             // This must stay in step with the copying constructor. Otherwise a request would
             // filter differently depending on how it was created.
-            this.DataState = DataStatesEnum.Undefined;
+            this.DataState = DataStatesEnum.Active;
             this.ReadSlicePermissions = false;
         }
 
@@ -64,7 +63,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
 
         /// <summary>
         /// This is nullable, so null can reach the server when a deserialised message omits the
-        /// member. Code built through the constructors starts at Undefined instead.
+        /// member. Code built through the constructors starts at Active instead.
         /// </summary>
         [MessageBodyMember()]
         [DataMember()]

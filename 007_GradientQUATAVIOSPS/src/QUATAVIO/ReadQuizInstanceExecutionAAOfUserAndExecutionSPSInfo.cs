@@ -8,7 +8,6 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO {
 	using System.Xml.Serialization;
 	using Gradient.QUATAVIO.SPS;
 	using Gradient.QUATAVIO.SPS.QUATAVIO;
-	using Gradient.QUATAVIO.Utilities.Logging;
 	
 	
 	/// <summary>

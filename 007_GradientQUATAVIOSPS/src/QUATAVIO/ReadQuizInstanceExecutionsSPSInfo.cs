@@ -8,7 +8,6 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
     using Gradient.QUATAVIO.Enums.QUATAVIO;
     using Gradient.QUATAVIO.Enums.ACL;
 
-    using DataStateEnum = Utilities.DataStateEnum;
     using DBNull = System.DBNull;
 
 	/// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ServiceModel;
 using System.Runtime.Serialization;
-using Gradient.QUATAVIO.Utilities.QUATAVIO;
 using Gradient.QUATAVIO.Enums.QUATAVIO;
 using Gradient.QUATAVIO.Enums.ACL;
 namespace Gradient.QUATAVIO.SPS.QUATAVIO

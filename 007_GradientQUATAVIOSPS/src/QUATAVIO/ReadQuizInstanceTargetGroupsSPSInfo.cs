@@ -19,16 +19,16 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
         /// <summary>
         /// base(source) runs first and the two assignments below then overwrite
         /// ReadSlicePermissions and DataState. Any values for these two that the base constructor
-        /// took from source are replaced with false and Current. DataLanguageId and Permission are
+        /// took from source are replaced with false and Active. DataLanguageId and Permission are
         /// not set here.
         /// </summary>
         public ReadQuizInstanceTargetGroupsSPSInfo(ISPSBase source) : base(source)
         {
             // Slice permissions are not read unless a caller sets this to true.
             this.ReadSlicePermissions = false;
-            // The property is nullable, but the constructors start it at Current rather than null.
+            // The property is nullable, but the constructors start it at Active rather than null.
             // A caller has to assign null explicitly to send no data state.
-            this.DataState = DataStatesEnum.Current;
+            this.DataState = DataStatesEnum.Active;
         }
 
         /// <summary>
@@ -38,7 +38,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
         public ReadQuizInstanceTargetGroupsSPSInfo()
         {
             this.ReadSlicePermissions = false;
-            this.DataState = DataStatesEnum.Current;
+            this.DataState = DataStatesEnum.Active;
         }
 
         [DataMember]

@@ -4,7 +4,6 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
     using System.Collections.Generic;
     using System.Runtime.Serialization;
     using System.ServiceModel;
-    using Gradient.QUATAVIO.SPS.QUATAVIO.DC;
     using Gradient.QUATAVIO.Enums.QUATAVIO;
     using Gradient.QUATAVIO.Enums.ACL;
 

@@ -4,7 +4,6 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
   using System.Collections.Generic;
   using System.Runtime.Serialization;
   using System.ServiceModel;
-  using SPSUtils;
   using Gradient.QUATAVIO.Enums;
 
   /// <summary>

@@ -22,16 +22,16 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
   public class ReadQuizPostInstancesSPSInfo : SPSBase, IReadQuizPostInstancesSPSInfo
   {
     /// <summary>
-    /// DataState is set after the base copy from the source, so it is always Default, whatever the
+    /// DataState is set after the base copy from the source, so it is always Active, whatever the
     /// source carried.
     /// </summary>
-    public ReadQuizPostInstancesSPSInfo(ISPSBase source) : base(source) { DataState = DataStatesEnum.Default; }
+    public ReadQuizPostInstancesSPSInfo(ISPSBase source) : base(source) { DataState = DataStatesEnum.Active; }
 
     /// <summary>
     /// DataContract deserialization does not run this constructor. An instance read from a message
-    /// keeps the DataState it was sent with, and null if the member was absent, not Default.
+    /// keeps the DataState it was sent with, and null if the member was absent, not Active.
     /// </summary>
-    public ReadQuizPostInstancesSPSInfo() { DataState = DataStatesEnum.Default; }
+    public ReadQuizPostInstancesSPSInfo() { DataState = DataStatesEnum.Active; }
 
     [MessageBodyMember]
     [DataMember]

@@ -16,24 +16,24 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
     public class ReadQuizRatingElementsSPSInfo : SPSBase, IReadQuizRatingElementsSPSInfo
     {
         /// <summary>
-        /// Runs the base copy from source first, then sets DataState to Valid, so an instance built
-        /// this way always starts with the Valid filter whatever source holds.
+        /// Runs the base copy from source first, then sets DataState to Active, so an instance built
+        /// this way always starts with the Active filter whatever source holds.
         /// </summary>
         public ReadQuizRatingElementsSPSInfo( ISPSBase source )
             : base( source )
         {
-            DataState = DataStatesEnum.Valid;
+            DataState = DataStatesEnum.Active;
         }
 
         /// <summary>
         /// Parameterless path used when callers build the request themselves; it gets the same
-        /// Valid default as the copying constructor.
+        /// Active default as the copying constructor.
         /// </summary>
         public ReadQuizRatingElementsSPSInfo()
         {
             // DataContractSerializer does not run constructors, so a deserialized request that
-            // lacks this member keeps DataState null rather than Valid.
-            DataState = DataStatesEnum.Valid;
+            // lacks this member keeps DataState null rather than Active.
+            DataState = DataStatesEnum.Active;
         }
 
         [MessageBodyMember]
@@ -41,7 +41,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
         public int DataLanguageId { get; set; }
 
         /// <summary>
-        /// Nullable, so null stays possible even though both constructors set Valid; code reading
+        /// Nullable, so null stays possible even though both constructors set Active; code reading
         /// this must handle null as well as an explicit state.
         /// </summary>
         [DataMember]

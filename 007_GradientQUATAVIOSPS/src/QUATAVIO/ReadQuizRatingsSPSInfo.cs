@@ -7,7 +7,6 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 
 using Gradient.QUATAVIO.SPS.QUATAVIO;
-using Gradient.QUATAVIO.UTILITIES;
 using Gradient.QUATAVIO.Enums.ACL;
 using Gradient.QUATAVIO.Enums.QUATAVIO;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Transactions;
 using System.ServiceModel;
 using System.Runtime.Serialization;
 

@@ -4,10 +4,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
 	using System.Collections.Generic;
 	using System.ServiceModel;
 	using System.Runtime.Serialization;
-	using Gradient.QUATAVIO.Utilities.QUATAVIO.Common;
-	using Utilities = Gradient.QUATAVIO.Utilities.QUATAVIO.Common;
 	using Gradient.QUATAVIO.Enums.QUATAVIO;
-	using SortDir = Gradient.QUATAVIO.Utilities.QUATAVIO.Common.SortDirectionEnum;
 	
 	/// <summary>
 	/// This type is exposed both as a data contract and as an unwrapped message contract. Its

@@ -17,27 +17,27 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
     {
         /// <summary>
         /// This copies the common request fields through the base constructor and then forces
-        /// DataState to Normal. A caller wanting another state must set it after construction.
+        /// DataState to Active. A caller wanting another state must set it after construction.
         /// </summary>
         public ReadQuizRecipeQuestionBundleQuestionsSPSInfo(ISPSBase source) : base(source)
         {
             // This runs after base(source), so any DataState coming from source does not survive
             // here.
-            this.DataState = DataStatesEnum.Normal ;
+            this.DataState = DataStatesEnum.Active ;
         }
         /// <summary>
-        /// The parameterless form sets the same default, so a new request reads Normal records
+        /// The parameterless form sets the same default, so a new request reads Active records
         /// unless told otherwise.
         /// </summary>
         public ReadQuizRecipeQuestionBundleQuestionsSPSInfo()
         {
-            this.DataState = DataStatesEnum.Normal ;
+            this.DataState = DataStatesEnum.Active ;
         }
 
         #region  DataMemeber[Required, in & out]
         /// <summary>
         /// DataState is nullable, so a caller can clear it to null after construction. The default
-        /// set in both constructors is Normal.
+        /// set in both constructors is Active.
         /// </summary>
         [MessageBodyMember]
         [DataMember]  

@@ -22,10 +22,10 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
     /// </summary>
     public ReadQuizRecipeQuestionBundlesOfQuizRecipeSPSInfo(ISPSBase source) : base(source)
     {
-      // Starts as NotSpecified rather than null. DataContractSerializer does not run constructors,
+      // Starts as Active rather than null. DataContractSerializer does not run constructors,
       // though, so a received message that omits DataState leaves it null, and both null and
-      // NotSpecified must be handled downstream.
-      DataState=DataStatesEnum.NotSpecified;
+      // Active must be handled downstream.
+      DataState=DataStatesEnum.Active;
     }
     
     /// <summary>
@@ -34,7 +34,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
     /// </summary>
     public ReadQuizRecipeQuestionBundlesOfQuizRecipeSPSInfo() : base()
     {
-      DataState=DataStatesEnum.NotSpecified;
+      DataState=DataStatesEnum.Active;
     }
     
     /// <summary>
@@ -62,7 +62,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
     }
 
     /// <summary>
-    /// Record state filter. The constructors default it to NotSpecified, but a deserialized request
+    /// Record state filter. The constructors default it to Active, but a deserialized request
     /// can still carry null.
     /// </summary>
     [MessageBodyMember]

@@ -19,24 +19,24 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
     {
         /// <summary>
         /// Copies the shared request state from source through the base constructor, then resets
-        /// DataState to Enabled. A caller that wants every state must set DataState to null after
+        /// DataState to Active. A caller that wants every state must set DataState to null after
         /// construction.
         /// </summary>
         public ReadQuizRecipeQuestionsOfQuizRecipeSPSInfo(ISPSBase source) : base(source) 
         {
             // Initializing of Criteria values
-            DataState = DataStatesEnum.Enabled;
+            DataState = DataStatesEnum.Active;
         }
     
         /// <summary>
         /// The parameterless constructor is the one serializers and callers without a source use.
-        /// It applies the same Enabled default, so both ways of building the criteria start
+        /// It applies the same Active default, so both ways of building the criteria start
         /// filtered to enabled records.
         /// </summary>
         public ReadQuizRecipeQuestionsOfQuizRecipeSPSInfo()
         {
             // Initializing of Criteria values
-            DataState = DataStatesEnum.Enabled;
+            DataState = DataStatesEnum.Active;
         }
     
         /// <summary>
@@ -48,7 +48,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
         public int? QuizRecipeId{ get; set; }
         /// <summary>
         /// Nullable so that "no state filter" can be told apart from a set state. Both constructors
-        /// default it to Enabled, so a client that never touches it still filters.
+        /// default it to Active, so a client that never touches it still filters.
         /// </summary>
         [DataMember]
         [MessageBodyMember]

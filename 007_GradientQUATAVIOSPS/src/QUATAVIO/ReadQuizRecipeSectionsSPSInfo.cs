@@ -25,21 +25,21 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
         public ReadQuizRecipeSectionsSPSInfo()
             : base()
         {
-            // The record state starts as Normal, so a request that never sets it still reads rows
+            // The record state starts as Active, so a request that never sets it still reads rows
             // in the normal state.
-            this.DataState = Enums.QUATAVIO.DataStatesEnum.Normal;
+            this.DataState = Enums.QUATAVIO.DataStatesEnum.Active;
         }
 
         /// <summary>
-        /// Copy constructor. This class only ever sets DataState to Normal; it does not read
+        /// Copy constructor. This class only ever sets DataState to Active; it does not read
         /// DataState or DataLanguageId from the source.
         /// </summary>
         public ReadQuizRecipeSectionsSPSInfo(ISPSBase source)
             : base(source)
         {
             // The source's record state is not carried over, so a request copied from one that
-            // asked for another state goes back to Normal.
-            this.DataState = Enums.QUATAVIO.DataStatesEnum.Normal;
+            // asked for another state goes back to Active.
+            this.DataState = Enums.QUATAVIO.DataStatesEnum.Active;
         }
     
         /// <summary>

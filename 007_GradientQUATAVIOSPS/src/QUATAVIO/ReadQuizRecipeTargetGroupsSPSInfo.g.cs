@@ -25,7 +25,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
                 base(source)
         {
             // default values
-            this.DataState = DataStatesEnum.AVAILABLE;
+            this.DataState = DataStatesEnum.Active;
             this.ReadSlicePermissions = false;
         }
         
@@ -38,7 +38,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
         public ReadQuizRecipeTargetGroupsSPSInfo()
         {
             // default values
-            this.DataState = DataStatesEnum.AVAILABLE;
+            this.DataState = DataStatesEnum.Active;
             this.ReadSlicePermissions = false;
         }
         
@@ -57,7 +57,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
         public int DataLanguageId { get; set; }
         
         /// <summary>
-        /// ![CDATA[Possible data state values: "Available", "Timeout" or "Deleted". Available state is default value. If one does not wish to filter on the DataState, DataStatesEnum.None value should be used as filter value.]]. INPUT parameter
+        /// ![CDATA[Possible data state values: "Active", "Sync", "Versioned", "Temporary" or "Deleted". Active state is default value. If one does not wish to filter on the DataState, null should be used as filter value.]]. INPUT parameter
         /// </summary>
         [System.Runtime.Serialization.DataMemberAttribute()]
         [System.ServiceModel.MessageBodyMemberAttribute()]

@@ -21,10 +21,10 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
         /// <param name="source">Source object</param>
         public ReadQuizRecipesOfTargetGroupsSPSInfo(ISPSBase source):base(source)
         {
-            // New requests start filtered to the Edited data state and without permission status.
+            // New requests start filtered to the Active data state and without permission status.
             // All other members keep their language defaults: DataLanguageId is 0, the id lists
             // are null, and Permission and QuizRecipeTargetGroupDataState are null.
-            DataState = DataStatesEnum.Edited;
+            DataState = DataStatesEnum.Active;
 			ReadSlicePermissions = false;
         }
 
@@ -35,7 +35,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
         {
             // These are the same defaults as the copying constructor, so both ways of building a
             // request behave the same until a caller changes them.
-            DataState = DataStatesEnum.Edited;
+            DataState = DataStatesEnum.Active;
 			ReadSlicePermissions = false;
         }
         /// <summary>

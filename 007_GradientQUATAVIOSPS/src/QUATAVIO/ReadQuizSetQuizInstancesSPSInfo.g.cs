@@ -24,7 +24,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
                 base(source)
         {
             // default values
-            this.DataState = DataStatesEnum.AVAILABLE;
+            this.DataState = DataStatesEnum.Active;
         }
         
         /// <summary>
@@ -36,7 +36,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
         public ReadQuizSetQuizInstancesSPSInfo()
         {
             // default values
-            this.DataState = DataStatesEnum.AVAILABLE;
+            this.DataState = DataStatesEnum.Active;
         }
         
         /// <summary>
@@ -47,7 +47,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
         public int DataLanguageId { get; set; }
         
         /// <summary>
-        /// ![CDATA[Possible data state values: "Available", "Timeout" or "Deleted". Available state is default value. If one does not wish to filter on the DataState, DataStatesEnum.None value should be used as filter value.]]. INPUT parameter
+        /// ![CDATA[Possible data state values: "Active", "Sync", "Versioned", "Temporary" or "Deleted". Active state is default value. If one does not wish to filter on the DataState, null should be used as filter value.]]. INPUT parameter
         /// </summary>
         [System.ServiceModel.MessageBodyMemberAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]

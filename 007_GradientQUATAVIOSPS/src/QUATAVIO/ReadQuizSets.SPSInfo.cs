@@ -1,7 +1,6 @@
 using Gradient.QUATAVIO.Enums.ACL;
 using Gradient.QUATAVIO.Enums.QUATAVIO;
 using Gradient.QUATAVIO.Utilities;
-using Gradient.QUATAVIO.Utilities.Enums;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -25,8 +24,8 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
         {
             // The copy constructor sets these defaults after the base constructor has run, so any
             // DataState or ReadSlicePermissions value taken from the source is replaced with
-            // ValidAndActive and false.
-            this.DataState = Enums.QUATAVIO.DataStatesEnum.ValidAndActive;
+            // Active and false.
+            this.DataState = Enums.QUATAVIO.DataStatesEnum.Active;
             this.ReadSlicePermissions = false;
             
         }
@@ -37,7 +36,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
         {
             // The parameterless constructor uses the same defaults as the copy constructor.
             // DataLanguageId stays 0 and Permission stays null unless a caller sets them.
-            this.DataState = Enums.QUATAVIO.DataStatesEnum.ValidAndActive;
+            this.DataState = Enums.QUATAVIO.DataStatesEnum.Active;
             this.ReadSlicePermissions = false;
         }
         /// <summary>

@@ -26,14 +26,14 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
         /// assignments override anything it sets for DataState or ReadSlicePermissions.
         /// DataContractSerializer creates instances without running constructors, so a deserialized
         /// request keeps only the values that came in the message. In that case DataState can
-        /// arrive as null rather than Normal.
+        /// arrive as null rather than Active.
         /// </summary>
         public ReadRandomQuestionsByFilterSPSInfo(ISPSBase source)
             : base(source)
         {
-            // Requests built in code default to Normal rows unless the caller widens DataState
+            // Requests built in code default to Active rows unless the caller widens DataState
             // afterwards.
-            this.DataState = DataStatesEnum.Normal;
+            this.DataState = DataStatesEnum.Active;
             this.ReadSlicePermissions = false; 
         }
 
@@ -45,7 +45,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
         public ReadRandomQuestionsByFilterSPSInfo()
             : base()
         {
-            this.DataState = DataStatesEnum.Normal;
+            this.DataState = DataStatesEnum.Active;
             this.ReadSlicePermissions = false; 
         }
 

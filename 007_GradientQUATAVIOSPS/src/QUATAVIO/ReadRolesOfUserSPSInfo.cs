@@ -1,5 +1,4 @@
 using Gradient.QUATAVIO.Enums.QUATAVIO;
-using Gradient.QUATAVIO.Utilities.SPS;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -6,7 +6,6 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
     using System.Runtime.Serialization;
     using System.ServiceModel;
     using System.Xml.Serialization;
-    using Gradient.QUATAVIO.Utilities.Sps;
     using Gradient.QUATAVIO.Enums.QUATAVIO;
 
     /// <summary>

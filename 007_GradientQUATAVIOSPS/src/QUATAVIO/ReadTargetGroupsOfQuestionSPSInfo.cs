@@ -3,9 +3,6 @@ using Gradient.QUATAVIO.Enums.QUATAVIO;
 using System;
 using System.ServiceModel;
 using System.Runtime.Serialization;
-using Gradient.Utilities;
-using Gradient.Utilities.Data;
-using Gradient.Utilities.Attributes;
 
 namespace Gradient.QUATAVIO.SPS.QUATAVIO {
   /// <summary>

@@ -72,9 +72,9 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
             /// gives the shared entry for "[lv].[DisplayName]". Unknown names throw before the
             /// table is indexed.
             /// </summary>
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn ByColumnName(string columnname)
+            public static Gradient.QUATAVIO.SPS.SortColumn ByColumnName(string columnname)
             {
-                Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn retVal = null;
+                Gradient.QUATAVIO.SPS.SortColumn retVal = null;
                 if (false == SortColumnDict.ContainsKey(columnname))
                 {
                     // An unknown name fails with a plain System.Exception that quotes the name,
@@ -88,298 +88,298 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
                 retVal = SortColumnDict[columnname];
                 return retVal;
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn Id
+            public static Gradient.QUATAVIO.SPS.SortColumn Id
             {
                 get
                 {
                     // Each read builds a new SortColumn. Only the copy stored in SortColumnDict is
                     // shared between callers.
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn("[lv].[Id]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[Id]");
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn ParentId
+            public static Gradient.QUATAVIO.SPS.SortColumn ParentId
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn("[lv].[ParentId]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[ParentId]");
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn DisplayName
+            public static Gradient.QUATAVIO.SPS.SortColumn DisplayName
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn("[lv].[DisplayName]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[DisplayName]");
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn Description
+            public static Gradient.QUATAVIO.SPS.SortColumn Description
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn("[lv].[Description]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[Description]");
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn RowVersion
+            public static Gradient.QUATAVIO.SPS.SortColumn RowVersion
             {
                 get
                 {
                     // RowVersion can be sorted and filtered but has no Search entry.
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn("[lv].[RowVersion]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[RowVersion]");
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn OriginLanguageId
+            public static Gradient.QUATAVIO.SPS.SortColumn OriginLanguageId
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn("[lv].[OriginLanguageId]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[OriginLanguageId]");
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn DataStateId
+            public static Gradient.QUATAVIO.SPS.SortColumn DataStateId
             {
                 get
                 {
                     // DataStateId can be sorted and filtered but has no Search entry. The same
                     // holds for the DataState display, short, code and external-id columns.
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn("[lv].[DataStateId]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[DataStateId]");
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn CreatedTime
+            public static Gradient.QUATAVIO.SPS.SortColumn CreatedTime
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn("[lv].[CreatedTime]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[CreatedTime]");
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn CreatedBy
+            public static Gradient.QUATAVIO.SPS.SortColumn CreatedBy
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn("[lv].[CreatedBy]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[CreatedBy]");
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn LastModifiedTime
+            public static Gradient.QUATAVIO.SPS.SortColumn LastModifiedTime
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn("[lv].[LastModifiedTime]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[LastModifiedTime]");
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn LastModifiedBy
+            public static Gradient.QUATAVIO.SPS.SortColumn LastModifiedBy
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn("[lv].[LastModifiedBy]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[LastModifiedBy]");
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn LocCreatedTime
+            public static Gradient.QUATAVIO.SPS.SortColumn LocCreatedTime
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn("[lv].[LocCreatedTime]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[LocCreatedTime]");
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn LocCreatedBy
+            public static Gradient.QUATAVIO.SPS.SortColumn LocCreatedBy
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn("[lv].[LocCreatedBy]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[LocCreatedBy]");
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn LocLastModifiedTime
+            public static Gradient.QUATAVIO.SPS.SortColumn LocLastModifiedTime
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn("[lv].[LocLastModifiedTime]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[LocLastModifiedTime]");
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn LocLastModifiedBy
+            public static Gradient.QUATAVIO.SPS.SortColumn LocLastModifiedBy
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn("[lv].[LocLastModifiedBy]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[LocLastModifiedBy]");
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn DataLanguageId
+            public static Gradient.QUATAVIO.SPS.SortColumn DataLanguageId
             {
                 get
                 {
                     // DataLanguageId and UiLanguageId are sortable and filterable only. Search has
                     // no entry for either.
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn("[lv].[DataLanguageId]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[DataLanguageId]");
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn UiLanguageId
+            public static Gradient.QUATAVIO.SPS.SortColumn UiLanguageId
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn("[lv].[UiLanguageId]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[UiLanguageId]");
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn LocalizedLanguageId
+            public static Gradient.QUATAVIO.SPS.SortColumn LocalizedLanguageId
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn("[lv].[LocalizedLanguageId]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[LocalizedLanguageId]");
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn ParentDisplayName
+            public static Gradient.QUATAVIO.SPS.SortColumn ParentDisplayName
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn("[lv].[ParentDisplayName]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[ParentDisplayName]");
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn DataStateDisplayName
+            public static Gradient.QUATAVIO.SPS.SortColumn DataStateDisplayName
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn("[lv].[DataStateDisplayName]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[DataStateDisplayName]");
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn CreatedByShortName
+            public static Gradient.QUATAVIO.SPS.SortColumn CreatedByShortName
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn("[lv].[CreatedByShortName]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[CreatedByShortName]");
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn LastModifiedByShortName
+            public static Gradient.QUATAVIO.SPS.SortColumn LastModifiedByShortName
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn("[lv].[LastModifiedByShortName]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[LastModifiedByShortName]");
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn LocCreatedByShortName
+            public static Gradient.QUATAVIO.SPS.SortColumn LocCreatedByShortName
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn("[lv].[LocCreatedByShortName]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[LocCreatedByShortName]");
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn LocLastModifiedByShortName
+            public static Gradient.QUATAVIO.SPS.SortColumn LocLastModifiedByShortName
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn("[lv].[LocLastModifiedByShortName]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[LocLastModifiedByShortName]");
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn ShortDisplayName
+            public static Gradient.QUATAVIO.SPS.SortColumn ShortDisplayName
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn("[lv].[ShortDisplayName]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[ShortDisplayName]");
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn Name
+            public static Gradient.QUATAVIO.SPS.SortColumn Name
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn("[lv].[Name]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[Name]");
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn ValidFrom
+            public static Gradient.QUATAVIO.SPS.SortColumn ValidFrom
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn("[lv].[ValidFrom]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[ValidFrom]");
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn ValidTo
+            public static Gradient.QUATAVIO.SPS.SortColumn ValidTo
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn("[lv].[ValidTo]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[ValidTo]");
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn ExternalId
+            public static Gradient.QUATAVIO.SPS.SortColumn ExternalId
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn("[lv].[ExternalId]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[ExternalId]");
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn CodeName
+            public static Gradient.QUATAVIO.SPS.SortColumn CodeName
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn("[lv].[CodeName]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[CodeName]");
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn ParentShortDisplayName
+            public static Gradient.QUATAVIO.SPS.SortColumn ParentShortDisplayName
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn("[lv].[ParentShortDisplayName]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[ParentShortDisplayName]");
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn ParentCodeName
+            public static Gradient.QUATAVIO.SPS.SortColumn ParentCodeName
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn("[lv].[ParentCodeName]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[ParentCodeName]");
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn ParentExternalId
+            public static Gradient.QUATAVIO.SPS.SortColumn ParentExternalId
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn("[lv].[ParentExternalId]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[ParentExternalId]");
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn DataStateShortDisplayName
+            public static Gradient.QUATAVIO.SPS.SortColumn DataStateShortDisplayName
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn("[lv].[DataStateShortDisplayName]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[DataStateShortDisplayName]");
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn DataStateCodeName
+            public static Gradient.QUATAVIO.SPS.SortColumn DataStateCodeName
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn("[lv].[DataStateCodeName]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[DataStateCodeName]");
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn DataStateExternalId
+            public static Gradient.QUATAVIO.SPS.SortColumn DataStateExternalId
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn("[lv].[DataStateExternalId]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[DataStateExternalId]");
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn CreatedByLogin
+            public static Gradient.QUATAVIO.SPS.SortColumn CreatedByLogin
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn("[lv].[CreatedByLogin]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[CreatedByLogin]");
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn LastModifiedByLogin
+            public static Gradient.QUATAVIO.SPS.SortColumn LastModifiedByLogin
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn("[lv].[LastModifiedByLogin]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[LastModifiedByLogin]");
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn LocCreatedByLogin
+            public static Gradient.QUATAVIO.SPS.SortColumn LocCreatedByLogin
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn("[lv].[LocCreatedByLogin]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[LocCreatedByLogin]");
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn LocLastModifiedByLogin
+            public static Gradient.QUATAVIO.SPS.SortColumn LocLastModifiedByLogin
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn("[lv].[LocLastModifiedByLogin]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[LocLastModifiedByLogin]");
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn OrderIndex
+            public static Gradient.QUATAVIO.SPS.SortColumn OrderIndex
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn("[lv].[OrderIndex]");
+                    return new Gradient.QUATAVIO.SPS.SortColumn("[lv].[OrderIndex]");
                 }
             }
             /// <summary>
@@ -391,7 +391,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
             /// being set up. Every later use of any Sort member then fails with
             /// TypeInitializationException, not just calls to ByColumnName.
             /// </summary>
-            static Dictionary<string, Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn> SortColumnDict = new Dictionary<string, Gradient.QUATAVIO.Utilities.QUATAVIO.SortColumn>()
+            static Dictionary<string, Gradient.QUATAVIO.SPS.SortColumn> SortColumnDict = new Dictionary<string, Gradient.QUATAVIO.SPS.SortColumn>()
             {
                 { "Id", Gradient.QUATAVIO.SPS.QUATAVIO.ReadTargetGroupsOfQuizInstanceSPSInfo.Sort.Id },
                 { "ParentId", Gradient.QUATAVIO.SPS.QUATAVIO.ReadTargetGroupsOfQuizInstanceSPSInfo.Sort.ParentId },
@@ -810,9 +810,9 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
             /// Exact, case-sensitive lookup, like the other two classes. It accepts fewer names, so
             /// a name that works for sorting can still throw here.
             /// </summary>
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn ByColumnName(string columnname)
+            public static Gradient.QUATAVIO.SPS.SearchColumn ByColumnName(string columnname)
             {
-                Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn retVal = null;
+                Gradient.QUATAVIO.SPS.SearchColumn retVal = null;
                 if (false == SearchColumnDict.ContainsKey(columnname))
                 {
                     // Same plain exception as the other lookups. A column that exists but is not
@@ -824,242 +824,242 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
                 retVal = SearchColumnDict[columnname];
                 return retVal;
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn Id
+            public static Gradient.QUATAVIO.SPS.SearchColumn Id
             {
                 get
                 {
                     // Id, ParentId and the other id columns are typed int. Searching them with
                     // non-numeric text will not match this type.
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn("[lv].[Id]", typeof(int));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[Id]", typeof(int));
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn ParentId
+            public static Gradient.QUATAVIO.SPS.SearchColumn ParentId
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn("[lv].[ParentId]", typeof(int));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[ParentId]", typeof(int));
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn DisplayName
+            public static Gradient.QUATAVIO.SPS.SearchColumn DisplayName
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn("[lv].[DisplayName]", typeof(string));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[DisplayName]", typeof(string));
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn Description
+            public static Gradient.QUATAVIO.SPS.SearchColumn Description
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn("[lv].[Description]", typeof(string));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[Description]", typeof(string));
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn OriginLanguageId
+            public static Gradient.QUATAVIO.SPS.SearchColumn OriginLanguageId
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn("[lv].[OriginLanguageId]", typeof(int));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[OriginLanguageId]", typeof(int));
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn CreatedTime
+            public static Gradient.QUATAVIO.SPS.SearchColumn CreatedTime
             {
                 get
                 {
                     // Time columns are typed DateTime, so search values must parse as dates rather
                     // than be matched as text.
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn("[lv].[CreatedTime]", typeof(System.DateTime));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[CreatedTime]", typeof(System.DateTime));
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn CreatedBy
+            public static Gradient.QUATAVIO.SPS.SearchColumn CreatedBy
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn("[lv].[CreatedBy]", typeof(int));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[CreatedBy]", typeof(int));
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn LastModifiedTime
+            public static Gradient.QUATAVIO.SPS.SearchColumn LastModifiedTime
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn("[lv].[LastModifiedTime]", typeof(System.DateTime));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[LastModifiedTime]", typeof(System.DateTime));
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn LastModifiedBy
+            public static Gradient.QUATAVIO.SPS.SearchColumn LastModifiedBy
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn("[lv].[LastModifiedBy]", typeof(int));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[LastModifiedBy]", typeof(int));
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn LocCreatedTime
+            public static Gradient.QUATAVIO.SPS.SearchColumn LocCreatedTime
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn("[lv].[LocCreatedTime]", typeof(System.DateTime));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[LocCreatedTime]", typeof(System.DateTime));
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn LocCreatedBy
+            public static Gradient.QUATAVIO.SPS.SearchColumn LocCreatedBy
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn("[lv].[LocCreatedBy]", typeof(int));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[LocCreatedBy]", typeof(int));
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn LocLastModifiedTime
+            public static Gradient.QUATAVIO.SPS.SearchColumn LocLastModifiedTime
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn("[lv].[LocLastModifiedTime]", typeof(System.DateTime));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[LocLastModifiedTime]", typeof(System.DateTime));
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn LocLastModifiedBy
+            public static Gradient.QUATAVIO.SPS.SearchColumn LocLastModifiedBy
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn("[lv].[LocLastModifiedBy]", typeof(int));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[LocLastModifiedBy]", typeof(int));
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn LocalizedLanguageId
+            public static Gradient.QUATAVIO.SPS.SearchColumn LocalizedLanguageId
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn("[lv].[LocalizedLanguageId]", typeof(int));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[LocalizedLanguageId]", typeof(int));
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn ParentDisplayName
+            public static Gradient.QUATAVIO.SPS.SearchColumn ParentDisplayName
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn("[lv].[ParentDisplayName]", typeof(string));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[ParentDisplayName]", typeof(string));
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn CreatedByShortName
+            public static Gradient.QUATAVIO.SPS.SearchColumn CreatedByShortName
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn("[lv].[CreatedByShortName]", typeof(string));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[CreatedByShortName]", typeof(string));
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn LastModifiedByShortName
+            public static Gradient.QUATAVIO.SPS.SearchColumn LastModifiedByShortName
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn("[lv].[LastModifiedByShortName]", typeof(string));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[LastModifiedByShortName]", typeof(string));
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn LocCreatedByShortName
+            public static Gradient.QUATAVIO.SPS.SearchColumn LocCreatedByShortName
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn("[lv].[LocCreatedByShortName]", typeof(string));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[LocCreatedByShortName]", typeof(string));
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn LocLastModifiedByShortName
+            public static Gradient.QUATAVIO.SPS.SearchColumn LocLastModifiedByShortName
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn("[lv].[LocLastModifiedByShortName]", typeof(string));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[LocLastModifiedByShortName]", typeof(string));
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn ShortDisplayName
+            public static Gradient.QUATAVIO.SPS.SearchColumn ShortDisplayName
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn("[lv].[ShortDisplayName]", typeof(string));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[ShortDisplayName]", typeof(string));
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn Name
+            public static Gradient.QUATAVIO.SPS.SearchColumn Name
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn("[lv].[Name]", typeof(string));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[Name]", typeof(string));
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn ValidFrom
+            public static Gradient.QUATAVIO.SPS.SearchColumn ValidFrom
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn("[lv].[ValidFrom]", typeof(System.DateTime));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[ValidFrom]", typeof(System.DateTime));
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn ValidTo
+            public static Gradient.QUATAVIO.SPS.SearchColumn ValidTo
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn("[lv].[ValidTo]", typeof(System.DateTime));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[ValidTo]", typeof(System.DateTime));
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn ExternalId
+            public static Gradient.QUATAVIO.SPS.SearchColumn ExternalId
             {
                 get
                 {
                     // ExternalId and ParentExternalId are searched as int, unlike the code and
                     // display names, which are strings.
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn("[lv].[ExternalId]", typeof(int));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[ExternalId]", typeof(int));
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn CodeName
+            public static Gradient.QUATAVIO.SPS.SearchColumn CodeName
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn("[lv].[CodeName]", typeof(string));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[CodeName]", typeof(string));
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn ParentShortDisplayName
+            public static Gradient.QUATAVIO.SPS.SearchColumn ParentShortDisplayName
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn("[lv].[ParentShortDisplayName]", typeof(string));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[ParentShortDisplayName]", typeof(string));
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn ParentCodeName
+            public static Gradient.QUATAVIO.SPS.SearchColumn ParentCodeName
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn("[lv].[ParentCodeName]", typeof(string));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[ParentCodeName]", typeof(string));
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn ParentExternalId
+            public static Gradient.QUATAVIO.SPS.SearchColumn ParentExternalId
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn("[lv].[ParentExternalId]", typeof(int));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[ParentExternalId]", typeof(int));
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn CreatedByLogin
+            public static Gradient.QUATAVIO.SPS.SearchColumn CreatedByLogin
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn("[lv].[CreatedByLogin]", typeof(string));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[CreatedByLogin]", typeof(string));
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn LastModifiedByLogin
+            public static Gradient.QUATAVIO.SPS.SearchColumn LastModifiedByLogin
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn("[lv].[LastModifiedByLogin]", typeof(string));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[LastModifiedByLogin]", typeof(string));
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn LocCreatedByLogin
+            public static Gradient.QUATAVIO.SPS.SearchColumn LocCreatedByLogin
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn("[lv].[LocCreatedByLogin]", typeof(string));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[LocCreatedByLogin]", typeof(string));
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn LocLastModifiedByLogin
+            public static Gradient.QUATAVIO.SPS.SearchColumn LocLastModifiedByLogin
             {
                 get
                 {
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn("[lv].[LocLastModifiedByLogin]", typeof(string));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[LocLastModifiedByLogin]", typeof(string));
                 }
             }
-            public static Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn OrderIndex
+            public static Gradient.QUATAVIO.SPS.SearchColumn OrderIndex
             {
                 get
                 {
                     // OrderIndex is typed int, so searches on it are numeric.
-                    return new Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn("[lv].[OrderIndex]", typeof(int));
+                    return new Gradient.QUATAVIO.SPS.SearchColumn("[lv].[OrderIndex]", typeof(int));
                 }
             }
             /// <summary>
@@ -1071,7 +1071,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
             /// once on first use, keys are case-sensitive, and a duplicate key breaks the whole
             /// Search class at type initialisation.
             /// </summary>
-            static Dictionary<string, Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn> SearchColumnDict = new Dictionary<string, Gradient.QUATAVIO.Utilities.QUATAVIO.SearchColumn>()
+            static Dictionary<string, Gradient.QUATAVIO.SPS.SearchColumn> SearchColumnDict = new Dictionary<string, Gradient.QUATAVIO.SPS.SearchColumn>()
             {
                 { "Id", Gradient.QUATAVIO.SPS.QUATAVIO.ReadTargetGroupsOfQuizInstanceSPSInfo.Search.Id },
                 { "ParentId", Gradient.QUATAVIO.SPS.QUATAVIO.ReadTargetGroupsOfQuizInstanceSPSInfo.Search.ParentId },

@@ -12,20 +12,20 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
 	public class ReadTasksOfUserSPSInfo : SPSBase, IReadTasksOfUserSPSInfo
 	{
 		/// <summary>
-		/// base(source) runs before this body, so DataState is always Available once construction
+		/// base(source) runs before this body, so DataState is always Active once construction
 		/// finishes, whatever source held. AssignedToUserId is not assigned in this body.
 		/// </summary>
 		public ReadTasksOfUserSPSInfo(ISPSBase source) : base(source)
 		{
-			DataState = DataStatesEnum.Available;
+			DataState = DataStatesEnum.Active;
 		}
 		/// <summary>
-		/// The parameterless constructor also starts with DataState Available, so a freshly created
+		/// The parameterless constructor also starts with DataState Active, so a freshly created
 		/// request is limited to available records unless a caller changes it.
 		/// </summary>
 		public ReadTasksOfUserSPSInfo()
 		{
-			DataState = DataStatesEnum.Available;
+			DataState = DataStatesEnum.Active;
 		}
 		/// <summary>
 		/// IsWrapped = false on the class places this member directly in the message body without a
@@ -37,7 +37,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
 		public int? AssignedToUserId { get; set; }
 		/// <summary>
 		/// Nullable, so a caller can set it to null after construction. Both constructors set it to
-		/// Available.
+		/// Active.
 		/// </summary>
 		[MessageBodyMember]
 		[DataMember]

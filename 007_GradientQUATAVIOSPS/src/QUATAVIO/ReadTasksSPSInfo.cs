@@ -7,7 +7,6 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
 	using System.Runtime.Serialization;
 	using System.ServiceModel;
 	using Gradient.QUATAVIO.Enums.QUATAVIO;
-	using Gradient.QUATAVIO.Utilities.SqlBulkUpdate;
 	/// <summary>
 	/// This class is exposed as both a data contract and an unwrapped message contract. Renaming
 	/// the namespace, the class or DataState changes the contract that clients see. The nested
@@ -16,13 +15,13 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
 	/// </summary>
 	[DataContractAttribute(Namespace="Gradient.QUATAVIO.SPS.QUATAVIO")]
 	[MessageContractAttribute(IsWrapped=false)]
-	public class ReadTasksSPSInfo : Gradient.QUATAVIO.SPS.QUATAVIO.SPSBase, IReadTasksSPSInfo
+	public class ReadTasksSPSInfo : Gradient.QUATAVIO.SPS.SPSBase, IReadTasksSPSInfo
 	{
 		/// <summary>
 		/// The DataState default is applied after the base class has copied what it takes from
 		/// source.
 		/// </summary>
-		public ReadTasksSPSInfo(Gradient.QUATAVIO.SPS.QUATAVIO.ISPSBase source) : 
+		public ReadTasksSPSInfo(Gradient.QUATAVIO.SPS.ISPSBase source) : 
 				base(source)
 		{
 			// The base constructor runs first. This assignment then sets DataState to Active even
@@ -73,7 +72,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
 			/// SortColumn has settable state, a change made through one looked-up instance is seen
 			/// by every later lookup of that name.
 			/// </summary>
-			private static System.Collections.Generic.Dictionary<string, Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn> SortColumnDict = new System.Collections.Generic.Dictionary<string, Gradient.QUATAVIO.SPS.QUATAVIO.SortColumn>() { 
+			private static System.Collections.Generic.Dictionary<string, Gradient.QUATAVIO.SPS.SortColumn> SortColumnDict = new System.Collections.Generic.Dictionary<string, Gradient.QUATAVIO.SPS.SortColumn>() { 
 			        { "Id", Id }, 
 			        { "Name", Name }, 
 			        { "CodeName", CodeName }, 

@@ -10,7 +10,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
     /// <summary>
     /// Class ReadOrganizationUnitCompetencyTypesSPSInfo is a data container class corresponding to stored procedure ReadOrganizationUnitCompetencyTypes.
     /// </summary>
-    /// <seealso cref="Gradient.QUATAVIO.SPS.QUATAVIO.SPSBase" />
+    /// <seealso cref="Gradient.QUATAVIO.SPS.SPSBase" />
     /// <seealso cref="Gradient.QUATAVIO.SPS.QUATAVIO.IReadOrganizationUnitCompetencyTypesSPSInfo" />
     [MessageContract(IsWrapped = false)]
     [DataContract(Namespace = "Gradient.QUATAVIO.SPS.QUATAVIO")]

@@ -16,14 +16,14 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
         /// <summary>
         /// This copy constructor passes the source to SPSBase and then applies the same defaults as
         /// the parameterless constructor. The defaults are set after base(source) runs, so
-        /// DataState and ReadSlicePermissions always start as OK and false, whatever the source
+        /// DataState and ReadSlicePermissions always start as Active and false, whatever the source
         /// held.
         /// </summary>
         public ReadQuestionCommonContentDecryptionsSPSInfo(ISPSBase source) : base(source) 
         {
-            // DataState defaults to OK rather than null. A caller has to set it to null explicitly
+            // DataState defaults to Active rather than null. A caller has to set it to null explicitly
             // to pass no data state to the stored procedure.
-            DataState = DataStatesEnum.OK;
+            DataState = DataStatesEnum.Active;
             // ReadSlicePermissions starts false, so records are filtered by user and role
             // permissions unless a caller turns this on.
             ReadSlicePermissions = false;
@@ -36,7 +36,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
         /// </summary>
         public ReadQuestionCommonContentDecryptionsSPSInfo() 
         {
-            DataState = DataStatesEnum.OK;
+            DataState = DataStatesEnum.Active;
             ReadSlicePermissions = false;
         }
 

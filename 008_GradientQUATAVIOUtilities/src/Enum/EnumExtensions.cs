@@ -5,6 +5,7 @@ namespace Gradient.QUATAVIO.Utilities.Enum
     using System.Collections.Generic;
     using System.Linq;
     using System.Linq.Expressions;
+    using System.Reflection;
 
     /// <summary>
     /// Enum extensions class.

@@ -46,7 +46,7 @@ namespace Gradient.QUATAVIO.WCF.Offline.ActionResults
         {
             // Success needs Result to be Successful, and a generator status, when one is set, must
             // also be Successful. A Successful result with no status counts as success.
-            if (this.Result == ResultEnum.Successful)
+            if (this.Result == ResultEnum.Success)
             {
                 if (QuizFormGeneratorStatus.HasValue)
                 {

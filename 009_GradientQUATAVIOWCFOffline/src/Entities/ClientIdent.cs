@@ -2,7 +2,6 @@ using Newtonsoft.Json;
 using System;
 using System.Runtime.Serialization;
 using System.Xml;
-using Gradient.QUATAVIO.Utilities.Utils;
 
 namespace Gradient.QUATAVIO.WCF.Offline.Entities
 {

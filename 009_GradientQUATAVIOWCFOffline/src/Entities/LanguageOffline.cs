@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using Gradient.QUATAVIO.Common;
-using Gradient.QUATAVIO.Utilities.Utils;
 
 namespace Gradient.QUATAVIO.WCF.Offline.Entities
 {

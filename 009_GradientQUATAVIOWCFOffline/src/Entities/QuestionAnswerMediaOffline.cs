@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using Gradient.QUATAVIO.Common;
-using Gradient.QUATAVIO.Utilities.Utils;
 
 namespace Gradient.QUATAVIO.WCF.Offline.Entities
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using Gradient.QUATAVIO.Common;
-using Gradient.QUATAVIO.Utilities.Utils;
 
 namespace Gradient.QUATAVIO.WCF.Offline.Entities
 {
@@ -103,6 +102,18 @@ namespace Gradient.QUATAVIO.WCF.Offline.Entities
 
         [DataMember]
         public string AnswerTrivia { get; set; }
+
+        [DataMember]
+        public int? QuestionAnswerGroupId { get; set; }
+
+        /// <summary>
+        /// Answers of a custom fill (2) question sharing a MultiId stand for the same tile.
+        /// </summary>
+        [DataMember]
+        public int? MultiId { get; set; }
+
+        [DataMember]
+        public bool? IsMulti { get; set; }
 
         /// <summary>
         /// Of the four language ids, OriginLanguageId is the authoring language and the others set

@@ -1,7 +1,6 @@
 using Gradient.QUATAVIO.Common;
 using System;
 using System.Runtime.Serialization;
-using Gradient.QUATAVIO.Utilities.Utils;
 
 namespace Gradient.QUATAVIO.WCF.Offline.Entities
 {

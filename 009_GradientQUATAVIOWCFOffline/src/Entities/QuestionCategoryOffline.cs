@@ -2,7 +2,6 @@ using Gradient.QUATAVIO.Common;
 using Gradient.QUATAVIO.Enums.QUATAVIO;
 using System;
 using System.Runtime.Serialization;
-using Gradient.QUATAVIO.Utilities.Utils;
 
 namespace Gradient.QUATAVIO.WCF.Offline.Entities
 {

@@ -266,6 +266,34 @@ namespace Gradient.QUATAVIO.WCF.Offline.Entities
         [DataMember()]
         public int LocalizedLanguageId { get; set; }
 
+        #region Custom fill (2) answer groups
+
+        [DataMember()]
+        public bool? MixAll { get; set; }
+
+        [DataMember()]
+        public bool? ShowAnswerGroupNumberInSelection { get; set; }
+
+        [DataMember()]
+        public bool? AllowAnswerGroupColorBackgroundInSelection { get; set; }
+
+        [DataMember()]
+        public bool? AllowAnswerGroupColorBackgroundInText { get; set; }
+
+        [DataMember()]
+        public bool? ShowZebraBackground { get; set; }
+
+        [DataMember()]
+        public AnswerGroupLayoutTypesEnum? AnswerGroupLayoutType { get; set; }
+
+        [DataMember()]
+        public AnswerGroupPositionTypesEnum? AnswerGroupPositionType { get; set; }
+
+        [DataMember()]
+        public AnswerGroupNumberPlacementTypesEnum? AnswerGroupNumberPlacementType { get; set; }
+
+        #endregion
+
 
     } 
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using Gradient.QUATAVIO.Utilities.Utils;
 
 namespace Gradient.QUATAVIO.WCF.Offline.Entities
 {

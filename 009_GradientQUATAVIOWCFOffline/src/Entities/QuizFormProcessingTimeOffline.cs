@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Runtime.Serialization;
-using Gradient.QUATAVIO.Utilities.Utils;
 
 namespace Gradient.QUATAVIO.WCF.Offline.Entities
 {

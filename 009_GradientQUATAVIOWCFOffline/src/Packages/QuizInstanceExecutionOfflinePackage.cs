@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using Gradient.QUATAVIO.Utilities.Json;
 using Gradient.QUATAVIO.WCF.Offline.Entities;
 using Gradient.QUATAVIO.WCF.Offline.Units;
-using Nz = Gradient.QUATAVIO.Utilities.Common.NzValueUtil;
 
 namespace Gradient.QUATAVIO.WCF.Offline.Packages
 {

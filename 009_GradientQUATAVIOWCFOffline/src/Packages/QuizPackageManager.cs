@@ -1,7 +1,6 @@
 using Gradient.QUATAVIO.Utilities;
 using Gradient.QUATAVIO.Utilities.Json;
 
-using Nz = Gradient.QUATAVIO.Utilities.Common.NzValueUtil;
 
 namespace Gradient.QUATAVIO.WCF.Offline.Packages
 {

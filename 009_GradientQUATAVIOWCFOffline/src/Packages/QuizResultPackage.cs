@@ -50,6 +50,9 @@ namespace Gradient.QUATAVIO.WCF.Offline.Packages
         public List<QuizFormAnswerOffline> QuizFormAnswers { get; set; }
 
         [DataMember]
+        public List<QuizFormAnswerGroupOffline> QuizFormAnswerGroups { get; set; }
+
+        [DataMember]
         public List<QuizFormAnswerFileOffline> QuizFormAnswerFiles { get; set; }
 
         [DataMember]
@@ -79,6 +82,7 @@ namespace Gradient.QUATAVIO.WCF.Offline.Packages
             this.QuizForms = new List<QuizFormOffline>();
             this.QuizFormQuestions = new List<QuizFormQuestionOffline>();
             this.QuizFormAnswers = new List<QuizFormAnswerOffline>();
+            this.QuizFormAnswerGroups = new List<QuizFormAnswerGroupOffline>();
             this.QuizFormAnswerFiles = new List<QuizFormAnswerFileOffline>();
             this.ProcessingTimes = new List<QuizFormProcessingTimeOffline>();
             this.ClientEvents = new List<QuizExecutionClientEventOffline>();

@@ -1,5 +1,4 @@
 using Gradient.QUATAVIO.Utilities.Common;
-using Gradient.QUATAVIO.Utilities.Strings;
 using Gradient.QUATAVIO.Utilities.Zip;
 using Gradient.QUATAVIO.WCF.Offline.Entities;
 using System;

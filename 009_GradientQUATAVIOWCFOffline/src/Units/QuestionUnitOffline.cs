@@ -1,5 +1,3 @@
-using Gradient.QUATAVIO.Entities;
-using Gradient.QUATAVIO.Entities.Common;
 using Gradient.QUATAVIO.Enums;
 using Gradient.QUATAVIO.Utilities.Common;
 using Gradient.QUATAVIO.WCF.Offline.Entities;
@@ -21,6 +19,9 @@ namespace Gradient.QUATAVIO.WCF.Offline.Units
 
         [DataMember]
         public List<QuestionAnswerOffline> QuestionAnswers { get; set; }
+
+        [DataMember]
+        public List<QuestionAnswerGroupOffline> QuestionAnswerGroups { get; set; }
 
         [DataMember]
         public List<Int32> QuestionKeywordIds { get; set; }

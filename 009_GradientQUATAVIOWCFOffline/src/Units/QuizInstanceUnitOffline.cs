@@ -1,4 +1,3 @@
-using Gradient.QUATAVIO.Entities;
 using Gradient.QUATAVIO.Enums;
 using Gradient.QUATAVIO.WCF.Offline.Entities;
 using System;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Gradient.QUATAVIO.Offline.TestPlayer.Code.UI;
 
 namespace Gradient.QUATAVIO.Offline.TestPlayer.Code.Navigation
 {

@@ -4,9 +4,9 @@ using System.Text;
 
 using Gradient.QUATAVIO.Enums.QUATAVIO;
 using Gradient.QUATAVIO.WCF.Offline.Entities;
+using Gradient.QUATAVIO.Common.DomainModel.Entities.Media;
 using Gradient.QUATAVIO.Formats;
 using Gradient.QUATAVIO.Offline.TestPlayer.Core;
-using Gradient.QUATAVIO.Offline.TestPlayer.Core.Interfaces;
 using Gradient.QUATAVIO.Utilities.Common;
 
 namespace Gradient.QUATAVIO.Offline.TestPlayer.Code.Quiz

@@ -4,8 +4,7 @@ using System.Linq;
 using Gradient.QUATAVIO.Offline.TestPlayer.Core;
 using Gradient.QUATAVIO.Offline.TestPlayer.Models;
 using System.Threading;
-using Gradient.QUATAVIO.Offline.TestPlayer.Code.Utility;
-using Gradient.QUATAVIO.Offline.TestPlayer.Resources.Strings;
+using static Gradient.QUATAVIO.Offline.TestPlayer.Resources.Strings;
 
 namespace Gradient.QUATAVIO.Offline.TestPlayer.Code.Quiz
 {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using Gradient.QUATAVIO.Offline.TestPlayer.Code.Utility;
 using Gradient.QUATAVIO.Offline.TestPlayer.Models;
 using Gradient.QUATAVIO.Offline.TestPlayer.Core;
 

@@ -1,7 +1,7 @@
 using System;
 using System.ServiceModel;
 
-namespace Rennerix.QUATAVIO.Common
+namespace Gradient.QUATAVIO.Common
 {
 	[Serializable]
 	[MessageContract]

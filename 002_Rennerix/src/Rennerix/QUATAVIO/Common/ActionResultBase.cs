@@ -1,9 +1,9 @@
 using System;
 using System.ServiceModel;
-using Rennerix.QUATAVIO.Enums;
-using Rennerix.QUATAVIO.Enums.ACL;
+using Gradient.QUATAVIO.Enums;
+using Gradient.QUATAVIO.Enums.ACL;
 
-namespace Rennerix.QUATAVIO.Common
+namespace Gradient.QUATAVIO.Common
 {
 	[Serializable]
 	[MessageContract]

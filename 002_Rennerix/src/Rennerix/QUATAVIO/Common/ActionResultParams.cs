@@ -1,6 +1,6 @@
 using System;
 
-namespace Rennerix.QUATAVIO.Common
+namespace Gradient.QUATAVIO.Common
 {
 	[Serializable]
 	public class ActionResultParams : IActionResultParams

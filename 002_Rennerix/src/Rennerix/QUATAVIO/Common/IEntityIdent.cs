@@ -1,4 +1,4 @@
-namespace Rennerix.QUATAVIO.Common
+namespace Gradient.QUATAVIO.Common
 {
   public interface IEntityIdent
   {

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace Rennerix.QUATAVIO.Common
+namespace Gradient.QUATAVIO.Common
 {
   public interface IHasLocalizations<T>
   {

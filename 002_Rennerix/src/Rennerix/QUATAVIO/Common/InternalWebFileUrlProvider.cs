@@ -1,7 +1,7 @@
 using System;
 using System.Configuration;
 
-namespace Rennerix.QUATAVIO.Common
+namespace Gradient.QUATAVIO.Common
 {
 	
 	public class InternalWebFileUrlProvider : IWebFileUrlProvider

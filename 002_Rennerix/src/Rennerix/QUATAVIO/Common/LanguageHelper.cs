@@ -1,7 +1,7 @@
 using System.Globalization;
-using Rennerix.QUATAVIO.Enums;
+using Gradient.QUATAVIO.Enums;
 
-namespace Rennerix.QUATAVIO.Common
+namespace Gradient.QUATAVIO.Common
 {
 	public static class LanguageHelper
 	{

@@ -3,7 +3,7 @@ using System.CodeDom;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;
 
-namespace Rennerix.QUATAVIO.Common
+namespace Gradient.QUATAVIO.Common
 {
 	public class QuestionHelper
 	{

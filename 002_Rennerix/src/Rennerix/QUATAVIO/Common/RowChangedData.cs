@@ -1,8 +1,8 @@
 using System;
 using System.Runtime.Serialization;
-using Rennerix.QUATAVIO.Enums;
+using Gradient.QUATAVIO.Enums;
 
-namespace Rennerix.QUATAVIO.Common
+namespace Gradient.QUATAVIO.Common
 {
 	[Serializable]
 	[DataContract]

@@ -1,6 +1,6 @@
-using Rennerix.QUATAVIO.SPS;
+using Gradient.QUATAVIO.SPS;
 
-namespace Rennerix.QUATAVIO.Common
+namespace Gradient.QUATAVIO.Common
 {
 	public class SliceParams : ISPSBase
 	{

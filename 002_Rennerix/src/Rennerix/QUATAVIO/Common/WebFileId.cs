@@ -1,10 +1,10 @@
 using System;
 
-using Rennerix.QUATAVIO.Enums;
-using Rennerix.QUATAVIO.Utilities;
-using Rennerix.QUATAVIO.Utilities.Common;
+using Gradient.QUATAVIO.Enums;
+using Gradient.QUATAVIO.Utilities;
+using Gradient.QUATAVIO.Utilities.Common;
 
-namespace Rennerix.QUATAVIO.Common
+namespace Gradient.QUATAVIO.Common
 {
 	public class WebFileId
 	{

@@ -1,6 +1,6 @@
 using System;
 
-namespace Rennerix.QUATAVIO.Enums
+namespace Gradient.QUATAVIO.Enums
 {
     /// <summary>
     /// Names the two database views that give the users and the organization units with access to

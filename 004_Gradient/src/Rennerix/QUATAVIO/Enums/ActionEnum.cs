@@ -1,4 +1,4 @@
-namespace Rennerix.QUATAVIO.Enums
+namespace Gradient.QUATAVIO.Enums
 {
     /// <summary>
     /// No values are assigned, so the numbers follow the declaration order: Delete is 0 and Read is
@@ -10,5 +10,7 @@ namespace Rennerix.QUATAVIO.Enums
         Update,
         Create,
         Read,
+        Selected = Read,
+        Inserted = Create,
     }
 }

@@ -1,4 +1,4 @@
-namespace Rennerix.QUATAVIO.Enums
+namespace Gradient.QUATAVIO.Enums
 {
     /// <summary>
     /// Result of analysing an uploaded quiz result package. Success is 0, and every other member

@@ -1,4 +1,4 @@
-namespace Rennerix.QUATAVIO.Enums
+namespace Gradient.QUATAVIO.Enums
 {
     /// <summary>
     /// The numbers follow the declaration order: But is 0 and Registre is 1.

@@ -1,6 +1,6 @@
 using System;
 
-namespace Rennerix.QUATAVIO.Enums
+namespace Gradient.QUATAVIO.Enums
 {
     /// <summary>
     /// The attribute marks the type as serializable. The numbers follow the declaration order: Stop

@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 
-namespace Rennerix.QUATAVIO.Enums
+namespace Gradient.QUATAVIO.Enums
 {
     /// <summary>
     /// Helpers that read metadata attributes from enumeration members and build permission keys.

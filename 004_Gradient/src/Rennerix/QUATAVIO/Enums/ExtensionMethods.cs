@@ -1,4 +1,4 @@
-namespace Rennerix.QUATAVIO.Enums
+namespace Gradient.QUATAVIO.Enums
 {
     /// <summary>
     /// Maps an access-controlled entity kind to the database view named in its ACLAttribute.

@@ -1,4 +1,4 @@
-namespace Rennerix.QUATAVIO.Enums
+namespace Gradient.QUATAVIO.Enums
 {
     /// <summary>
     /// Slovniky, ktere chceme mit preplnene a tedy data pristupna jen pro cteni

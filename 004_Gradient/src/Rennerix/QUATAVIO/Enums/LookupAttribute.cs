@@ -1,6 +1,6 @@
 using System;
 
-namespace Rennerix.QUATAVIO.Enums
+namespace Gradient.QUATAVIO.Enums
 {
     /// <summary>
     /// Describes the database lookup table behind a LookupEnum member: the table name, its schema

@@ -1,4 +1,4 @@
-namespace Rennerix.QUATAVIO.Enums
+namespace Gradient.QUATAVIO.Enums
 {
     /// <summary>
     /// Each member names a lookup table and its schema, and says which optional columns it has.

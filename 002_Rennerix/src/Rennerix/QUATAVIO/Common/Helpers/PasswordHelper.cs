@@ -1,7 +1,7 @@
 using System;
 using System.Security.Cryptography;
 
-namespace Rennerix.QUATAVIO.Common.Helpers
+namespace Gradient.QUATAVIO.Common.Helpers
 {
 	public static class PasswordHelper
 	{

@@ -2,13 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using Rennerix.QUATAVIO.Common.Helpers;
-using Rennerix.QUATAVIO.Enums;
-using Rennerix.QUATAVIO.Utilities.Common;
+using Gradient.QUATAVIO.Common.Helpers;
+using Gradient.QUATAVIO.Enums;
+using Gradient.QUATAVIO.Utilities.Common;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 
-namespace Rennerix.QUATAVIO.Common.Helpers
+namespace Gradient.QUATAVIO.Common.Helpers
 {
 	public static class QuizHelper
 	{
@@ -235,7 +235,7 @@ namespace Rennerix.QUATAVIO.Common.Helpers
 
 }
 
-namespace Rennerix.QUATAVIO.Common.Helpers
+namespace Gradient.QUATAVIO.Common.Helpers
 {
 	public static class StringHelper
 	{

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Globalization;
 
 
-namespace Rennerix.QUATAVIO.Common.ValueFormatters
+namespace Gradient.QUATAVIO.Common.ValueFormatters
 {
 	public class BoolValueFormatter : ValueFormatterBase<Boolean?>
 	{

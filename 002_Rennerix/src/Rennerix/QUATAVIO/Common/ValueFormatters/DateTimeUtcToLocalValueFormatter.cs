@@ -1,8 +1,8 @@
 using System;
-using Rennerix.QUATAVIO.Utilities;
+using Gradient.QUATAVIO.Utilities;
 
 
-namespace Rennerix.QUATAVIO.Common.ValueFormatters
+namespace Gradient.QUATAVIO.Common.ValueFormatters
 {
 	
 	public class DateTimeUtcToLocalValueFormatter : ValueFormatterBase<DateTime?>

@@ -1,7 +1,7 @@
 using System;
 using System.Globalization;
 
-namespace Rennerix.QUATAVIO.Common.ValueFormatters
+namespace Gradient.QUATAVIO.Common.ValueFormatters
 {
 	public class DecimalValueFormatter : ValueFormatterBase<Decimal?>
 	{

@@ -1,6 +1,6 @@
 using System;
 
-namespace Rennerix.QUATAVIO.Common.ValueFormatters
+namespace Gradient.QUATAVIO.Common.ValueFormatters
 {
 	public class TimeSpanValueFormater : ValueFormatterBase<TimeSpan?>
 	{

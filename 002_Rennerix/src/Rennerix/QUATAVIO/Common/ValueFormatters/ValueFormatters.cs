@@ -1,4 +1,4 @@
-namespace Rennerix.QUATAVIO.Common.ValueFormatters
+namespace Gradient.QUATAVIO.Common.ValueFormatters
 {
 	public static class ValueFormatters
 	{

@@ -29,5 +29,7 @@ namespace Gradient.QUATAVIO.Enums.QUATAVIO {
         [System.Runtime.Serialization.EnumMember(Value = "4")]
         [System.Xml.Serialization.XmlEnumAttribute("4")]
         Temporary = 4,
+
+        Normal = Active,
     }
 }

@@ -61,7 +61,8 @@ namespace Gradient.QUATAVIO.Enums.QUATAVIO
         [EnumMember(Value = "2"), XmlEnum("2")] AutoEvaluated = 2,
         [EnumMember(Value = "3"), XmlEnum("3")] ManuallyEvaluated = 3,
         [EnumMember(Value = "4"), XmlEnum("4")] ReEvaluated = 4,
-        [EnumMember(Value = "5"), XmlEnum("5")] WaitingForEvaluation = 5
+        [EnumMember(Value = "5"), XmlEnum("5")] WaitingForEvaluation = 5,
+        Waiting = WaitingForEvaluation
     }
     [DataContract(Namespace = "http://www.rendafen.com")]
     public enum QuizFormStatesEnum
@@ -69,7 +70,8 @@ namespace Gradient.QUATAVIO.Enums.QUATAVIO
         [EnumMember(Value = "1"), XmlEnum("1")] Created = 1,
         [EnumMember(Value = "2"), XmlEnum("2")] InProgress = 2,
         [EnumMember(Value = "3"), XmlEnum("3")] Finished = 3,
-        [EnumMember(Value = "4"), XmlEnum("4")] Evaluated = 4
+        [EnumMember(Value = "4"), XmlEnum("4")] Evaluated = 4,
+        NotSubmitted = Created
     }
     [DataContract(Namespace = "http://www.rendafen.com")]
     public enum QuizInstanceExecutionStatesEnum
@@ -227,7 +229,8 @@ namespace Gradient.QUATAVIO.Enums.QUATAVIO
         [EnumMember(Value = "5"), XmlEnum("5")] TimeDecrease = 5,
         [EnumMember(Value = "6"), XmlEnum("6")] EnableReopen = 6,
         [EnumMember(Value = "7"), XmlEnum("7")] EndQuiz = 7,
-        [EnumMember(Value = "8"), XmlEnum("8")] GenerateKey = 8
+        [EnumMember(Value = "8"), XmlEnum("8")] GenerateKey = 8,
+        [EnumMember(Value = "9"), XmlEnum("9")] QuizFormUnblock = 9
     }
     [DataContract(Namespace = "http://www.rendafen.com")]
     public enum SynchronizationStatesEnum

@@ -62,5 +62,24 @@ namespace Gradient.QUATAVIO.Enums.QUATAVIO {
         [System.Runtime.Serialization.EnumMember(Value="12")]
         [System.Xml.Serialization.XmlEnumAttribute("12")]
         File = 12,
+
+        [System.Runtime.Serialization.EnumMember(Value="13")]
+        [System.Xml.Serialization.XmlEnumAttribute("13")]
+        Text = 13,
+
+        [System.Runtime.Serialization.EnumMember(Value="14")]
+        [System.Xml.Serialization.XmlEnumAttribute("14")]
+        Slider = 14,
+
+        [System.Runtime.Serialization.EnumMember(Value="15")]
+        [System.Xml.Serialization.XmlEnumAttribute("15")]
+        TreeFinding = 15,
+
+        [System.Runtime.Serialization.EnumMember(Value="16")]
+        [System.Xml.Serialization.XmlEnumAttribute("16")]
+        AABCMatching = 16,
+
+        SingleChoice = Single,
+        CorrectOrderSequence = Ordering,
     }
 }

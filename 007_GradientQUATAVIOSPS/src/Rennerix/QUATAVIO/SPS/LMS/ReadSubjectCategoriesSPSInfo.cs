@@ -3,11 +3,11 @@ using System.Runtime.Serialization;
 using System.ServiceModel;
 
 using System.Collections.Generic;
-using Rennerix.QUATAVIO.Enums;
-using Rennerix.QUATAVIO.Enums.QUATAVIO;
-using Rennerix.QUATAVIO.Enums.ACL;
+using Gradient.QUATAVIO.Enums;
+using Gradient.QUATAVIO.Enums.QUATAVIO;
+using Gradient.QUATAVIO.Enums.ACL;
 
-namespace Rennerix.QUATAVIO.SPS.LMS
+namespace Gradient.QUATAVIO.SPS.LMS
 {
     /// <summary>
     /// Instances that arrive through WCF are built by DataContractSerializer, which does not run
@@ -15,7 +15,7 @@ namespace Rennerix.QUATAVIO.SPS.LMS
     /// defaults set below. Any member missing from the message keeps the CLR default: DataState is
     /// null, ReadSlicePermissions is false and DataLanguageId is 0.
     /// </summary>
-    [DataContract(Namespace = "Rennerix.QUATAVIO.SPS.LMS")]
+    [DataContract(Namespace = "Gradient.QUATAVIO.SPS.LMS")]
     [MessageContract(IsWrapped = false)]
     public class ReadSubjectCategoriesSPSInfo : SPSBase, IReadSubjectCategoriesSPSInfo
     {

@@ -1,20 +1,20 @@
 using System;
 using System.Collections.Generic;
-using Rennerix.QUATAVIO.SPS.LMS;
+using Gradient.QUATAVIO.SPS.LMS;
 using System.ServiceModel;
 using System.Runtime.Serialization;
-using Rennerix.QUATAVIO.Enums.QUATAVIO;
-using Rennerix.QUATAVIO.Enums.ACL;
+using Gradient.QUATAVIO.Enums.QUATAVIO;
+using Gradient.QUATAVIO.Enums.ACL;
 
 
-namespace Rennerix.QUATAVIO.SPS.LMS
+namespace Gradient.QUATAVIO.SPS.LMS
 {
     /// <summary>
     /// Request message for reading the subjects of one quiz instance. DataContract and
     /// MessageContract attributes both sit on the class and on every property, so a new property
     /// needs both attributes to travel the same way under either serializer.
     /// </summary>
-    [DataContract(Namespace = "Rennerix.QUATAVIO.SPS.LMS")]
+    [DataContract(Namespace = "Gradient.QUATAVIO.SPS.LMS")]
 	[MessageContract(IsWrapped = false)]
 	public class ReadSubjectsOfQuizInstanceSPSInfo : SPSBase, IReadSubjectsOfQuizInstanceSPSInfo
     {

@@ -7,15 +7,15 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.ServiceModel;
 using System.Runtime.Serialization;
-using Rennerix.QUATAVIO.Enums.QUATAVIO;
-using Rennerix.QUATAVIO.Enums.ACL;
+using Gradient.QUATAVIO.Enums.QUATAVIO;
+using Gradient.QUATAVIO.Enums.ACL;
 
-namespace Rennerix.QUATAVIO.SPS.QUATAVIO
+namespace Gradient.QUATAVIO.SPS.QUATAVIO
 {
     /// <summary>
     ///     This class represents input parameters of sp_ReadQuizInstances stored procedure 
     /// </summary>  
-    [DataContract(Namespace = "Rennerix.QUATAVIO.SPS.QUATAVIO")]
+    [DataContract(Namespace = "Gradient.QUATAVIO.SPS.QUATAVIO")]
     [MessageContract(IsWrapped = false)]
     public partial class ReadQuizInstancesSPSInfo : SPSBase, IReadQuizInstancesSPSInfo
     {

@@ -1,0 +1,23 @@
+using System;
+using System.Windows;
+using System.Windows.Media;
+
+namespace Gradient.QUATAVIO.Offline.TestPlayer.Code
+{
+    public static class VisualTreeUtility
+    {
+        /// <summary>The element itself or its nearest visual ancestor of type T that matches, or null.</summary>
+        public static T FindParent<T>(DependencyObject element, Func<T, bool> predicate) where T : DependencyObject
+        {
+            while (element != null)
+            {
+                var candidate = element as T;
+                if (candidate != null && predicate(candidate)) return candidate;
+                element = element is Visual || element is System.Windows.Media.Media3D.Visual3D
+                    ? VisualTreeHelper.GetParent(element)
+                    : LogicalTreeHelper.GetParent(element);
+            }
+            return null;
+        }
+    }
+}

@@ -1,0 +1,22 @@
+namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels
+{
+    public enum QuizSupervisorLoginViewModelResult
+    {
+        Cancelled,
+        Success
+    }
+
+    public enum QuizAddOvertimeDialogViewModelResult
+    {
+        Cancelled,
+        Confirmed
+    }
+
+    public enum QuizManageDialogViewModelResult
+    {
+        Cancelled,
+        ExtraTimeAdded,
+        ExtraAttemptAdded,
+        QuizBlocked
+    }
+}
