@@ -46,7 +46,8 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer
             // These callbacks are set before any package is opened, so a context created or a
             // failed save is always routed back here.
             quizOfflinePackageManager.OnExecutionContextCreated = OnExecutionContextCreated;
-            quizOfflinePackageManager.OnSaveResultsToFileFailed = OnSaveResultsToFileFailed;
+            // The core hands over the encrypted result file it could not write.
+            quizOfflinePackageManager.OnSaveResultsToFileFailed = (fileName, content, exception) => { if (content != null) OnSaveResultsToFileFailed(fileName, new MemoryStream(content)); };
             quizOfflinePackageManager.SetExecutionHost(timeAwareService);
 
             var quizNavigationService = new QuizNavigationService();

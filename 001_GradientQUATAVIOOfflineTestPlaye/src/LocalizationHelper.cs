@@ -9,7 +9,7 @@ using Gradient.QUATAVIO.Offline.TestPlayer.Core;
 using Gradient.QUATAVIO.Offline.TestPlayer.Models;
 using Gradient.QUATAVIO.Offline.TestPlayer.Resources;
 using Gradient.QUATAVIO.WCF.Offline.Entities;
-using Views = Gradient.QUATAVIO.Offline.TestPlayer.Resources.Strings.ViewsInternal;
+using ViewTexts = Gradient.QUATAVIO.Offline.TestPlayer.Resources.Strings.ViewsInternal;
 
 namespace Gradient.QUATAVIO.Offline.TestPlayer
 {
@@ -71,12 +71,12 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer
             switch (type)
             {
                 case PackageDiscoveryResultType.Success: return null;
-                case PackageDiscoveryResultType.NoPackagesFound: return Views.PackageDiscoveryInternal.ErrorsInternal.NoPackagesFound;
-                case PackageDiscoveryResultType.DirectoryNotFound: return Views.PackageDiscoveryInternal.ErrorsInternal.PackageDirectoryNotFound;
-                case PackageDiscoveryResultType.UnauthorizedAccess: return Views.PackageDiscoveryInternal.ErrorsInternal.PackageDirectoryUnauthorizedAccess;
-                case PackageDiscoveryResultType.PathTooLong: return Views.PackageDiscoveryInternal.ErrorsInternal.PackageDirectoryTooLong;
-                case PackageDiscoveryResultType.IOException: return Views.PackageDiscoveryInternal.ErrorsInternal.PackageDirectoryIOError;
-                default: return Views.PackageDiscoveryInternal.ErrorsInternal.GenericError;
+                case PackageDiscoveryResultType.NoPackagesFound: return ViewTexts.PackageDiscoveryInternal.ErrorsInternal.NoPackagesFound;
+                case PackageDiscoveryResultType.DirectoryNotFound: return ViewTexts.PackageDiscoveryInternal.ErrorsInternal.PackageDirectoryNotFound;
+                case PackageDiscoveryResultType.UnauthorizedAccess: return ViewTexts.PackageDiscoveryInternal.ErrorsInternal.PackageDirectoryUnauthorizedAccess;
+                case PackageDiscoveryResultType.PathTooLong: return ViewTexts.PackageDiscoveryInternal.ErrorsInternal.PackageDirectoryTooLong;
+                case PackageDiscoveryResultType.IOException: return ViewTexts.PackageDiscoveryInternal.ErrorsInternal.PackageDirectoryIOError;
+                default: return ViewTexts.PackageDiscoveryInternal.ErrorsInternal.GenericError;
             }
         }
 
@@ -84,22 +84,22 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer
         {
             switch (result)
             {
-                case QuizOfflinePackageInitializeResult.InvalidSecureKey: return Views.PackageDecryptionInternal.ErrorsInternal.InvalidSecureKey;
-                case QuizOfflinePackageInitializeResult.DecryptionError: return Views.PackageDecryptionInternal.ErrorsInternal.DecryptionError;
-                case QuizOfflinePackageInitializeResult.PackageFileNotFound: return Views.PackageDecryptionInternal.ErrorsInternal.PackageFileNotFound;
-                case QuizOfflinePackageInitializeResult.PackageFileContentEmpty: return Views.PackageDecryptionInternal.ErrorsInternal.PackageFileContentEmpty;
-                case QuizOfflinePackageInitializeResult.DigitalSignatureNotValid: return Views.PackageDecryptionInternal.ErrorsInternal.DigitalSignatureNotValid;
-                case QuizOfflinePackageInitializeResult.EncryptionKeyNotValid: return Views.PackageDecryptionInternal.ErrorsInternal.EncryptionKeyNotValid;
-                case QuizOfflinePackageInitializeResult.BigPackageContentNotValid: return Views.PackageDecryptionInternal.ErrorsInternal.BigPackageContentNotValid;
-                case QuizOfflinePackageInitializeResult.SmallPackageContentNotValid: return Views.PackageDecryptionInternal.ErrorsInternal.SmallPackageContentNotValid;
-                case QuizOfflinePackageInitializeResult.PackagesNotCompatible: return Views.PackageDecryptionInternal.ErrorsInternal.PackagesNotCompatible;
-                case QuizOfflinePackageInitializeResult.QuizSetsAreDifferent: return Views.PackageDecryptionInternal.ErrorsInternal.QuizSetsAreDifferent;
-                case QuizOfflinePackageInitializeResult.QuizRecipesAreDifferent: return Views.PackageDecryptionInternal.ErrorsInternal.QuizRecipesAreDifferent;
-                case QuizOfflinePackageInitializeResult.UnauthorizedAccess: return Views.PackageDecryptionInternal.ErrorsInternal.PackageUnauthorizedAccess;
-                case QuizOfflinePackageInitializeResult.PackageDirectoryNotFound: return Views.PackageDecryptionInternal.ErrorsInternal.PackageDirectoryNotFound;
-                case QuizOfflinePackageInitializeResult.PathTooLongException: return Views.PackageDecryptionInternal.ErrorsInternal.PackageNameTooLong;
-                case QuizOfflinePackageInitializeResult.PackageIOError: return Views.PackageDecryptionInternal.ErrorsInternal.PackageIOError;
-                default: return Views.PackageDecryptionInternal.ErrorsInternal.GenericError;
+                case QuizOfflinePackageInitializeResult.InvalidSecureKey: return ViewTexts.PackageDecryptionInternal.ErrorsInternal.InvalidSecureKey;
+                case QuizOfflinePackageInitializeResult.DecryptionError: return ViewTexts.PackageDecryptionInternal.ErrorsInternal.DecryptionError;
+                case QuizOfflinePackageInitializeResult.PackageFileNotFound: return ViewTexts.PackageDecryptionInternal.ErrorsInternal.PackageFileNotFound;
+                case QuizOfflinePackageInitializeResult.PackageFileContentEmpty: return ViewTexts.PackageDecryptionInternal.ErrorsInternal.PackageFileContentEmpty;
+                case QuizOfflinePackageInitializeResult.DigitalSignatureNotValid: return ViewTexts.PackageDecryptionInternal.ErrorsInternal.DigitalSignatureNotValid;
+                case QuizOfflinePackageInitializeResult.EncryptionKeyNotValid: return ViewTexts.PackageDecryptionInternal.ErrorsInternal.EncryptionKeyNotValid;
+                case QuizOfflinePackageInitializeResult.BigPackageContentNotValid: return ViewTexts.PackageDecryptionInternal.ErrorsInternal.BigPackageContentNotValid;
+                case QuizOfflinePackageInitializeResult.SmallPackageContentNotValid: return ViewTexts.PackageDecryptionInternal.ErrorsInternal.SmallPackageContentNotValid;
+                case QuizOfflinePackageInitializeResult.PackagesNotCompatible: return ViewTexts.PackageDecryptionInternal.ErrorsInternal.PackagesNotCompatible;
+                case QuizOfflinePackageInitializeResult.QuizSetsAreDifferent: return ViewTexts.PackageDecryptionInternal.ErrorsInternal.QuizSetsAreDifferent;
+                case QuizOfflinePackageInitializeResult.QuizRecipesAreDifferent: return ViewTexts.PackageDecryptionInternal.ErrorsInternal.QuizRecipesAreDifferent;
+                case QuizOfflinePackageInitializeResult.UnauthorizedAccess: return ViewTexts.PackageDecryptionInternal.ErrorsInternal.PackageUnauthorizedAccess;
+                case QuizOfflinePackageInitializeResult.PackageDirectoryNotFound: return ViewTexts.PackageDecryptionInternal.ErrorsInternal.PackageDirectoryNotFound;
+                case QuizOfflinePackageInitializeResult.PathTooLongException: return ViewTexts.PackageDecryptionInternal.ErrorsInternal.PackageNameTooLong;
+                case QuizOfflinePackageInitializeResult.PackageIOError: return ViewTexts.PackageDecryptionInternal.ErrorsInternal.PackageIOError;
+                default: return ViewTexts.PackageDecryptionInternal.ErrorsInternal.GenericError;
             }
         }
 
@@ -107,10 +107,10 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer
         {
             switch (result)
             {
-                case QuizOfflinePackageParticipantLoginResult.UserNotFoundOrInvalidAccessKey: return Views.StudentLoginInternal.ErrorsInternal.InvalidUser;
-                case QuizOfflinePackageParticipantLoginResult.QuizInstanceNotFound: return string.Format(Views.StudentLoginInternal.ErrorsInternal.QuizInstanceNotFound, string.Empty);
-                case QuizOfflinePackageParticipantLoginResult.SupervisorNotSelected: return Views.StudentLoginInternal.ErrorsInternal.SupervisorNotSelected;
-                default: return Views.StudentLoginInternal.ErrorsInternal.GenericError;
+                case QuizOfflinePackageParticipantLoginResult.UserNotFoundOrInvalidAccessKey: return ViewTexts.StudentLoginInternal.ErrorsInternal.InvalidUser;
+                case QuizOfflinePackageParticipantLoginResult.QuizInstanceNotFound: return string.Format(ViewTexts.StudentLoginInternal.ErrorsInternal.QuizInstanceNotFound, string.Empty);
+                case QuizOfflinePackageParticipantLoginResult.SupervisorNotSelected: return ViewTexts.StudentLoginInternal.ErrorsInternal.SupervisorNotSelected;
+                default: return ViewTexts.StudentLoginInternal.ErrorsInternal.GenericError;
             }
         }
 
@@ -118,17 +118,17 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer
         {
             switch (result)
             {
-                case QuizOfflinePackageLoginSupervisorResult.InvalidCredentials: return Views.SupervisorLoginInternal.ErrorsInternal.UnknownCredentials;
-                case QuizOfflinePackageLoginSupervisorResult.SupervisorNotValidForQuizInstance: return string.Format(Views.SupervisorLoginInternal.ErrorsInternal.SupervisorNotValidForQuizInstance, string.Empty);
-                default: return Views.SupervisorLoginInternal.ErrorsInternal.GenericError;
+                case QuizOfflinePackageLoginSupervisorResult.InvalidCredentials: return ViewTexts.SupervisorLoginInternal.ErrorsInternal.UnknownCredentials;
+                case QuizOfflinePackageLoginSupervisorResult.SupervisorNotValidForQuizInstance: return string.Format(ViewTexts.SupervisorLoginInternal.ErrorsInternal.SupervisorNotValidForQuizInstance, string.Empty);
+                default: return ViewTexts.SupervisorLoginInternal.ErrorsInternal.GenericError;
             }
         }
 
         public static string ToErrorMessage(this AddOvertimeResult result)
         {
             return result == AddOvertimeResult.InvalidCredentials
-                ? Views.QuizExecutionInternal.AddOvertimeDialogInternal.SupervisorPasswordIsInvalid
-                : Views.QuizManageInternal.ErrorsInternal.GenericError;
+                ? ViewTexts.QuizExecutionInternal.AddOvertimeDialogInternal.SupervisorPasswordIsInvalid
+                : ViewTexts.QuizManageInternal.ErrorsInternal.GenericError;
         }
 
         public static string ToErrorMessage(this BlockQuizResult result)
@@ -148,24 +148,24 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer
 
         private static string ManageError(bool invalidCredentials)
         {
-            return invalidCredentials ? Views.QuizManageInternal.ErrorsInternal.InvalidCredentials : Views.QuizManageInternal.ErrorsInternal.GenericError;
+            return invalidCredentials ? ViewTexts.QuizManageInternal.ErrorsInternal.InvalidCredentials : ViewTexts.QuizManageInternal.ErrorsInternal.GenericError;
         }
 
         public static string ToErrorMessage(this StartQuizResult result)
         {
             switch (result)
             {
-                case StartQuizResult.NoAttemptsAvailable: return Views.QuizSelectionInternal.ErrorsInternal.QuizFormEndedAllAttempts;
-                case StartQuizResult.NoPagesFoundForQuiz: return Views.QuizExecutionInternal.ErrorsInternal.NoPagesFoundForQuiz;
-                case StartQuizResult.ValidityExpired: return string.Format(Views.QuizExecutionInternal.ErrorsInternal.ExecutableValidityTooLate, string.Empty);
-                case StartQuizResult.TimeExpired: return Views.QuizEntranceInternal.LabelsInternal.TimeLimitExpired;
-                default: return Views.QuizExecutionInternal.ErrorsInternal.StartQuizError;
+                case StartQuizResult.NoAttemptsAvailable: return ViewTexts.QuizSelectionInternal.ErrorsInternal.QuizFormEndedAllAttempts;
+                case StartQuizResult.NoPagesFoundForQuiz: return ViewTexts.QuizExecutionInternal.ErrorsInternal.NoPagesFoundForQuiz;
+                case StartQuizResult.ValidityExpired: return string.Format(ViewTexts.QuizExecutionInternal.ErrorsInternal.ExecutableValidityTooLate, string.Empty);
+                case StartQuizResult.TimeExpired: return ViewTexts.QuizEntranceInternal.LabelsInternal.TimeLimitExpired;
+                default: return ViewTexts.QuizExecutionInternal.ErrorsInternal.StartQuizError;
             }
         }
 
         public static string ToErrorMessage(this QuizFormGeneratorStatusEnum status)
         {
-            return Views.QuizSelectionInternal.ErrorsInternal.GenerateQuizError;
+            return ViewTexts.QuizSelectionInternal.ErrorsInternal.GenerateQuizError;
         }
     }
 }

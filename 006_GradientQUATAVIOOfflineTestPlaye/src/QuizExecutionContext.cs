@@ -2217,7 +2217,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Core
             var savedPackage = savedState.ResultPackage;
 
             this.extraRetryAttemptForRootQuizInstance = null;
-            if (savedState.ExtraRetryAttempt != null && savedState.ExtraRetryAttempt.Item1 == this.RootQuizFormQuizInstanceId)
+            if (savedState.ExtraRetryAttempt != null && savedState.ExtraRetryAttempt.Item1 == this.QuizInstancePackage.RootQuizInstanceBundle.QuizInstance.QuizInstance.Id)
             {
                 this.extraRetryAttemptForRootQuizInstance = savedState.ExtraRetryAttempt;
             }

@@ -148,11 +148,11 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Core
 
             if (this.initializeResult == QuizOfflinePackageInitializeResult.Success)
             {
-                if (this.BigPackage.QuizInstancePackages == null || this.BigPackage.QuizInstancePackages.Count == 0)
+                if (this.BigPackage == null || this.BigPackage.QuizInstancePackages == null || this.BigPackage.QuizInstancePackages.Count == 0)
                 {
                     this.initializeResult = QuizOfflinePackageInitializeResult.BigPackageContentNotValid;
                 }
-                else if (this.SmallPackage.Package == null || this.SmallPackage.Package.QuizInstanceExecution == null)
+                else if (this.SmallPackage == null || this.SmallPackage.Package == null || this.SmallPackage.Package.QuizInstanceExecution == null)
                 {
                     this.initializeResult = QuizOfflinePackageInitializeResult.SmallPackageContentNotValid;
                 }
@@ -237,6 +237,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Core
             if (!StringExtensions.IsNullOrEmpty(this.ResultFilePath) && quizResultPackage != null)
             {
                 byte[] zip = null;
+                byte[] resultFile = null;
                 try
                 {
                     if (this.managerClientEvents.Count > 0)
@@ -249,16 +250,17 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Core
                     X509Certificate2 certPub = this.securityContext.GetTelvirioPubCertificate();
                     X509Certificate2 certPrivKey = this.securityContext.GetAppPrivateCertificate(this.appKeyPasswordToPrivateKey);
 
-                    // save result
+                    // save result; the encrypted file is made in memory first, so a failed save hands
+                    // the application the same encrypted result file to write elsewhere
                     using (var ms = new MemoryStream(zip))
                     {
-                        using (var outfs = File.Open(fileName, FileMode.Create))
+                        using (var encrypted = new MemoryStream())
                         {
-                            CryptoHelper.CreateResultPackage(ms, outfs, certPub, certPrivKey);
-                            outfs.Flush();
-                            outfs.Close();
+                            CryptoHelper.CreateResultPackage(ms, encrypted, certPub, certPrivKey);
+                            resultFile = encrypted.ToArray();
                         }
                     }
+                    File.WriteAllBytes(fileName, resultFile);
 
                     // save backup
                     try
@@ -294,7 +296,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Core
                     if (ioRelated)
                     {
                         // Force inform application, that call of SaveResultToFile() failed!
-                        this.OnSaveResultsToFileFailed(fileName, zip, ex);
+                        this.OnSaveResultsToFileFailed(fileName, resultFile, ex);
                     }
 
                     WriteToEventLog(EventLogEntryType.Error, string.Format("SaveResultToFile '{0}' failed, error: {1}, ioRelated: {2}", fileName, Utility.GetFullExceptionDetails(ex, true), ioRelated));

@@ -49,7 +49,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Controls {
 		/// <summary>Initializes a new instance of the <see cref="HtmlPresenterInput" /> class as text box.</summary>
 		/// <param name="value">Current value.</param>
 		/// <param name="charLimit">Maximum number of characters the input allows.</param>
-		public HtmlPresenterInput(String value, int? charLimit)
+		public HtmlPresenterInput(String value, int? charLimit = null)
 		{
 			this.type = HtmlPresenterInputType.TextBox;
             this.value = value;

@@ -232,7 +232,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels
             // Restores the earlier choice into the new slot.
             if (answerVM != null)
                 answerVM.
-                    AssignToInput(input);
+                    AssignToInput(input, false);
             return input;
         }
 

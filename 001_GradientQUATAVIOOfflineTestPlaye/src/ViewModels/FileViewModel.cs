@@ -107,14 +107,12 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels
                         }
                     }
 
-                    QuizFormAnswerFileOffline uploadedFile = quizExecutionService.QuizExecutionContext.AddQuizFormAnswerFile(answer.QuizFormAnswer);
+                    uploadedFile = quizExecutionService.QuizExecutionContext.AddQuizFormAnswerFile(answer.QuizFormAnswer);
                     uploadedFile.File = file;
                     // The full path chosen by the user is stored as the file name.
                     uploadedFile.FileName = fileName;
                     uploadedFile.FileLength = file.Length;
                     uploadedFile.FileExtension = Path.GetExtension(fileName);
-
-                    this.uploadedFile = uploadedFile;
                 }
                 catch (Exception)
                 {

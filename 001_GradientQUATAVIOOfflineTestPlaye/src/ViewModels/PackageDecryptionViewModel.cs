@@ -140,7 +140,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels
             this.uiService.BusyEnded();
 
             // Go to Package Entrance
-            if (result == QuizOfflinePackageInitializeResult.Ok)
+            if (result == QuizOfflinePackageInitializeResult.Success)
             {
                 // On success the key is cleared through the property so the bound field empties
                 // and the decrypt command is disabled.

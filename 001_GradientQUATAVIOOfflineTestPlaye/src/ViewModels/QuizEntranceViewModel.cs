@@ -1,4 +1,5 @@
 using Gradient.QUATAVIO.Common;
+using Gradient.QUATAVIO.Enums;
 using Gradient.QUATAVIO.Offline.TestPlayer.Code;
 using Gradient.QUATAVIO.Offline.TestPlayer.Code.Extensions;
 using Gradient.QUATAVIO.Offline.TestPlayer.Code.Quiz;
@@ -186,7 +187,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels
         /// while it is still NotStarted.
         /// </summary>
         public bool IsNewQuiz => quizExecutionContext != null
-                                 && (!quizExecutionContext.QuizFormStateRestored || quizExecutionContext.QuizFormExecutionState == QuizFormExecutionState.NotStarted);
+                                 && (!quizExecutionContext.QuizFormStateRestored || quizExecutionContext.QuizFormExecutionState == QuizFormExecutionState.WaitingToStart);
 
         public bool IsBlocked => isBlocked;
         public bool IsQuizSelectionAvailable => isQuizSelectionAvailable;
@@ -219,26 +220,26 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels
                 var initializeQuizFormResult = packageManager.InitializeQuizForm();
 
                 initializeResult = initializeQuizFormResult.Result;
-                if (initializeQuizFormResult.GeneratorStatus != QuizFormGeneratorStatusEnum.Ready)
+                if (initializeQuizFormResult.GeneratorStatus != QuizFormGeneratorStatusEnum.Success)
                 {
-                    if (initializeResult.In<InitializeQuizFormResult>(InitializeQuizFormResult.AttemptsEnded, InitializeQuizFormResult.TimeLimitExpired, InitializeQuizFormResult.AlreadyClosed))
+                    if (initializeResult.In<InitializeQuizFormResult>(InitializeQuizFormResult.RootQuizFormEndedAllAttempts, InitializeQuizFormResult.RootQuizFormTimeExpired, InitializeQuizFormResult.PostQuizFormTimeExpired))
                     {
                         // The inline error banner is shown for AttemptsEnded and TimeLimitExpired,
                         // but not for AlreadyClosed.
-                        ShowInitializeError = initializeResult != InitializeQuizFormResult.AlreadyClosed;
+                        ShowInitializeError = initializeResult != InitializeQuizFormResult.PostQuizFormTimeExpired;
 
                         Func<string> getMessage = () => ViewsInternal.QuizEntranceInternal.LabelsInternal.TimeLimitExpired;
                         switch (initializeResult)
                         {
-                            case InitializeQuizFormResult.AttemptsEnded:
+                            case InitializeQuizFormResult.RootQuizFormEndedAllAttempts:
                                 getInitializeErrorMessage = () => ViewsInternal.QuizEntranceInternal.LabelsInternal.AllAttempsEnded;
                                 OnPropertyChanged(nameof(InitializeErrorMessage));
                                 break;
-                            case InitializeQuizFormResult.TimeLimitExpired:
+                            case InitializeQuizFormResult.RootQuizFormTimeExpired:
                                 quizExecutionService.InitializeQuiz();
                                 navigationService.NavigateTo<QuizEvaluationViewModel>(getMessage);
                                 break;
-                            case InitializeQuizFormResult.AlreadyClosed:
+                            case InitializeQuizFormResult.PostQuizFormTimeExpired:
                                 quizExecutionService.InitializeQuiz();
                                 navigationService.NavigateTo<QuizEvaluationViewModel>(getMessage);
                                 break;
@@ -250,7 +251,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels
                         // Only AttemptsEnded stays on this screen to show the error. The other
                         // cases have already navigated away, so base navigation is finished only
                         // here.
-                        if (initializeResult == InitializeQuizFormResult.AttemptsEnded)
+                        if (initializeResult == InitializeQuizFormResult.RootQuizFormEndedAllAttempts)
                         {
                             base.NavigateTo(parameters);
                         }
@@ -267,7 +268,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels
             // A restored form that is already in question evaluation skips the entrance and goes
             // straight to evaluation.
             if (quizExecutionContext.QuizFormStateRestored
-                     && quizExecutionContext.QuizFormExecutionState == QuizFormExecutionState.QuestionEvaluation)
+                     && quizExecutionContext.QuizFormExecutionState == QuizFormExecutionState.Ended)
             {
                 quizExecutionService.InitializeQuiz();
 
@@ -350,9 +351,9 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels
 
         private bool InternalCanManageQuiz(out bool allowedExtendingTime, out bool allowedExtraRetry, out bool allowedBlockQuiz)
         {
-            bool isAttemptsError = initializeResult == InitializeQuizFormResult.AttemptsEnded;
-            bool isTimeLimitError = initializeResult == InitializeQuizFormResult.TimeLimitExpired;
-            bool isQuizOpen = quizExecutionContext != null && quizExecutionContext.QuizFormExecutionState == QuizFormExecutionState.UserEvaluation;
+            bool isAttemptsError = initializeResult == InitializeQuizFormResult.RootQuizFormEndedAllAttempts;
+            bool isTimeLimitError = initializeResult == InitializeQuizFormResult.RootQuizFormTimeExpired;
+            bool isQuizOpen = quizExecutionContext != null && quizExecutionContext.QuizFormExecutionState == QuizFormExecutionState.Running;
 
             // Time can be extended only for an open quiz that did not stop on attempts or the time
             // limit.
@@ -378,8 +379,8 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels
 
             // These flags are captured before the dialogs run, because the NavigateTo(true) below
             // resets initializeResult to Success.
-            bool isAttemptsError = initializeResult == InitializeQuizFormResult.AttemptsEnded;
-            bool isTimeLimitError = initializeResult == InitializeQuizFormResult.TimeLimitExpired;
+            bool isAttemptsError = initializeResult == InitializeQuizFormResult.RootQuizFormEndedAllAttempts;
+            bool isTimeLimitError = initializeResult == InitializeQuizFormResult.RootQuizFormTimeExpired;
 
             bool allowedExtendingTime;
             bool allowedExtraRetry;
@@ -441,7 +442,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels
         /// <summary>
         /// Starting needs no blocking init result, a selected language, and a new attempt.
         /// </summary>
-        private bool CanStartTesting() => !initializeResult.In(InitializeQuizFormResult.AttemptsEnded, InitializeQuizFormResult.TimeLimitExpired, InitializeQuizFormResult.AlreadyClosed)
+        private bool CanStartTesting() => !initializeResult.In(InitializeQuizFormResult.RootQuizFormEndedAllAttempts, InitializeQuizFormResult.RootQuizFormTimeExpired, InitializeQuizFormResult.PostQuizFormTimeExpired)
                                             && quizLanguage != null
                                             && IsNewQuiz;
 

@@ -234,7 +234,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels
         {
             // Everything is reset on each navigation because the same instance is reused for the
             // next form or student.
-            this.IsCertificatedTest = quizExecutionContext.QuizInstance.QuizInstance.QuizInstance.QuizType == QuizTypesEnum.Certificated;
+            this.IsCertificatedTest = quizExecutionContext.QuizInstance.QuizInstance.QuizInstance.QuizType == QuizTypesEnum.CertificatedTest;
             this.IsPdfExported = false;
             // A form confirmed earlier stays confirmed, so the leave prompt in CanContinue is not
             // shown again.
@@ -262,7 +262,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels
             // leaves it unchanged.
             this.isNextQuizFormAvailable = this.quizExecutionContext.HasNextQuizForm(out this.nextQuizForm);
 
-            this.uiService.ChangeFontSize(FontSize100.Instance);
+            this.uiService.ChangeFontSize(FontSize.FontSize100);
 
             // Certified tests export immediately so the backup copy exists even if the user never
             // opens the PDF.
@@ -714,7 +714,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels
             {
                 using (var memoryStream = new MemoryStream())
                 {
-                    using (var package = Package.Open(memoryStream, FileMode.Create))
+                    using (var package = System.IO.Packaging.Package.Open(memoryStream, FileMode.Create))
                     {
                         using (var xpsDocument = new XpsDocument(package))
                         {

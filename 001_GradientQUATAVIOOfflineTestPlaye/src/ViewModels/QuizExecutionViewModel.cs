@@ -54,7 +54,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels
             int quizInstanceExecutionId = (int)parameters;
             StartQuizResult quizResult = this.quizExecutionService.StartQuiz(quizInstanceExecutionId);
 
-            if (quizResult == StartQuizResult.Ok)
+            if (quizResult == StartQuizResult.Success)
             {
                 // Kiosk mode is turned on only after a successful start and only for quizzes that
                 // require lockdown; QuizClosed and QuizBlocked turn it off.
@@ -66,7 +66,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels
                 base.NavigateTo(parameters);
                 return;
             }
-            else if (quizResult == StartQuizResult.QuizTimeExpired)
+            else if (quizResult == StartQuizResult.TimeExpired)
             {
                 // End quiz
                 Func<String> message = () => Resources.Strings.ViewsInternal.QuizEntranceInternal.LabelsInternal.TimeLimitExpired;

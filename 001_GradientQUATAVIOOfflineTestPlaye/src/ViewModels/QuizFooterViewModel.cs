@@ -161,7 +161,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels
             // The result is read only after ShowDialog returns; the exam is closed only on an
             // explicit Yes.
             uiService.ShowDialog(messageBoxViewModel);
-            if (messageBoxViewModel.Result == YesNoMessageBoxViewModelResult.Yes)
+            if (messageBoxViewModel.Result == MessageBoxResult.Yes)
             {
                 quizExecutionService.CloseQuiz();
             }

@@ -135,7 +135,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels
                 if (this.questionAreaItems != value)
                 {
                     this.questionAreaItems = value;
-                    this.OnPropertyChanged("Questions");
+                    this.OnPropertyChanged("QuestionAreaItems");
                 }
             }
         }
@@ -148,7 +148,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels
                 if (this.verticalCommonContent != value)
                 {
                     this.verticalCommonContent = value;
-                    this.OnPropertyChanged("QuizCommonContentViewModel");
+                    this.OnPropertyChanged("VerticalCommonContent");
                 }
             }
         }

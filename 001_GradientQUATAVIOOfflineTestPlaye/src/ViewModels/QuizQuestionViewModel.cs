@@ -133,19 +133,19 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels
                     return new CustomFillViewModel(this.serviceProvider, this.model);
                 case QuestionTypesEnum.CustomFill2:
                     return new CustomFill2ViewModel(this.serviceProvider, this.model);
-                case QuestionTypesEnum.DragDrop:
+                case QuestionTypesEnum.DragAndDrop:
                     return new DragDropViewModel(this.serviceProvider, this.model);
                 case QuestionTypesEnum.File:
                     return new FileViewModel(this.serviceProvider, this.model);
                 case QuestionTypesEnum.Fill:
                     return new FillViewModel(this.model);
-                case QuestionTypesEnum.HotSpot:
+                case QuestionTypesEnum.Hotspot:
                     return new HotSpotViewModel(this.serviceProvider, this.model);
-                case QuestionTypesEnum.Marking:
+                case QuestionTypesEnum.MarkingText:
                     return new MarkingTextViewModel(this.serviceProvider, this.model);
-                case QuestionTypesEnum.MultiChoice:
+                case QuestionTypesEnum.Multiple:
                     return new MultiChoiceViewModel(this.model);
-                case QuestionTypesEnum.MultiMatrix:
+                case QuestionTypesEnum.MultipleMatrix:
                     return new MultiMatrixViewModel(this.model);
                 case QuestionTypesEnum.Ordering:
                     return new OrderingViewModel(this.model);

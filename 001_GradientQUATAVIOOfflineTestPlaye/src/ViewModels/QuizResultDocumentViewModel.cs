@@ -13,6 +13,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels
     using Gradient.QUATAVIO.Offline.TestPlayer.Models;
     using Gradient.QUATAVIO.Offline.TestPlayer.Resources;
     using PdfSharp.Xps;
+    using Package = System.IO.Packaging.Package;
 
     /// <summary>
     /// Page that shows a result document handed over by navigation.

@@ -99,7 +99,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels
         {
             // Credentials are checked against the offline package, not a server.
             QuizOfflinePackageLoginSupervisorResult validationResult = this.packageManager.LoginSupervisor(username, decryptionKey);
-            if (validationResult == QuizOfflinePackageLoginSupervisorResult.Success)
+            if (validationResult == QuizOfflinePackageLoginSupervisorResult.Valid)
             {
                 this.Result = QuizSupervisorLoginViewModelResult.Success;
                 this.Close();

@@ -6,6 +6,13 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels
 
         private readonly QuizUtilityDialogContentViewModel content;
 
+        public QuizUtilityDialogViewModel(QuizUtilityViewModel utility)
+            : base(utility.DisplayName, true)
+        {
+            this.utility = utility;
+            this.content = CreateContent();
+        }
+
         public QuizUtilityDialogContentViewModel Content
         {
             get { return this.content; }

@@ -39,7 +39,7 @@ return accessKey;
 set {
 if (accessKey != value) {
 accessKey = value;
-OnPropertyChanged("Password");
+OnPropertyChanged("AccessKey");
 }
 }
 }
@@ -73,7 +73,7 @@ void Login() {
 // A null access key is passed through unchanged; the package manager decides whether a key is
 // required.
 QuizOfflinePackageParticipantLoginResult result = packageManager.LoginParticipant(username, accessKey == null ? null : accessKey);
-if (result == QuizOfflinePackageParticipantLoginResult.Success) {
+if (result == QuizOfflinePackageParticipantLoginResult.Valid) {
 HideError();
 // Going through the property clears the bound field on screen; the username field is set directly
 // and raises no change.

@@ -1,6 +1,5 @@
 using System.Windows.Controls;
 using Gradient.QUATAVIO.Offline.TestPlayer.ViewModels;
-using wyDay.Controls;
 
 namespace Gradient.QUATAVIO.Offline.TestPlayer.Views
 {
@@ -13,17 +12,14 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Views
         /// The updater lives in this view; the view model it is handed to sets its texts and starts
         /// the update check.
         /// </summary>
-        private readonly AutomaticUpdater automaticUpdater = new AutomaticUpdater();
-
         public ConfigurationView()
         {
             InitializeComponent();
-            this.UpdaterHost.Content = this.automaticUpdater;
             DataContextChanged += (sender, e) =>
             {
                 var viewModel = e.NewValue as ConfigurationViewModel;
                 if (viewModel != null)
-                    viewModel.AutomaticUpdater = this.automaticUpdater;
+                    viewModel.AutomaticUpdater = this.Updater;
             };
         }
     }

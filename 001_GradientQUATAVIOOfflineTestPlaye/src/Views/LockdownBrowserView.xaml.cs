@@ -57,9 +57,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Views
         /// </summary>
         private void Exit_Click(object sender, RoutedEventArgs e)
         {
-            var question = new YesNoMessageBoxViewModel(Lockdown.ExitDialogInternal.Title, Lockdown.ExitDialogInternal.Message);
-            UIService.GetInstance().ShowDialog(question);
-            if (question.Result == Code.MessageBoxResult.Yes)
+            if (UIService.GetInstance().ShowQuestion(Lockdown.ExitDialogInternal.Title, Lockdown.ExitDialogInternal.Message) == 0)
                 this.viewModel.NavigateToAppEntrance();
         }
     }

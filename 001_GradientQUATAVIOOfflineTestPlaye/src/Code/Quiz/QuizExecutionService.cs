@@ -637,7 +637,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Code.Quiz
 
             // if result of call is unsuccessfull
             // log it and show message to user            
-            if (endQuizResult != EndQuizResult.Ok)
+            if (endQuizResult != EndQuizResult.Success)
             {
                 QuizOfflinePackageManager.WriteToEventLog(EventLogEntryType.Error, "Error on endquiz - " + endQuizResult);
                 uiService.ShowError(Strings.ErrorsInternal.Title, Strings.ViewsInternal.PackageDecryptionInternal.ErrorsInternal.GenericError);

@@ -54,7 +54,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Code.Quiz
             LoadMediaResult result = new LoadMediaResult(mediaType);
             // Only pictures, rich text files and media match. The method returns null, not an
             // empty result, when Medias is null or no item has this id.
-            MediaItemOffline mediaItem = packageManager.Medias == null ? null : packageManager.Medias.FirstOrDefault(x => x.MediaType.In(MediaTypesEnum.Picture, MediaTypesEnum.RichTextFile, MediaTypesEnum.Media) && x.Id == imageId);
+            MediaItemOffline mediaItem = packageManager.Medias == null ? null : packageManager.Medias.FirstOrDefault(x => x.MediaType.In(MediaTypesEnum.Picture, MediaTypesEnum.RichTextFile, MediaTypesEnum.Audio, MediaTypesEnum.Video) && x.Id == imageId);
             if (mediaItem != null)
             {
                 result.FileExtension = mediaItem.MediaExtension;

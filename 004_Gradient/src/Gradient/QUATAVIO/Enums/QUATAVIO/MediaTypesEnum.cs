@@ -31,5 +31,12 @@ namespace Gradient.QUATAVIO.Enums.QUATAVIO {
         [System.Runtime.Serialization.EnumMember(Value="5")]
         [System.Xml.Serialization.XmlEnumAttribute("5")]
         Video = 5,
+
+        [System.Runtime.Serialization.EnumMember(Value="6")]
+        [System.Xml.Serialization.XmlEnumAttribute("6")]
+        RichTextFile = 6,
+
+        Picture = Image,
+        BitmapFile = Image,
     }
 }

@@ -79,6 +79,10 @@ namespace Gradient.QUATAVIO.Enums.QUATAVIO {
         [System.Xml.Serialization.XmlEnumAttribute("16")]
         AABCMatching = 16,
 
+        [System.Runtime.Serialization.EnumMember(Value="17")]
+        [System.Xml.Serialization.XmlEnumAttribute("17")]
+        CustomFill2 = 17,
+
         SingleChoice = Single,
         CorrectOrderSequence = Ordering,
     }
