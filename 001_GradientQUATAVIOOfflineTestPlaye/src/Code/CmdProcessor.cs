@@ -234,10 +234,10 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Code
         private void ExecuteDeleteStates()
         {
             string userLogin = null;
-            if (this.commandArgs != null && this.commandArgs.Length > 1
-                && !this.commandArgs[1].IsNullOrEmpty())
+            if (this.commandArgs != null && this.commandArgs.Length > 0
+                && !this.commandArgs[0].IsNullOrEmpty())
             {
-                userLogin = this.commandArgs[1];
+                userLogin = this.commandArgs[0];
             }
 
             string consoleMessage = userLogin.IsNullOrEmpty()
