@@ -41,6 +41,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels
             this.uiService = (UIService)serviceProvider.GetService(typeof(UIService));
 
             this.saveCommand = new DelegateCommand(s => this.Save());
+            this.backCommand = new DelegateCommand(s => this.Back());
         }
 
         public FlowDocument QuizResultDocument

@@ -21,7 +21,9 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Views
         /// </summary>
         private void Area_SizeChanged(object sender, SizeChangedEventArgs e)
         {
-            var viewModel = (HotSpotViewModel)DataContext;
+            var viewModel = DataContext as HotSpotViewModel;
+            if (viewModel == null)
+                return;
             viewModel.AnswerAreaWidth = e.NewSize.Width;
             viewModel.AnswerAreaHeight = e.NewSize.Height;
         }
