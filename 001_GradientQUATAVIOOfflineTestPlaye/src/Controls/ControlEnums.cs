@@ -9,15 +9,15 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Controls
     }
 
     /// <summary>
-    /// How an input of a custom fill question is filled: a text box, a key-in field, a drop
-    /// list to insert from, a drag target, or a drag target that takes a dropped answer.
+    /// How an input of a custom fill question is filled: typed in (TextBox, also called KeyIn),
+    /// a drop list to insert from, or a drag target that takes a dropped answer (Drag, DragDrop).
     /// </summary>
     public enum HtmlPresenterInputType
     {
         TextBox,
-        KeyIn,
+        KeyIn = TextBox,
         Insert,
         Drag,
-        DragDrop
+        DragDrop = Drag
     }
 }

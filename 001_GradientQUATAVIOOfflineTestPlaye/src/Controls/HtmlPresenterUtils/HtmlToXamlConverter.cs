@@ -21,9 +21,8 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Controls.HtmlPresenterUtils
     {
         private const string XamlNamespace = "http://schemas.microsoft.com/winfx/2006/xaml/presentation";
         private const string ControlsNamespace = "clr-namespace:Gradient.QUATAVIO.Offline.TestPlayer.Controls;assembly=OfflineTestovanie";
-        // SharpVectors maps this URI to SvgViewbox's namespace; it resolves only once the assembly
-        // is loaded, which HtmlPresenter makes sure of before parsing.
-        private const string SvgNamespace = "http://sharpvectors.codeplex.com/svgc/";
+        // SvgViewbox comes from the SharpVectors stand-in in stubs/.
+        private const string SvgNamespace = "clr-namespace:SharpVectors.Converters;assembly=Gradient.QUATAVIO.Stubs";
 
         private static readonly HashSet<string> BlockTags = new HashSet<string>
         {
@@ -372,7 +371,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Controls.HtmlPresenterUtils
         /// <summary>
         /// HtmlPresenter gives each input element its HtmlPresenterInput as DataContext and binds a
         /// TextBox to Value; Insert groups choose an answer in a ComboBox, Drag groups take the
-        /// answer dropped on them in CustomFill2View.
+        /// answer dropped on them in CustomFill2View, whose resources show the answers.
         /// </summary>
         private void WriteInput()
         {
@@ -385,23 +384,16 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Controls.HtmlPresenterUtils
             var input = inputs[index];
             var name = "input" + index;
             inputNames.Add(name);
+            var isDragTarget = input.Type == HtmlPresenterInputType.Drag || input.Type == HtmlPresenterInputType.DragDrop;
             StartInlineUIContainer();
-            writer.WriteStartElement(input.Type == HtmlPresenterInputType.Insert ? "ComboBox" : (input.Type == HtmlPresenterInputType.Drag ? "Border" : "TextBox"));
+            writer.WriteStartElement(input.Type == HtmlPresenterInputType.Insert ? "ComboBox" : (isDragTarget ? "Border" : "TextBox"));
             writer.WriteAttributeString("Name", name);
             if (input.Type == HtmlPresenterInputType.Insert)
             {
                 writer.WriteAttributeString("ItemsSource", "{Binding AvailableValues}");
                 writer.WriteAttributeString("SelectedItem", "{Binding ValueContent}");
-                writer.WriteStartElement("ComboBox.ItemTemplate");
-                writer.WriteStartElement("DataTemplate");
-                writer.WriteStartElement("controls", "HtmlPresenter", ControlsNamespace);
-                writer.WriteAttributeString("HtmlContent", "{Binding Content}");
-                writer.WriteAttributeString("MediaContentProvider", "{Binding MediaContentProvider, RelativeSource={RelativeSource AncestorType=controls:HtmlPresenter}}");
-                writer.WriteEndElement();
-                writer.WriteEndElement();
-                writer.WriteEndElement();
             }
-            else if (input.Type == HtmlPresenterInputType.Drag)
+            else if (isDragTarget)
             {
                 writer.WriteAttributeString("MinWidth", "60");
                 writer.WriteAttributeString("MinHeight", "20");
