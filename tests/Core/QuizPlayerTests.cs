@@ -169,6 +169,7 @@ namespace Gradient.QUATAVIO.Tests.Core
         {
             this.WritePackages();
             Assert.Equal(QuizOfflinePackageParticipantLoginResult.UserNotFoundOrInvalidAccessKey, this.Manager().LoginParticipant("student", "wrong"));
+            Assert.Equal(QuizOfflinePackageParticipantLoginResult.UserNotFoundOrInvalidAccessKey, this.Manager().LoginParticipant("student", null));
             var context = this.Answered();
 
             Assert.Equal(1, context.PageIndex);

@@ -228,7 +228,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Code
         }
 
         /// <summary>
-        /// Takes the login from the second argument, not the first; if it is missing or empty,
+        /// Takes the login from the argument after the command; if it is missing or empty,
         /// states for all users are deleted.
         /// </summary>
         private void ExecuteDeleteStates()

@@ -6,8 +6,12 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels
 
         private readonly QuizUtilityDialogContentViewModel content;
 
+        /// <summary>
+        /// Framed, not transparent: a transparent window cannot show the Windows Forms browser,
+        /// and the frame gives the dialog its close button.
+        /// </summary>
         public QuizUtilityDialogViewModel(QuizUtilityViewModel utility)
-            : base(utility.DisplayName, true)
+            : base(utility.DisplayName, true, false)
         {
             this.utility = utility;
             this.content = CreateContent();

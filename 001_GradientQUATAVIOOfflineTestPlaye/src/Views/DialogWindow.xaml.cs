@@ -34,10 +34,10 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Views
             ResizeMode = dialog.IsResizable ? ResizeMode.CanResize : ResizeMode.NoResize;
             if (dialog.AllowsTransparency)
             {
-                // A borderless dialog draws its own frame and is moved by dragging it.
+                // A borderless dialog keeps the window background (its views draw no frame) and
+                // is moved by dragging it.
                 WindowStyle = WindowStyle.None;
                 AllowsTransparency = true;
-                Background = Brushes.Transparent;
                 MouseLeftButtonDown += (s, a) => DragMove();
             }
         }

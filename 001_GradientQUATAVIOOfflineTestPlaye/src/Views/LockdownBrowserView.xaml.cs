@@ -26,7 +26,11 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Views
         {
             this.viewModel = DataContext as LockdownBrowserViewModel;
             if (this.viewModel != null)
+            {
+                // WebBrowser.Source is no dependency property, so it is set here, not bound.
+                this.Browser.Source = this.viewModel.InitialUrl;
                 this.viewModel.ActivateKioskMode();
+            }
         }
 
         private void UserControl_Unloaded(object sender, RoutedEventArgs e)

@@ -80,10 +80,12 @@ namespace Gradient.QUATAVIO.Utilities.Common
         }
 
         /// <summary>
-        /// Computes the hash of the UTF-8 bytes of the string as upper-case hex.
+        /// Computes the hash of the UTF-8 bytes of the string as upper-case hex; null stays null (no
+        /// key typed), as the core's key checks expect.
         /// </summary>
         public static string ComputeHashString(this string value, HashAlgorithmType hashAlgorithmType)
         {
+            if (value == null) return null;
             using (var algorithm = HashAlgorithm.Create(hashAlgorithmType.ToString()))
             {
                 var hash = algorithm.ComputeHash(Encoding.UTF8.GetBytes(value));

@@ -732,9 +732,9 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Code.Quiz
 
         private void timerService_TimeExpired(IQuizExecutionTimer executionTimer)
         {
-            // Runs CloseQuiz synchronously on the dispatcher of the thread that raised the timer
-            // event.
-            Dispatcher.CurrentDispatcher.Invoke(DispatcherPriority.Normal, (Action)CloseQuiz);
+            // The timer raises this on a thread-pool thread; CloseQuiz runs synchronously on the
+            // UI thread, whose screens and dialogs it closes.
+            uiService.UiThreadDispatcher.Invoke(DispatcherPriority.Normal, (Action)CloseQuiz);
         }
 
         /// <summary>

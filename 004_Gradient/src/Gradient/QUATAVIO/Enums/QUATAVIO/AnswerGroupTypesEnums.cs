@@ -5,7 +5,8 @@ namespace Gradient.QUATAVIO.Enums.QUATAVIO
 {
     /// <summary>
     /// How a group of answers of a custom fill (2) question is answered: typed in, inserted into a
-    /// slot, dragged from a pool, or offered as extra or per-group ordered tiles of a mixed pool.
+    /// slot or dragged from a pool; a mixed pool names its drag kind Extra_elementy and its insert
+    /// kind Poradie_podľa_skupiny.
     /// </summary>
     [DataContract(Namespace = "http://www.rendafen.com")]
     public enum QuestionAnswerGroupTypesEnum
@@ -13,8 +14,8 @@ namespace Gradient.QUATAVIO.Enums.QUATAVIO
         [EnumMember(Value = "1"), XmlEnum("1")] KeyIn = 1,
         [EnumMember(Value = "2"), XmlEnum("2")] Insert = 2,
         [EnumMember(Value = "3"), XmlEnum("3")] Drag = 3,
-        [EnumMember(Value = "4"), XmlEnum("4")] Extra_elementy = 4,
-        [EnumMember(Value = "5"), XmlEnum("5")] Poradie_podľa_skupiny = 5
+        Extra_elementy = Drag,
+        Poradie_podľa_skupiny = Insert
     }
     [DataContract(Namespace = "http://www.rendafen.com")]
     public enum AnswerGroupLayoutTypesEnum
