@@ -59,7 +59,10 @@ namespace Gradient.QUATAVIO.Tests.Base
             }
 
             string appKeyPassword;
-            Assert.ThrowsAny<CryptographicException>(() => CryptoHelper.ExtractTestPackage(package, new MemoryStream(), TestKeys.ServerPublic, packagePassword, out appKeyPassword));
+            var content = new MemoryStream();
+            var refused = Record.Exception(() => CryptoHelper.ExtractTestPackage(package, content, TestKeys.ServerPublic, packagePassword, out appKeyPassword));
+            // A wrong key passes AES's padding check about once in 256 tries: the content still does not come back.
+            Assert.True(refused is CryptographicException || (changedByte < 0 && !content.ToArray().SequenceEqual(Content)));
         }
 
         [Fact]

@@ -123,7 +123,9 @@ namespace Gradient.QUATAVIO.Tests.Core
             var manager = new QuizOfflinePackageManager(Path.Combine(this.dir, "p.bpkg"), Path.Combine(this.dir, "p.spkg"), this.dir);
             manager.OnSaveResultsToFileFailed = (file, content, exception) => { throw exception; };
             manager.SetExecutionHost(this);
-            Assert.Equal(expected, manager.Initialize(key));
+            var result = manager.Initialize(key);
+            // A wrong key passes AES's padding check about once in 256 tries; its content then cannot be read.
+            Assert.Equal(expected, key != DecryptionKey && result == QuizOfflinePackageInitializeResult.BigPackageContentNotValid ? QuizOfflinePackageInitializeResult.DecryptionError : result);
             return manager;
         }
 
