@@ -203,7 +203,6 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Core
                 {
                     yield return new QuizFormAnswerGroupOffline
                     {
-                        Id = OfflineIdent.NewOffline(),
                         QuizFormId = quizFormQuestion.QuizFormId,
                         QuestionId = quizFormQuestion.QuestionId,
                         QuestionAnswerGroupId = group.Id,

@@ -366,7 +366,6 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Core
             ArgumentValidator.EnsureArgumentNotNullOrEmpty(outputFolder, "outputFolder");
 
             this.decryptionKey = decryptionKey;
-            this.BigPackageFileName = bigPackageFileName;
             this.LoadAndDecryptBigPackage(bigPackageFileName);
 
             if (this.initializeResult != QuizOfflinePackageInitializeResult.Success)

@@ -73,13 +73,9 @@ namespace GongSolutions.Wpf.DragDrop
         public static readonly DependencyProperty DragHandlerProperty = DependencyProperty.RegisterAttached("DragHandler", typeof(IDragSource), typeof(DragDrop));
         public static readonly DependencyProperty DropHandlerProperty = DependencyProperty.RegisterAttached("DropHandler", typeof(IDropTarget), typeof(DragDrop));
 
-        public static bool GetIsDragSource(UIElement e) { return (bool)e.GetValue(IsDragSourceProperty); }
         public static void SetIsDragSource(UIElement e, bool value) { e.SetValue(IsDragSourceProperty, value); }
-        public static bool GetIsDropTarget(UIElement e) { return (bool)e.GetValue(IsDropTargetProperty); }
         public static void SetIsDropTarget(UIElement e, bool value) { e.SetValue(IsDropTargetProperty, value); }
-        public static IDragSource GetDragHandler(UIElement e) { return (IDragSource)e.GetValue(DragHandlerProperty); }
         public static void SetDragHandler(UIElement e, IDragSource value) { e.SetValue(DragHandlerProperty, value); }
-        public static IDropTarget GetDropHandler(UIElement e) { return (IDropTarget)e.GetValue(DropHandlerProperty); }
         public static void SetDropHandler(UIElement e, IDropTarget value) { e.SetValue(DropHandlerProperty, value); }
 
         private static void OnIsDragSourceChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)

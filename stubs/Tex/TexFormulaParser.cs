@@ -4,11 +4,8 @@ namespace Gradient.QUATAVIO.Tex
 {
     public static class TexFormulaParser
     {
-        public static bool IsInitialized { get; private set; }
-
         public static void Initialize()
         {
-            IsInitialized = true;
         }
     }
 }

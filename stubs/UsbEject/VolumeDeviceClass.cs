@@ -13,7 +13,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Usb
 {
     public class Device
     {
-        public virtual bool IsUsb { get; protected set; }
+        public bool IsUsb { get; protected set; }
     }
 
     public class Volume : Device

@@ -14,8 +14,6 @@ namespace WpfAnimatedGif
         public static readonly DependencyProperty AnimatedSourceProperty = DependencyProperty.RegisterAttached(
             "AnimatedSource", typeof(ImageSource), typeof(ImageBehavior), new PropertyMetadata(null, OnAnimatedSourceChanged));
 
-        public static ImageSource GetAnimatedSource(Image image) { return (ImageSource)image.GetValue(AnimatedSourceProperty); }
-
         public static void SetAnimatedSource(Image image, ImageSource value) { image.SetValue(AnimatedSourceProperty, value); }
 
         private static void OnAnimatedSourceChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)

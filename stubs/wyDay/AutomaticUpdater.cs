@@ -10,15 +10,10 @@ namespace wyDay.Controls
 {
     public class AutomaticUpdater : ContentControl
     {
-        public AutomaticUpdater()
-        {
-            Translation = new AutomaticUpdaterTranslation();
-        }
+        /// <summary>wyUpdate.exe beside the running program.</summary>
+        private static readonly string wyUpdateLocation = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "wyUpdate.exe");
 
-        public AutomaticUpdaterTranslation Translation { get; set; }
-
-        /// <summary>Path of wyUpdate.exe; by default beside the running program.</summary>
-        public string wyUpdateLocation { get; set; } = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "wyUpdate.exe");
+        public AutomaticUpdaterTranslation Translation { get; } = new AutomaticUpdaterTranslation();
 
         public bool ForceCheckForUpdate(bool recheck)
         {

@@ -67,7 +67,7 @@ namespace Gradient.QUATAVIO.Tests.Core
         /// <summary>Writes p.bpkg (quiz instance 100, two questions on two pages) and p.spkg (execution with a candidate and a supervisor).</summary>
         private void WritePackages(int smallQuizInstanceId = 100, int? smallQuizSetId = 1)
         {
-            var questions = new[] { Question(1), Question(2, new QuestionAnswerGroupOffline { Id = 21, QuestionId = 2, GroupIndex = 2 }, new QuestionAnswerGroupOffline { Id = 20, QuestionId = 2, GroupIndex = 1 }) };
+            var questions = new[] { Question(1), Question(2, new QuestionAnswerGroupOffline { Id = 21, GroupIndex = 2 }, new QuestionAnswerGroupOffline { Id = 20, GroupIndex = 1 }) };
             var recipe = new QuizRecipeUnitOffline
             {
                 QuizRecipe = new QuizRecipeOffline { Id = 1 },

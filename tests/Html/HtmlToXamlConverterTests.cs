@@ -23,9 +23,9 @@ namespace Gradient.QUATAVIO.Tests.Html
         private List<string> inputs;
         private Dictionary<string, string> viewers;
 
-        private XElement Convert(string html, IList<HtmlPresenterInput> presenterInputs = null)
+        private XElement Convert(string html)
         {
-            return XElement.Parse(HtmlToXamlConverter.ConvertHtmlToXaml(html, true, presenterInputs ?? new List<HtmlPresenterInput>(),
+            return XElement.Parse(HtmlToXamlConverter.ConvertHtmlToXaml(html, true, new List<HtmlPresenterInput>(),
                 out maths, out media, out selectables, out inputs, out viewers));
         }
 

@@ -25,12 +25,12 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Code
             return builder.ToString().Normalize(NormalizationForm.FormC);
         }
 
-        /// <summary>True when the visible text of the HTML (tags dropped, entities decoded) contains the text.</summary>
+        /// <summary>True when the visible text of the HTML (tags dropped, entities decoded) contains the text, given without diacritics.</summary>
         public static bool HtmlFulltextSearch(this string html, string text)
         {
             if (string.IsNullOrEmpty(html) || string.IsNullOrEmpty(text)) return false;
             var plain = RemoveDiacritics(WebUtility.HtmlDecode(Tags.Replace(html, " ")));
-            return plain.IndexOf(RemoveDiacritics(text), StringComparison.CurrentCultureIgnoreCase) >= 0;
+            return plain.IndexOf(text, StringComparison.CurrentCultureIgnoreCase) >= 0;
         }
     }
 }

@@ -13,9 +13,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Code
             {
                 var candidate = element as T;
                 if (candidate != null && predicate(candidate)) return candidate;
-                element = element is Visual || element is System.Windows.Media.Media3D.Visual3D
-                    ? VisualTreeHelper.GetParent(element)
-                    : LogicalTreeHelper.GetParent(element);
+                element = VisualTreeHelper.GetParent(element);
             }
             return null;
         }

@@ -184,7 +184,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels
 
         /// <summary>
         /// This is false when there is no execution context. A restored form counts as new only
-        /// while it is still NotStarted.
+        /// while it is still WaitingToStart.
         /// </summary>
         public bool IsNewQuiz => quizExecutionContext != null
                                  && (!quizExecutionContext.QuizFormStateRestored || quizExecutionContext.QuizFormExecutionState == QuizFormExecutionState.WaitingToStart);
@@ -224,8 +224,8 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels
                 {
                     if (initializeResult.In<InitializeQuizFormResult>(InitializeQuizFormResult.RootQuizFormEndedAllAttempts, InitializeQuizFormResult.RootQuizFormTimeExpired, InitializeQuizFormResult.PostQuizFormTimeExpired))
                     {
-                        // The inline error banner is shown for AttemptsEnded and TimeLimitExpired,
-                        // but not for AlreadyClosed.
+                        // The inline error banner is shown for RootQuizFormEndedAllAttempts and
+                        // RootQuizFormTimeExpired, but not for PostQuizFormTimeExpired.
                         ShowInitializeError = initializeResult != InitializeQuizFormResult.PostQuizFormTimeExpired;
 
                         Func<string> getMessage = () => ViewsInternal.QuizEntranceInternal.LabelsInternal.TimeLimitExpired;
@@ -248,7 +248,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels
                         }
 
 
-                        // Only AttemptsEnded stays on this screen to show the error. The other
+                        // Only RootQuizFormEndedAllAttempts stays on this screen to show the error. The other
                         // cases have already navigated away, so base navigation is finished only
                         // here.
                         if (initializeResult == InitializeQuizFormResult.RootQuizFormEndedAllAttempts)

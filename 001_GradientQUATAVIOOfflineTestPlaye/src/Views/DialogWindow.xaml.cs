@@ -1,7 +1,5 @@
 using System;
 using System.Windows;
-using System.Windows.Input;
-using System.Windows.Media;
 using Gradient.QUATAVIO.Offline.TestPlayer.ViewModels;
 
 namespace Gradient.QUATAVIO.Offline.TestPlayer.Views

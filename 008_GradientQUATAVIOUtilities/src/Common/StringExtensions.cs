@@ -51,9 +51,9 @@ namespace Gradient.QUATAVIO.Utilities.Common
         }
 
         /// <summary>
-        /// Compares two strings ordinally, optionally ignoring case.
+        /// Compares two strings ordinally, ignoring case when asked.
         /// </summary>
-        public static bool EqualsTo(this string value, string other, bool ignoreCase = false)
+        public static bool EqualsTo(this string value, string other, bool ignoreCase)
         {
             return string.Equals(value, other, ignoreCase ? StringComparison.OrdinalIgnoreCase : StringComparison.Ordinal);
         }

@@ -1,6 +1,5 @@
 namespace Gradient.QUATAVIO.Utilities.Enum
 {
-    using System;
     using System.Collections.Generic;
     using System.Linq;
 

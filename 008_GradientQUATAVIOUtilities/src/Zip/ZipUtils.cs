@@ -54,17 +54,10 @@ namespace Gradient.QUATAVIO.Utilities.Zip
         /// <summary>
         /// Reads every file of the zip file.
         /// </summary>
-        /// <returns>File name to content; null when the file cannot be read as a zip archive.</returns>
+        /// <returns>File name to content; null when the file is no readable zip archive.</returns>
         public static Dictionary<string, byte[]> UnZipInMemory(string fileName)
         {
-            try
-            {
-                return fileName == null ? null : UnZipInMemory(File.ReadAllBytes(fileName));
-            }
-            catch (IOException)
-            {
-                return null;
-            }
+            return UnZipInMemory(File.ReadAllBytes(fileName));
         }
 
         /// <summary>
@@ -73,11 +66,6 @@ namespace Gradient.QUATAVIO.Utilities.Zip
         /// <returns>File name to content; null when the bytes are no readable zip archive.</returns>
         public static Dictionary<string, byte[]> UnZipInMemory(byte[] content)
         {
-            if (content == null)
-            {
-                return null;
-            }
-
             try
             {
                 var result = new Dictionary<string, byte[]>();

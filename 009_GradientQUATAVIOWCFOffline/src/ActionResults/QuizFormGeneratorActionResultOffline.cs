@@ -44,8 +44,8 @@ namespace Gradient.QUATAVIO.WCF.Offline.ActionResults
         /// </summary>
         public bool IsSuccess()
         {
-            // Success needs Result to be Successful, and a generator status, when one is set, must
-            // also be Successful. A Successful result with no status counts as success.
+            // Success needs Result to be Success, and a generator status, when one is set, must
+            // be Successful. A Success result with no status counts as success.
             if (this.Result == ResultEnum.Success)
             {
                 if (QuizFormGeneratorStatus.HasValue)

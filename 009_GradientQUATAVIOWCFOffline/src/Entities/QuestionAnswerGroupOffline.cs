@@ -16,9 +16,6 @@ namespace Gradient.QUATAVIO.WCF.Offline.Entities
         public int Id { get; set; }
 
         [DataMember]
-        public int QuestionId { get; set; }
-
-        [DataMember]
         public int GroupIndex { get; set; }
 
         [DataMember]

@@ -12,9 +12,6 @@ namespace Gradient.QUATAVIO.WCF.Offline.Entities
     public sealed class QuizFormAnswerGroupOffline
     {
         [DataMember]
-        public OfflineIdent Id { get; set; }
-
-        [DataMember]
         public OfflineIdent QuizFormId { get; set; }
 
         [DataMember]

@@ -14,19 +14,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Code.Navigation
 
         void NavigateToWithBackType<TNavigable>(Type backType) where TNavigable : INavigableContent;
 
-        void NavigateToWithBackType<TNavigable>(object parameters, Type backType) where TNavigable : INavigableContent;
-
         void NavigateTo(Type navigableContentType);
-
-        void NavigateTo(Type navigableContentType, object parameters);
-
-        void NavigateTo(Type navigableContentType, Type backType);
-
-        void NavigateTo(Type navigableContentType, object parameters, Type backType);
-
-        void NavigateTo(INavigableContent content, Type backType);
-
-        void NavigateTo(INavigableContent content, object parameters, Type backType);
 
         bool CanNavigateFrom();
 
@@ -52,6 +40,5 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Code.Navigation
     /// <summary>Something shown inside a navigation container.</summary>
     public interface INavigationItem
     {
-        INavigationContainer Container { get; }
     }
 }

@@ -384,7 +384,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Controls.HtmlPresenterUtils
             var input = inputs[index];
             var name = "input" + index;
             inputNames.Add(name);
-            var isDragTarget = input.Type == HtmlPresenterInputType.Drag || input.Type == HtmlPresenterInputType.DragDrop;
+            var isDragTarget = input.Type == HtmlPresenterInputType.Drag;
             StartInlineUIContainer();
             writer.WriteStartElement(input.Type == HtmlPresenterInputType.Insert ? "ComboBox" : (isDragTarget ? "Border" : "TextBox"));
             writer.WriteAttributeString("Name", name);

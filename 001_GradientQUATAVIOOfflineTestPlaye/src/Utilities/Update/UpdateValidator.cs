@@ -13,7 +13,7 @@ namespace Gradient.QUATAVIO.Utilities.Update
     /// </summary>
     public static class UpdateValidator
     {
-        public const string ManifestFileName = "UpdateValidator.txt";
+        private const string ManifestFileName = "UpdateValidator.txt";
 
         public static UpdateValidationResult Validate(string folder)
         {

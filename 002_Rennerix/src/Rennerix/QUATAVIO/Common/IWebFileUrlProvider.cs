@@ -1,4 +1,4 @@
-namespace Gradient.QUATAVIO.Common
+namespace Rennerix.QUATAVIO.Common
 {
 	/// <summary>
 	/// Interface for all web file providers. Provider knows, how to transform internal (database) file representation into "web accessible" form - URL to handler or similar..
