@@ -34,6 +34,8 @@ namespace SharpVectors.Converters
             using (var bitmap = document.Draw())
             using (var stream = new MemoryStream())
             {
+                // An SVG that draws nothing, such as the empty picture of a missing formula, shows nothing.
+                if (bitmap == null) return null;
                 bitmap.Save(stream, System.Drawing.Imaging.ImageFormat.Png);
                 stream.Position = 0;
                 var image = new BitmapImage();

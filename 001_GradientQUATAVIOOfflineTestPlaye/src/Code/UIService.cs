@@ -37,6 +37,8 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Code
 
         public event EventHandler FontSizeChanged;
 
+        public event EventHandler FontSizeFactorChanged;
+
         private UIService()
         {
             UiThreadDispatcher = Dispatcher.CurrentDispatcher;
@@ -94,11 +96,18 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Code
             get { return fontSize; }
         }
 
+        /// <summary>What the chosen size multiplies text by: 1.0, 1.2, 1.4 or 1.6; bindings hear FontSizeFactorChanged.</summary>
+        public double FontSizeFactor
+        {
+            get { return 1.0 + 0.2 * (int)fontSize; }
+        }
+
         public void ChangeFontSize(FontSize size)
         {
             if (fontSize == size) return;
             fontSize = size;
             FontSizeChanged.Raise(this);
+            FontSizeFactorChanged.Raise(this);
         }
 
         public void ShowError(string title, string message)

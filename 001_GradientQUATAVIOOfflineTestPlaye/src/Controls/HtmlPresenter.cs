@@ -19,6 +19,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Controls
     using Gradient.QUATAVIO.Offline.TestPlayer.Code;
     using Gradient.QUATAVIO.Offline.TestPlayer.Code.Extensions;
     using Gradient.QUATAVIO.Offline.TestPlayer.Controls.HtmlPresenterUtils;
+    using Gradient.QUATAVIO.Offline.TestPlayer.Converters;
     using Gradient.QUATAVIO.Offline.TestPlayer.Models;
     using Gradient.QUATAVIO.Utilities.Common;
     using SharpVectors.Converters;
@@ -75,6 +76,11 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Controls
             if (uiService != null)
             {
                 uiService.FontSizeChanged += uiService_FontSizeChanged;
+                // The text follows the chosen font size: the window's base size times its factor.
+                var fontSizeBinding = new MultiBinding { Converter = new MultiplyValueConverter() };
+                fontSizeBinding.Bindings.Add(new Binding { Source = SystemFonts.MessageFontSize });
+                fontSizeBinding.Bindings.Add(new Binding("FontSizeFactor") { Source = uiService });
+                SetBinding(FontSizeProperty, fontSizeBinding);
             }
         }
 

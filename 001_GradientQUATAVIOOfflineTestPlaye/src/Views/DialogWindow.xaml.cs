@@ -16,7 +16,8 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Views
             DataContextChanged += OnDataContextChanged;
             SizeChanged += OnSizeChanged;
             Loaded += (s, e) => { OnSizeChanged(this, null); Dialog.StoreInitialWindowSize(); };
-            Closed += (s, e) => Attach(null, Dialog);
+            // Closing by the frame ends the dialog as its Close does, so whoever opened it hears.
+            Closed += (s, e) => { var dialog = Dialog; Attach(null, dialog); if (dialog != null) dialog.Close(); };
         }
 
         private DialogViewModel Dialog
