@@ -137,19 +137,19 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Code.Navigation
                 // Checked after BusyStarted, so an invalid back type throws while the busy state
                 // is already on.
                 AssertNavigationType(backType);
-                if (currentNavigatedInstance != instance)
+                if (currentNavigatedInstance != instance.Content)
                 {
                     isNavigating = true;
                     // isNavigating stays true only for the duration of the target's own NavigateTo
                     // call.
                     instance.Content.NavigateTo(parameters);
-                    this.uiService.BusyEnded(null);
                     isNavigating = false;
                     this.currentNavigatedInstance = instance.Content;
                     // The back type is stored only when a switch happens, so NavigateBack always
                     // refers to the screen that was actually entered.
                     currentBackType = backType;
                 }
+                this.uiService.BusyEnded(null);
             }
         }
 
