@@ -99,8 +99,10 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Code
 
         public void RestoreStorageLocation()
         {
-            // The default is the raw configured value, before environment variables were expanded.
-            storageLocation = defaultStorageLocation;
+            // The default is the configured value, with environment variables expanded as at construction.
+            storageLocation = defaultStorageLocation != null
+                ? Environment.ExpandEnvironmentVariables(defaultStorageLocation)
+                : null;
         }
 
         public bool IsEjectable(string path)
