@@ -15,7 +15,10 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Code
                 // This call also creates an empty file on disk.
                 string tempFile = Path.GetTempFileName();
                 if (extension != "tmp")
+                {
+                    fileCollection.AddFile(tempFile, false);
                     tempFile = Path.ChangeExtension(tempFile, extension);
+                }
                 // keepFile is false, so DeleteAll removes this name.
                 fileCollection.AddFile(tempFile, false);
                 return tempFile;
