@@ -154,14 +154,15 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Controls
                 if (element is Paragraph)
                 {
                     var container = element as Paragraph;
-                    double width = 0, width2 = 0;
+                    double width = 0, width2 = 0, lineWidth = 0;
 
                     for (var inline = container.Inlines.FirstInline; inline != null; inline = inline.NextInline)
                     {
                         var tuple = GetMaxWidth(inline, availableSize, container);
-                        // Inline widths are summed: runs of 40 and 60 give 100, while the second
-                        // value stays at the larger single piece.
-                        width += tuple.Item1;
+                        // Inline widths on one line are summed: runs of 40 and 60 give 100, while the second
+                        // value stays at the larger single piece. A line break starts a new line.
+                        lineWidth = inline is LineBreak ? 0.0 : lineWidth + tuple.Item1;
+                        width = Math.Max(width, lineWidth);
 
                         width2 = Math.Max(width2, tuple.Item2);
 
@@ -214,12 +215,13 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Controls
                 if (element is Span)
                 {
                     var span = element as Span;
-                    double width = 0, width2 = 0;
+                    double width = 0, width2 = 0, lineWidth = 0;
 
                     for (var inline = span.Inlines.FirstInline; inline != null; inline = inline.NextInline)
                     {
                         var tuple = GetMaxWidth(inline, availableSize, span);
-                        width += tuple.Item1;
+                        lineWidth = inline is LineBreak ? 0.0 : lineWidth + tuple.Item1;
+                        width = Math.Max(width, lineWidth);
                         width2 = Math.Max(width2, tuple.Item2);
 
                         if (HasReachedAvailableWidth(width, availableSize))
@@ -230,8 +232,8 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Controls
                 }
                 if (element is LineBreak)
                 {
-                    // A line break adds no width. The sum in the parent paragraph still counts the
-                    // text on both sides of it as one line.
+                    // A line break adds no width. The parent paragraph starts a new line sum after
+                    // it.
                     return Tuple.Create(0.0, 0.0);
                 }
                 if (element is AnchoredBlock)
