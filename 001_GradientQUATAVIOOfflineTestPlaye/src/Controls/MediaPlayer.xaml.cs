@@ -706,7 +706,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Controls
             {
                 if (isMediaInitialized)
                 {
-                    if (Media.MediaType == MediaTypesEnum.Audio)
+                    if (this.mediaType == MediaTypesEnum.Audio)
                     {
                         MediaElementHeight = 0;
 
