@@ -28,6 +28,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Controls
 
 		public NumericUpDown()
 		{
+			InitializeComponent();
 		}		
 	
 		/// <summary>
