@@ -166,10 +166,9 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels
                         {
                             var input = null as HtmlPresenterInput;
 
-                            // When any stored answer exists, it is assumed to have at least as
-                            // many slots as the template, because strAnswers is indexed by the
-                            // same counter.
-                            if (strAnswers.Any())
+                            // A slot beyond the stored answers, when the saved text had fewer
+                            // slots than the template, starts empty.
+                            if (groupSegmentIndex < strAnswers.Count)
                                 input = CreateInput(group, strAnswers[groupSegmentIndex]);
                             else input = CreateInput(group, string.Empty);
                             // Every created input is subscribed, so a change on any slot rewrites
@@ -177,10 +176,13 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels
                             AddElementEventHandlers(input);
                             answers.Add(input);
                         }
+                        else
+                            slotsWithoutInput.Add(groupSegmentIndex);
                     }
-                    // The placeholder is emitted even when no group was found, so the count of
-                    // <input> tags can exceed the count of entries in answers.
-                    sb.Append("<input>");
+                    // A slot whose group was not found gets no placeholder, so each <input> tag
+                    // meets its own entry in answers.
+                    if (!slotsWithoutInput.Contains(groupSegmentIndex))
+                        sb.Append("<input>");
                     groupSegmentIndex++;
                 }
             }
@@ -353,15 +355,18 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels
                 if (i < textSegments.Length - 1)
                 {
                     sb.Append("▲");
-                    // Assumes answers has one entry for each slot; a slot whose group was not
-                    // found would shift the indexes or run past the end of the list.
-                    if (answers[inputIndex].Type == HtmlPresenterInputType.KeyIn)
-                        sb.Append(string.IsNullOrEmpty(answers[inputIndex].Value) ? null : answers[inputIndex].Value.Trim());
-                    else
-                        sb.Append(answers[inputIndex].ValueId == 0 ? null : answers[inputIndex].ValueId.ToString());
+                    // A slot whose group was not found has no entry in answers and is written
+                    // empty without advancing the input index.
+                    if (!slotsWithoutInput.Contains(i))
+                    {
+                        if (answers[inputIndex].Type == HtmlPresenterInputType.KeyIn)
+                            sb.Append(string.IsNullOrEmpty(answers[inputIndex].Value) ? null : answers[inputIndex].Value.Trim());
+                        else
+                            sb.Append(answers[inputIndex].ValueId == 0 ? null : answers[inputIndex].ValueId.ToString());
+                        inputIndex++;
+                    }
 
                     sb.Append("▲");
-                    inputIndex++;
                 }
             }
 
@@ -410,6 +415,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels
         private string textWithoutAnswers;
         private string content;
         private List<HtmlPresenterInput> answers;
+        private readonly HashSet<int> slotsWithoutInput = new HashSet<int>();
         private List<CustomFill2GroupViewModel> groups;
 
         private List<CustomFill2GroupViewModel> dragDropGroups;
