@@ -147,9 +147,9 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels
                 if (i < (parts.Length - 1))
                 {
                     textBuilder.Append("▲");
-                    // Indexing assumes one answer per gap; if the saved text had fewer blanks than
-                    // the question this goes past the end of the list.
-                    textBuilder.Append(string.IsNullOrEmpty(answers[numbers].Value) ? null : answers[numbers].Value.Trim());
+                    // Gaps beyond the answers list, when the saved text had fewer blanks than the
+                    // question, are written as empty blanks.
+                    textBuilder.Append(numbers >= answers.Count || string.IsNullOrEmpty(answers[numbers].Value) ? null : answers[numbers].Value.Trim());
                     textBuilder.Append("▲");
                     numbers++;
                 }
