@@ -109,8 +109,8 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels
 
                     uploadedFile = quizExecutionService.QuizExecutionContext.AddQuizFormAnswerFile(answer.QuizFormAnswer);
                     uploadedFile.File = file;
-                    // The full path chosen by the user is stored as the file name.
-                    uploadedFile.FileName = fileName;
+                    // Only the name of the file chosen by the user is stored, without its path.
+                    uploadedFile.FileName = Path.GetFileName(fileName);
                     uploadedFile.FileLength = file.Length;
                     uploadedFile.FileExtension = Path.GetExtension(fileName);
                 }
