@@ -303,6 +303,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels
             else
             {
                 //existing quiz
+                StopTimer();
                 remainingTimeUpdateTimer = new DispatcherTimer();
                 // TimeSpan ticks are 100 ns, so 1000 * 10000 ticks is a one-second refresh
                 // interval for the countdown.
