@@ -668,13 +668,13 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels
 
         /// <summary>
         /// An external converter turns the XPS file into PDF; WaitForExit blocks until it finishes.
-        /// Its exit code is not checked.
+        /// A non-zero exit code is treated as a failed export.
         /// </summary>
         private void SaveAsPdfNew(string xpsFile, string fileName, string backupFileName)
         {
             try
             {
-                var exeName = @"Tools\gxps.exe";
+                var exeName = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, @"Tools\gxps.exe");
                 var cmdLineArgs = string.Format("-sDEVICE=pdfwrite -sOutputFile=\"{0}\" -dNOPAUSE \"{1}\"", fileName, xpsFile);
 
                 var process = new System.Diagnostics.Process();
@@ -686,6 +686,11 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels
                 process.Start();
 
                 process.WaitForExit();
+
+                if (process.ExitCode != 0)
+                {
+                    throw new InvalidOperationException();
+                }
 
                 // The backup copy is best effort: File.Copy fails if the file already exists, and
                 // any failure here is ignored so the primary export still counts.
