@@ -88,7 +88,8 @@ namespace Gradient.QUATAVIO.Cryptography
             {
                 string[] parts = value.Split(new[] { ';' });
 
-                if (parts.Length == 4)
+                success = parts.Length == 4;
+                if (success)
                 {
                     string storeLocationPart = parts[0];
                     StoreLocation storeLocation;
