@@ -324,7 +324,7 @@ namespace Gradient.QUATAVIO.Formats
                                 xmlWriter.WriteComment(reader.Value);
                                 break;
                             case XmlNodeType.EndElement:
-                                if (nodeName != "html")
+                                if (nodeName != "html" && !(isImage && skipImages))
                                 {
                                     xmlWriter.WriteFullEndElement();
                                 }
