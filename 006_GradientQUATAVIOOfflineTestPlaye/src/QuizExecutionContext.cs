@@ -1972,19 +1972,18 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Core
                     {
                         result = BlockQuizResult.Success;
                         this.SetClientEventSupervisor(clientEvent, supervisorUserId);
+                        this.IsQuizBlocked = true;
+
+                        this.LogMessage("BlockQuiz", "calling execution timer stop()..");
+
+                        if (this.executionTimer.Running)
+                        {
+                            this.executionTimer.Stop();
+                        }
                     }
                     else
                     {
                         result = BlockQuizResult.InvalidCredentials;
-                    }
-
-                    this.IsQuizBlocked = true;
-
-                    this.LogMessage("BlockQuiz", "calling execution timer stop()..");
-
-                    if (this.executionTimer.Running)
-                    {
-                        this.executionTimer.Stop();
                     }
 
                     SupervisorActionTypesEnum actionType = SupervisorActionTypesEnum.BlockQuiz;

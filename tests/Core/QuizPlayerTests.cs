@@ -216,6 +216,8 @@ namespace Gradient.QUATAVIO.Tests.Core
             Assert.Equal(AddOvertimeResult.Success, context.AddOvertime(TimeSpan.FromMinutes(5), "late", "teacher", "sup"));
             Assert.Equal(TimeSpan.FromMinutes(5), context.QuizForm.QuizFormOverTime);
             Assert.Equal(AddOvertimeResult.MaximumQuizDurationReached, context.AddOvertime(TimeSpan.FromHours(24), "late", "teacher", "sup"));
+            Assert.Equal(BlockQuizResult.InvalidCredentials, context.BlockQuiz("teacher", "wrong"));
+            Assert.False(context.IsQuizBlocked);
             Assert.Equal(BlockQuizResult.Success, context.BlockQuiz("teacher", "sup"));
             Assert.True(context.IsQuizBlocked);
             Assert.Equal(UnblockQuizResult.InvalidCredentials, context.UnblockQuiz("student", "abc"));
