@@ -850,6 +850,10 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Core
                                     {
                                         quizPackage = package;
                                     }
+                                    else
+                                    {
+                                        initializePackageResult = QuizOfflinePackageInitializeResult.SmallPackageContentNotValid;
+                                    }
                                 }
                                 else
                                 {
@@ -861,6 +865,10 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Core
                                         quizPackage = package;
                                         medias = mediaItems;
                                         svgFiles = files;
+                                    }
+                                    else
+                                    {
+                                        initializePackageResult = QuizOfflinePackageInitializeResult.BigPackageContentNotValid;
                                     }
                                 }
                             }
