@@ -1187,7 +1187,7 @@ namespace Gradient.QUATAVIO.SPS.CMS
             {
                 get
                 {
-                    return new SearchColumn("[lv].[DataStateDisplayName]", typeof(DateTime));
+                    return new SearchColumn("[lv].[DataStateDisplayName]", typeof(string));
                 }
             }
 
