@@ -61,6 +61,7 @@ namespace Gradient.QUATAVIO.Tests.Sps
             { new SearchConditionFreetext(S.DisplayName, "ab", true), " (NOT FREETEXT( [lv].[DisplayName] , N'ab') ) " },
             { new SearchConditionJoiner(SearchJoinerOperator.OR, new SearchConditionEqual(S.TimeLimit, 1), new SearchConditionIn<int>(S.QuizTypeId, new List<int>())),
                 " ( ( [lv].[TimeLimit]  = 1)  OR  ( [lv].[QuizTypeId]   IS NULL)) " },
+            { new SearchConditionIn<int>(S.QuizTypeId, new List<int>(), true), " (1 = 1)" },
             { new SearchConditionIn<int>(S.QuizTypeId, new List<int> { 7 }), " ( [lv].[QuizTypeId]  = 7) " },
             { new SearchConditionIn<int>(S.QuizTypeId, new List<int> { 1, 2, 2 }, true), " ( [lv].[QuizTypeId]  NOT IN (1,2)) " },
             { new SearchConditionBetween(S.TimeLimit, 10, 20, true), " (NOT  [lv].[TimeLimit]  BETWEEN 10 AND 20) " },

@@ -92,7 +92,10 @@ namespace Gradient.QUATAVIO.SPS.Conditions
 
             if (this.listOfValues.Count == 0)
             {
-                strCondition = " (" + Helper.GetSearchColumnName(this.Column, this.DefaultValueIfNull) + "  IS NULL)";
+                if (this.NegateCondition == true)
+                    strCondition = " (1 = 1)";
+                else
+                    strCondition = " (" + Helper.GetSearchColumnName(this.Column, this.DefaultValueIfNull) + "  IS NULL)";
             }
             else if (this.listOfValues.Count == 1)
             {
