@@ -119,6 +119,11 @@ namespace Gradient.QUATAVIO.SPS.Conditions
                 strCondition = condJoinBottom.GetStringCondition();
             }
 
+            if (string.IsNullOrEmpty(strCondition))
+            {
+                return strCondition;
+            }
+
             if (this.NegateCondition == true)
             {
                 strCondition = " (NOT " + strCondition + ") ";
