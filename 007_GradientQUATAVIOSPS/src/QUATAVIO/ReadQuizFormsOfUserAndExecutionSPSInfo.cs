@@ -1256,12 +1256,12 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO {
             }
 
             /// <summary>
-            /// Typed as TimeSpan in this table, so a search on this column is handled as a
-            /// duration.
+            /// Typed as bool in this table, so a search on this column is handled as a yes/no
+            /// flag.
             /// </summary>
             public static SearchColumn EnableReopen
             {
-                get { return new SearchColumn("[lv].[EnableReopen]", typeof(TimeSpan)); }
+                get { return new SearchColumn("[lv].[EnableReopen]", typeof(bool)); }
             }
 
             public static SearchColumn QuizInstanceTimeLimit
