@@ -2237,9 +2237,9 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
 			{
 				get 
 				{ 
-					// Declared as int here. A search value on this column is handled as an
-					// integer, not as a decimal like the ability-level columns.
-					return new SearchColumn("[lv].[StartingTheta]",typeof(int)); 
+					// Declared as decimal here. A search value on this column is handled as a
+					// decimal, like the ability-level columns.
+					return new SearchColumn("[lv].[StartingTheta]",typeof(decimal)); 
 				}
 			}
 			public static SearchColumn StartingQuestionId
