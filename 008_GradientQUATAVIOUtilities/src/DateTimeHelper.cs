@@ -99,9 +99,11 @@ namespace Gradient.QUATAVIO.Utilities
         public static DateTime FromUtcToLocal(DateTime utcDate, string timeZoneName)
         {
             // Formats with the current UI culture's full pattern and then parses the text back
-            // with DateTime.Parse under the current culture; the returned value has Kind
+            // with DateTime.Parse under the same UI culture; the returned value has Kind
             // Unspecified.
-            return DateTime.Parse(FromUtcToLocal(utcDate, timeZoneName, string.Empty));
+            return DateTime.Parse(
+                FromUtcToLocal(utcDate, timeZoneName, string.Empty),
+                Thread.CurrentThread.CurrentUICulture);
         }
 
         /// <summary>
@@ -253,7 +255,7 @@ namespace Gradient.QUATAVIO.Utilities
                 ? pattern.Format(zonedDateTime.LocalDateTime)
                 : zonedDateTime.LocalDateTime.ToString(currentDateTimeFormat, cultureInfo);
 
-            return DateTime.Parse(formattedDateTime);
+            return DateTime.Parse(formattedDateTime, cultureInfo);
         }
 
         /// <summary>
