@@ -159,9 +159,8 @@ namespace Gradient.QUATAVIO.Utilities.Enum
 
             foreach (var item in values)
             {
-                // Zero-valued members and composite members also count, so a single set bit plus a
-                // None member already gives more than one.
-                if (((Enum)item).IsFlagSet(testSource))
+                // Zero-valued members are skipped; composite members still count.
+                if (Convert.ToInt32(item) != 0 && ((Enum)item).IsFlagSet(testSource))
                 {
                     foundSetValues.Add(item);
                 }
