@@ -8,7 +8,7 @@ namespace Gradient.QUATAVIO.WCF.Offline.Entities
     /// <summary>
     /// List of localized values with at most one entry per language when filled through Add.
     /// </summary>
-    [DataContract, Serializable]
+    [CollectionDataContract, Serializable]
     public sealed class LocalizationCollectionOffline : List<LocalizationItemOffline>
     {
         /// <summary>
