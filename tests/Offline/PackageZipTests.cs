@@ -74,6 +74,11 @@ namespace Gradient.QUATAVIO.Tests.Offline
             Assert.Equal(new object[] { "essay", "txt" }, new object[] { readFile.FileName, readFile.FileExtension });
             Assert.Equal(new byte[] { 9, 8 }, readFile.File);
             Assert.False(QuizResultPackageZipBuilder.Default.ExtractZip(new byte[] { 1, 2 }, out read));
+
+            // A package without an answer file list packs as the JSON entry alone.
+            package.QuizFormAnswerFiles = null;
+            Assert.True(QuizResultPackageZipBuilder.Default.ExtractZip(QuizResultPackageZipBuilder.Default.CreateZip(package), out read));
+            Assert.Equal(form.Id, read.QuizForms.Single().Id);
         }
     }
 }

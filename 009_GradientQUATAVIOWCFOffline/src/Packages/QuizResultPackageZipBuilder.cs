@@ -49,8 +49,8 @@ namespace Gradient.QUATAVIO.WCF.Offline.Packages
         {
             // Keyed by object reference, so the bytes can be put back on the same instances after
             // serializing.
-            var filesMapping = quizPackage.QuizFormAnswerFiles.ToDictionary(x => x, x => x.File);
-            quizPackage.QuizFormAnswerFiles.ForEach(x =>
+            var filesMapping = quizPackage.QuizFormAnswerFiles?.ToDictionary(x => x, x => x.File);
+            quizPackage.QuizFormAnswerFiles?.ForEach(x =>
             {
                 // Bytes are blanked before serializing so the JSON stays small; the contents go
                 // into their own entries instead.
@@ -58,7 +58,7 @@ namespace Gradient.QUATAVIO.WCF.Offline.Packages
             });
 
             string json = this.SerializeToString(quizPackage);
-            quizPackage.QuizFormAnswerFiles.ForEach(x =>
+            quizPackage.QuizFormAnswerFiles?.ForEach(x =>
             {
                 // Restores the caller's bytes, so the package leaves this method with its files
                 // intact.
@@ -72,8 +72,8 @@ namespace Gradient.QUATAVIO.WCF.Offline.Packages
             {
                 zipBuilder.AddSourceFile(packageFileName, packageFileContent);
 
-                // Never false here, because ToDictionary above already throws when
-                // QuizFormAnswerFiles is null.
+                // False when QuizFormAnswerFiles is null; the archive then holds only the JSON
+                // entry.
                 if (quizPackage.QuizFormAnswerFiles != null)
                 {
                     foreach (var quizFormAnswerFile in quizPackage.QuizFormAnswerFiles)
