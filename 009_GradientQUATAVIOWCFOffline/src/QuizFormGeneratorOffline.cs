@@ -360,7 +360,7 @@ namespace Gradient.QUATAVIO.WCF.Offline
                         && (targetGId == 0 || targetGId.In(questionTargetGroupIds))
                         && (!needSkip || !questionId.In(skipQuestionIds))
                         && question.Difficulty >= difficultyFrom && question.Difficulty <= difficultyTo
-                        && (!checkLangs || !questionLangIds.Except(requiredLanguageIds).Any())
+                        && (!checkLangs || !requiredLanguageIds.Except(questionLangIds).Any())
                      orderby rnd
                      select new
                      {

@@ -56,6 +56,11 @@ namespace Gradient.QUATAVIO.Tests.Offline
 
         private static QuizFormGeneratorOffline Generator(QuizInstanceBundleOffline root, params QuizInstanceBundleOffline[] postBundles)
         {
+            return Generator(new List<int>(), root, postBundles);
+        }
+
+        private static QuizFormGeneratorOffline Generator(List<int> languageIds, QuizInstanceBundleOffline root, params QuizInstanceBundleOffline[] postBundles)
+        {
             // Options as 006 QuizExecutionContext.InitializeQuizForm fills them.
             return new QuizFormGeneratorOffline(new QuizFormGeneratorOptionsOffline
             {
@@ -65,7 +70,7 @@ namespace Gradient.QUATAVIO.Tests.Offline
                     QuizInstanceExecution = new QuizInstanceExecutionUnitOffline
                     {
                         QuizInstanceExecution = new QuizInstanceExecutionOffline { Id = 1, QuizInstanceId = root.QuizInstance.QuizInstance.Id },
-                        QuizInstanceParticipants = new List<QuizInstanceParticipantOffline> { new QuizInstanceParticipantOffline { Id = 1, UserId = UserId, QuizInstanceExecutionId = 1, QuizInstanceParticipantLanguageIds = new List<int>() } }
+                        QuizInstanceParticipants = new List<QuizInstanceParticipantOffline> { new QuizInstanceParticipantOffline { Id = 1, UserId = UserId, QuizInstanceExecutionId = 1, QuizInstanceParticipantLanguageIds = languageIds } }
                     }
                 },
                 PostQuizInstanceBundles = postBundles.ToList(),
@@ -121,7 +126,15 @@ namespace Gradient.QUATAVIO.Tests.Offline
         [Fact]
         public void GeneratePicksBundleAndCategoryQuestions()
         {
-            var questions = new[] { Question(1), Question(2), Question(3), Question(4, categoryId: 2), Question(5, categoryId: 2) };
+            // The participant takes the test in language 1: questions 4 and 5 offer it beside
+            // language 2, question 6 offers only language 2.
+            var questions = new[] { Question(1), Question(2), Question(3), Question(4, categoryId: 2), Question(5, categoryId: 2), Question(6, categoryId: 2) };
+            foreach (var question in questions.Skip(3))
+            {
+                question.Question.Localizations.Add(new QuestionLocOffline { LanguageId = 2 });
+            }
+            questions[3].Question.Localizations.Add(new QuestionLocOffline { LanguageId = 1 });
+            questions[4].Question.Localizations.Add(new QuestionLocOffline { LanguageId = 1 });
             var recipe = Recipe(1, "5");
             recipe.QuizRecipeQuestionBundles.Add(new QuizRecipeQuestionBundleUnitOffline
             {
@@ -129,7 +142,7 @@ namespace Gradient.QUATAVIO.Tests.Offline
                 QuizRecipeQuestionBundleQuestions = Enumerable.Range(1, 3).Select(id => new QuizRecipeQuestionBundleQuestionOffline { QuizRecipeBundleId = 7, QuizRecipeId = 1, QuestionId = id, QuestionTypeId = 1 }).ToList()
             });
             recipe.QuizRecipeQuestionCategories.Add(new QuizRecipeQuestionCategoryOffline { Id = 8, QuizRecipeId = 1, QuizRecipeRuleId = 1, QuizRecipeSectionId = 1, QuestionCategoryId = 2, NumberOfQuestions = 2, DifficultyFrom = 0, DifficultyTo = 1 });
-            var generator = Generator(Bundle(100, new[] { recipe }, questions));
+            var generator = Generator(new List<int> { 1 }, Bundle(100, new[] { recipe }, questions));
 
             Assert.True(generator.Generate(UserId).IsSuccess());
             var picked = generator.GetGeneratedQuizFormQuestions().Select(x => x.QuestionId).ToList();
