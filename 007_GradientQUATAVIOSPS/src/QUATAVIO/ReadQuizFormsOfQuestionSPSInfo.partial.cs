@@ -1648,9 +1648,9 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
 			{
 				get
 				{
-					// This column is typed as TimeSpan here, and a search on it takes a value of
+					// This column is typed as bool here, and a search on it takes a value of
 					// that type.
-					return new SearchColumn("[lv].[EnableReopen]", typeof(System.TimeSpan));
+					return new SearchColumn("[lv].[EnableReopen]", typeof(bool));
 				}
 			}
 			public static SearchColumn QuizInstanceTimeLimit

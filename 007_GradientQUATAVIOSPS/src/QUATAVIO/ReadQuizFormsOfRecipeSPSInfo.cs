@@ -1154,7 +1154,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
 
             public static SearchColumn EnableReopen
             {
-                get { return new SearchColumn("[lv].[EnableReopen]", typeof(TimeSpan)); }
+                get { return new SearchColumn("[lv].[EnableReopen]", typeof(bool)); }
             }
 
             public static SearchColumn QuizInstanceTimeLimit

@@ -376,9 +376,9 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
             public static SearchColumn QuizFormLastSubmitted { get { return new SearchColumn("[lv].[QuizFormLastSubmitted]", typeof(DateTime)); } }
             public static SearchColumn QuizFormOverTime { get { return new SearchColumn("[lv].[QuizFormOverTime]", typeof(TimeSpan)); } }
             /// <summary>
-            /// Paired with TimeSpan, the same as the duration columns around it.
+            /// Paired with bool, as a yes/no flag.
             /// </summary>
-            public static SearchColumn EnableReopen { get { return new SearchColumn("[lv].[EnableReopen]", typeof(TimeSpan)); } }
+            public static SearchColumn EnableReopen { get { return new SearchColumn("[lv].[EnableReopen]", typeof(bool)); } }
             public static SearchColumn QuizInstanceTimeLimit { get { return new SearchColumn("[lv].[QuizInstanceTimeLimit]", typeof(TimeSpan)); } }
             public static SearchColumn CreatedTime { get { return new SearchColumn("[lv].[CreatedTime]", typeof(DateTime)); } }
             public static SearchColumn LastModifiedTime { get { return new SearchColumn("[lv].[LastModifiedTime]", typeof(DateTime)); } }

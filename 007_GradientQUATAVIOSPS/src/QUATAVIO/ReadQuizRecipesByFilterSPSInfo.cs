@@ -632,9 +632,9 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO {
 			public static SearchColumn QuizBrandTypeExternalId { get { return new SearchColumn("[lv].[QuizBrandTypeExternalId]", typeof(int)); } }
 			public static SearchColumn QuizRecipeRulesCount { get { return new SearchColumn("[lv].[QuizRecipeRulesCount]", typeof(int)); } }
 			/// <summary>
-			/// StartingTheta is given as int here, not decimal.
+			/// StartingTheta is given as decimal here.
 			/// </summary>
-			public static SearchColumn StartingTheta { get { return new SearchColumn("[lv].[StartingTheta]", typeof(int)); } }
+			public static SearchColumn StartingTheta { get { return new SearchColumn("[lv].[StartingTheta]", typeof(decimal)); } }
 			public static SearchColumn StartingQuestionId { get { return new SearchColumn("[lv].[StartingQuestionId]", typeof(int)); } }
 			public static SearchColumn EstimateAbilityTypeId { get { return new SearchColumn("[lv].[EstimateAbilityTypeId]", typeof(int)); } }
 			public static SearchColumn MinimumQuestions { get { return new SearchColumn("[lv].[MinimumQuestions]", typeof(int)); } }

@@ -1208,10 +1208,10 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO {
             /// </summary>
             public static SearchColumn QuizRecipeRulesCount { get { return new SearchColumn("[lv].[QuizRecipeRulesCount]", typeof(Int32)); } }
             /// <summary>
-            /// Declared here as Int32, so a search value for this column is given as a whole
+            /// Declared here as decimal, so a search value for this column may be a fractional
             /// number.
             /// </summary>
-            public static SearchColumn StartingTheta { get { return new SearchColumn("[lv].[StartingTheta]", typeof(Int32)); } }
+            public static SearchColumn StartingTheta { get { return new SearchColumn("[lv].[StartingTheta]", typeof(decimal)); } }
             public static SearchColumn StartingQuestionId { get { return new SearchColumn("[lv].[StartingQuestionId]", typeof(Int32)); } }
             public static SearchColumn EstimateAbilityTypeId { get { return new SearchColumn("[lv].[EstimateAbilityTypeId]", typeof(Int32)); } }
             public static SearchColumn MinimumQuestions { get { return new SearchColumn("[lv].[MinimumQuestions]", typeof(Int32)); } }

@@ -1401,7 +1401,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
             /// <summary>
             /// Gets new instance of SearchColumn for '[lv].[StartingTheta]'
             /// </summary>
-            public static SearchColumn StartingTheta { get { return new SearchColumn("[lv].[StartingTheta]", typeof(System.Int32)); } }
+            public static SearchColumn StartingTheta { get { return new SearchColumn("[lv].[StartingTheta]", typeof(decimal)); } }
             /// <summary>
             /// Gets new instance of SearchColumn for '[lv].[StartingQuestionId]'
             /// </summary>

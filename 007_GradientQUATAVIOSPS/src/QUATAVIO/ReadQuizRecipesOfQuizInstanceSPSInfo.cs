@@ -743,10 +743,10 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
             public static SearchColumn QuizRecipeRulesCount { get { return new SearchColumn("[lv].[QuizRecipeRulesCount]", typeof(Int32)); } }
 
             /// <summary>
-            /// StartingTheta is typed Int32 for searching, so only whole-number values match this
+            /// StartingTheta is typed decimal for searching, so fractional values match this
             /// column's search type.
             /// </summary>
-            public static SearchColumn StartingTheta { get { return new SearchColumn("[lv].[StartingTheta]", typeof(Int32)); } }
+            public static SearchColumn StartingTheta { get { return new SearchColumn("[lv].[StartingTheta]", typeof(decimal)); } }
 
             public static SearchColumn StartingQuestionId { get { return new SearchColumn("[lv].[StartingQuestionId]", typeof(Int32)); } }
 

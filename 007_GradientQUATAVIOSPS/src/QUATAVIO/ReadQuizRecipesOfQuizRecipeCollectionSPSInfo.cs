@@ -2852,7 +2852,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
             {
                 get
                 {
-                    return new SearchColumn("[lv].[StartingTheta]", typeof(Int32));
+                    return new SearchColumn("[lv].[StartingTheta]", typeof(decimal));
                 }
             }
             /// <summary>

@@ -1718,8 +1718,8 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
 
             public static SearchColumn StartingTheta
             {
-                // StartingTheta is typed int here, so a search value for it must be an int.
-                get { return new SearchColumn("[lv].[StartingTheta]", typeof(int));}
+                // StartingTheta is typed decimal here, so a search value for it may be fractional.
+                get { return new SearchColumn("[lv].[StartingTheta]", typeof(decimal));}
             }
 
             public static SearchColumn StartingQuestionId
