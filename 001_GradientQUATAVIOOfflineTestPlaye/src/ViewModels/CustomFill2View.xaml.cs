@@ -222,8 +222,8 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels
             {
                 // Searches the answers of all groups because a chosen answer may come from a
                 // combined or paired group instead of the slot's own group.
-                var answers = groups.SelectMany(g => g.GroupAnswers, (g, a) => new { g, a });
-                answerVM = answers.Where(a => a.a.AnswerId == valueId)
+                var groupAnswers = groups.SelectMany(g => g.GroupAnswers, (g, a) => new { g, a });
+                answerVM = groupAnswers.Where(a => a.a.AnswerId == valueId)
                     .Select(a => a.a).FirstOrDefault();
             }
 

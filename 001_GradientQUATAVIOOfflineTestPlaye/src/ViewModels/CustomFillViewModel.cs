@@ -74,8 +74,8 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels
                 {
                     // Trim removes only the outer ▲ characters, so the value between them is kept
                     // as saved.
-                    var matchNumb = match.Value.Trim('▲');
-                    HtmlPresenterInput element = new HtmlPresenterInput(matchNumb);
+                    var matchValue = match.Value.Trim('▲');
+                    HtmlPresenterInput element = new HtmlPresenterInput(matchValue);
                     AddElementEventHandlers(element);
                     answers.Add(element);
                 }
@@ -139,7 +139,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels
         {
             var textBuilder = new StringBuilder();
             var parts = textWithoutAnswers.Split('♦');
-            int numbers = 0;
+            int inputIndex = 0;
             for (int i = 0; i < parts.Length; i++)
             {
                 textBuilder.Append(parts[i]);
@@ -149,9 +149,9 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels
                     textBuilder.Append("▲");
                     // Gaps beyond the answers list, when the saved text had fewer blanks than the
                     // question, are written as empty blanks.
-                    textBuilder.Append(numbers >= answers.Count || string.IsNullOrEmpty(answers[numbers].Value) ? null : answers[numbers].Value.Trim());
+                    textBuilder.Append(inputIndex >= answers.Count || string.IsNullOrEmpty(answers[inputIndex].Value) ? null : answers[inputIndex].Value.Trim());
                     textBuilder.Append("▲");
-                    numbers++;
+                    inputIndex++;
                 }
             }
 

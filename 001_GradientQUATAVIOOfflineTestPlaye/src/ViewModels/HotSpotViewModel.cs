@@ -213,12 +213,12 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels
 
             // Each new 50×50 area is offset by 5 px per existing area. For example, with 3 areas
             // in a 400×300 space it lands at (215, 165) instead of stacking on the others.
-            var numberOfOtherItems = answers.Count() * 5; 
+            var offset = answers.Count() * 5; 
 
             quizFormAnswer.Width = 50;
             quizFormAnswer.Height = 50;
-            quizFormAnswer.PositionX = (int)((answerAreaWidth / 2) + numberOfOtherItems);
-            quizFormAnswer.PositionY = (int)((answerAreaHeight / 2) + numberOfOtherItems);
+            quizFormAnswer.PositionX = (int)((answerAreaWidth / 2) + offset);
+            quizFormAnswer.PositionY = (int)((answerAreaHeight / 2) + offset);
             quizFormAnswer.IsAnswered = true;
 
             question.Answers.Add(answer);

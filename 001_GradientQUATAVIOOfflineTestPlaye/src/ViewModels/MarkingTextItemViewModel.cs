@@ -79,13 +79,13 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels
             // Matches either ▲…▲ or ▼…▼ non-greedily, so two adjacent marked words become two
             // matches rather than one long span.
             var validRegex = new Regex(string.Format(@"(\{0}(.*?)\{0})|(\{1}(.*?)\{1})", "▲", "▼"));
-            var c1 = answer.QuestionAnswerLoc.LocalizedContent;
+            var questionContent = answer.QuestionAnswerLoc.LocalizedContent;
             selectedIndices = new ObservableCollection<int>();
             answers = new List<string>();
 
             // Every marked word in the question content becomes one ♦ placeholder. Splitting on ♦
             // later gives N+1 text blocks for N words.
-            textWithoutAnswers = Regex.Replace(c1, validRegex.ToString(), "♦");
+            textWithoutAnswers = Regex.Replace(questionContent, validRegex.ToString(), "♦");
 
             List<string> correctAnswers = new List<string>();
 
@@ -114,7 +114,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels
             }
             else
             {
-                foreach (Match m in validRegex.Matches(c1))
+                foreach (Match m in validRegex.Matches(questionContent))
                 {
                     // With no saved text, both marker kinds are stripped and nothing starts out
                     // selected.
