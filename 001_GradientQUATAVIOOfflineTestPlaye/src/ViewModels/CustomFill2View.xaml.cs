@@ -164,7 +164,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels
                         var group = question.Question.QuestionAnswerGroups.FirstOrDefault(x => x.GroupIndex == groupIndexes[groupSegmentIndex]);
                         if (group != null)
                         {
-                            var input = null as HtmlPresenterInput;
+                            HtmlPresenterInput input = null;
 
                             // A slot beyond the stored answers, when the saved text had fewer
                             // slots than the template, starts empty.
@@ -196,7 +196,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels
             // model or colour applies to them.
             if (group.QuestionAnswerGroupType == QuestionAnswerGroupTypesEnum.KeyIn)
                 return new HtmlPresenterInput(answeredValue, group.CharLimit);
-            string backgroundColor = null as string;
+            string backgroundColor = null;
 
             if (question.Question.Question.AllowAnswerGroupColorBackgroundInText == true
                 && group.BackgroundColorArgbValue != null)

@@ -45,7 +45,7 @@ base.NavigateTo(parameters);
 }
 void StartQuiz(QuizSelectionItemViewModel quiz) {
 // The chosen item is not passed on; the entrance screen is only told true.
-navigationService.NavigateTo<QuizEntranceViewModel>((object)true);
+navigationService.NavigateTo<QuizEntranceViewModel>(true);
 }
 bool CanStartQuizz(QuizSelectionItemViewModel quiz) {
 return true;
