@@ -336,8 +336,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels
         private ObservableCollection<DragDropItemViewModel> CreateUsedAnswers()
         {
             // An answer counts as placed only when both coordinates are saved.
-            ObservableCollection<DragDropItemViewModel> answers = new ObservableCollection<DragDropItemViewModel>(question.Answers.Where(a => a.QuizFormAnswer.PositionX != null && a.QuizFormAnswer.PositionY != null).Select(a => new DragDropItemViewModel(this.serviceProvider, a)));
-            return answers;
+            return new ObservableCollection<DragDropItemViewModel>(question.Answers.Where(a => a.QuizFormAnswer.PositionX != null && a.QuizFormAnswer.PositionY != null).Select(a => new DragDropItemViewModel(this.serviceProvider, a)));
         }
 
         /// <summary>

@@ -131,9 +131,8 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels
         {
             // Only answers with both X and Y set are shown. The same collection is kept so that
             // later add and remove calls update the bound view.
-            var obs = new ObservableCollection<HotSpotItemViewModel>(question.Answers.Where(a => a.QuizFormAnswer != null && a.QuizFormAnswer.PositionX != null && a.QuizFormAnswer.PositionY != null).Select(a => new HotSpotItemViewModel(a)));
-            observableAnswers = obs;
-            return obs;
+            observableAnswers = new ObservableCollection<HotSpotItemViewModel>(question.Answers.Where(a => a.QuizFormAnswer != null && a.QuizFormAnswer.PositionX != null && a.QuizFormAnswer.PositionY != null).Select(a => new HotSpotItemViewModel(a)));
+            return observableAnswers;
         }
 
         #endregion

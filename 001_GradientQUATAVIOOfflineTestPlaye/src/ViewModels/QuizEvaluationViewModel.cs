@@ -814,9 +814,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels
             {
                 get
                 {
-                    double colWidth = 0.0;
-                    colWidth = Size.Width - Margin.Left - Margin.Right;
-                    return colWidth;
+                    return Size.Width - Margin.Left - Margin.Right;
                 }
             }
         }
