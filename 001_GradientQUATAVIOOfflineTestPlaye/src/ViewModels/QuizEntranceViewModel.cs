@@ -305,9 +305,9 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels
                 //existing quiz
                 StopTimer();
                 remainingTimeUpdateTimer = new DispatcherTimer();
-                // TimeSpan ticks are 100 ns, so 1000 * 10000 ticks is a one-second refresh
+                // TimeSpan ticks are 100 ns, so TicksPerSecond ticks is a one-second refresh
                 // interval for the countdown.
-                remainingTimeUpdateTimer.Interval = new TimeSpan(1000 * 10000L);
+                remainingTimeUpdateTimer.Interval = new TimeSpan(TimeSpan.TicksPerSecond);
                 timeElapsed = new Stopwatch();
                 timeElapsed.Start();
                 remainingTimeUpdateTimer.Tick += remainingTimeUpdateTimer_Tick;
