@@ -19,7 +19,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels
             this.serviceProvider = serviceProvider;
 
             quizExecutionService = (QuizExecutionService)serviceProvider.GetService(typeof(QuizExecutionService));
-            // This subscription is never removed in the code shown.
+            // This subscription is never removed.
             quizExecutionService.QuizModelChanged += quizExecutionService_QuizModelChanged;
         }
 

@@ -30,8 +30,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels
             this.model = model;
             this.page = page;
 
-            // This subscription is never removed in the code shown, so the model keeps this view
-            // model reachable.
+            // This subscription is never removed, so the model keeps this view model reachable.
             model.PropertyChanged += model_PropertyChanged;
 
             navigateToCommand = new DelegateCommand(a => NavigateTo(), a => CanNavigateTo());
