@@ -206,11 +206,11 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer
                 var index = (int)(element.Y / pageContentHeight);
                 var top = element.Y % pageContentHeight;
 
-                var w = Math.Min(heightLeft, pageContentHeight - top);
-                this.AddContent(element, canvases[index], element.X, top, y, w);
+                var sliceHeight = Math.Min(heightLeft, pageContentHeight - top);
+                this.AddContent(element, canvases[index], element.X, top, y, sliceHeight);
 
-                y += w;
-                heightLeft -= w;
+                y += sliceHeight;
+                heightLeft -= sliceHeight;
                 ++index;
 
                 // Using >= means an exact multiple ends without a zero-height slice.
