@@ -87,9 +87,9 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer
             var headerHeight = double.IsInfinity(pageHeaderSize.Height) ? 0 : pageHeaderSize.Height;
             var footerHeight = double.IsInfinity(pageFooterSize.Height) ? 0 : pageFooterSize.Height;
 
-            // The two 5s mirror HeaderAndFooterMarginHeight, so the result equals the canvas
-            // height Export slices into.
-            return new Size(pageSize.Width, pageSize.Height - headerHeight - 5 - footerHeight - 5);
+            // The margins are the ones Export adds, so the result equals the canvas height Export
+            // slices into.
+            return new Size(pageSize.Width, pageSize.Height - headerHeight - HeaderAndFooterMarginHeight - footerHeight - HeaderAndFooterMarginHeight);
         }
 
         /// <summary>
