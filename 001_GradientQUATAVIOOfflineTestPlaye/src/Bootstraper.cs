@@ -197,7 +197,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer
 
             // Invoke blocks, so the returned path is set only after the loop has finished.
             if (uiService.UiThreadDispatcher.CheckAccess()) action();
-            else uiService.UiThreadDispatcher.Invoke(new Action(action));
+            else uiService.UiThreadDispatcher.Invoke(action);
 
             return newTargetFile;
         }

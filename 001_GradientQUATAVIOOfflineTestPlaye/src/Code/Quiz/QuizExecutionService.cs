@@ -304,7 +304,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Code.Quiz
                         question, quizFormQuestion,
                         // answers and subanswers
                         QuizExecutionContext.QuizFormAnswers.Where(a => a.QuestionId == question.Question.Id && !a.AnswerParentId.HasValue).Select(a => CreateAnswerPackage(a, question))
-                            .OrderBy(a => a.QuizFormAnswer != null ? (int?)(a.QuizFormAnswer.UserSetOrderIndex) ?? a.QuizFormAnswer.QuizFormAnswerOrderIndex : 0).ToList(),
+                            .OrderBy(a => a.QuizFormAnswer != null ? a.QuizFormAnswer.UserSetOrderIndex ?? a.QuizFormAnswer.QuizFormAnswerOrderIndex : 0).ToList(),
                         // answer groups
                         question.QuestionAnswerGroups,
                         QuizExecutionContext.QuizFormAnswerGroups.Where(g => g.QuestionId == question.Question.Id).OrderBy(g => g.QuizFormAnswerGroupOrderIndex).ToList(),
