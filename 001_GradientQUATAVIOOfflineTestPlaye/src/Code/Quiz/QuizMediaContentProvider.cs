@@ -71,9 +71,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Code.Quiz
             // SingleOrDefault throws if two formulas share the UID. The method gives null when
             // none matches, and the bytes are read as UTF-8.
             SvgMathFormulaOffline svgFile = packageManager.SvgFiles == null ? null : packageManager.SvgFiles.SingleOrDefault(x => x.UID.EqualsTo(svgUID));
-            string svg = svgFile == null ? null : UTF8Encoding.UTF8.GetString(svgFile.FileContent);
-
-            return svg;
+            return svgFile == null ? null : UTF8Encoding.UTF8.GetString(svgFile.FileContent);
         }
 
         public string GetEmptySVG()
