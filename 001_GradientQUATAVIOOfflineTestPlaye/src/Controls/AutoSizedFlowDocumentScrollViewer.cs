@@ -113,13 +113,13 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Controls
             if (element is FlowDocument)
             {
                 var flow = element as FlowDocument;
-                double width = 0, width2 = 0;
+                double width = 0, unbreakableWidth = 0;
 
                 for (var block = flow.Blocks.FirstBlock; block != null; block = block.NextBlock)
                 {
                     var tuple = GetMaxWidth(block, availableSize, element);
                     width = Math.Max(width, tuple.Item1);
-                    width2 = Math.Max(width2, tuple.Item2);
+                    unbreakableWidth = Math.Max(unbreakableWidth, tuple.Item2);
 
                     // Stops walking further blocks once the finite width is already used up; with
                     // infinite width this never triggers.
@@ -127,7 +127,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Controls
                         return Tuple.Create(availableSize.Width, 0.0);
                 }
 
-                return Tuple.Create(width, width2);
+                return Tuple.Create(width, unbreakableWidth);
             }
 
             if (element is Block)
@@ -154,7 +154,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Controls
                 if (element is Paragraph)
                 {
                     var container = element as Paragraph;
-                    double width = 0, width2 = 0, lineWidth = 0;
+                    double width = 0, unbreakableWidth = 0, lineWidth = 0;
 
                     for (var inline = container.Inlines.FirstInline; inline != null; inline = inline.NextInline)
                     {
@@ -164,18 +164,18 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Controls
                         lineWidth = inline is LineBreak ? 0.0 : lineWidth + tuple.Item1;
                         width = Math.Max(width, lineWidth);
 
-                        width2 = Math.Max(width2, tuple.Item2);
+                        unbreakableWidth = Math.Max(unbreakableWidth, tuple.Item2);
 
                         if (HasReachedAvailableWidth(width, availableSize))
                             return Tuple.Create(availableSize.Width, 0.0);
                     }
 
-                    return Tuple.Create(width, width2);
+                    return Tuple.Create(width, unbreakableWidth);
                 }
                 if (element is List)
                 {
                     var list = element as List;
-                    double width = 0, width2 = 0;
+                    double width = 0, unbreakableWidth = 0;
 
                     for (var item = list.ListItems.FirstListItem; item != null; item = item.NextListItem)
                     {
@@ -183,31 +183,31 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Controls
                         {
                             var tuple = GetMaxWidth(block, availableSize, item);
                             width = Math.Max(width, tuple.Item1);
-                            width2 = Math.Max(width2, tuple.Item2);
+                            unbreakableWidth = Math.Max(unbreakableWidth, tuple.Item2);
 
                             if (HasReachedAvailableWidth(width, availableSize))
                                 return Tuple.Create(availableSize.Width, 0.0);
                         }
                     }
 
-                    return Tuple.Create(width, width2);
+                    return Tuple.Create(width, unbreakableWidth);
                 }
                 if (element is Section)
                 {
                     var section = element as Section;
-                    double width = 0, width2 = 0;
+                    double width = 0, unbreakableWidth = 0;
 
                     for (var block = section.Blocks.FirstBlock; block != null; block = block.NextBlock)
                     {
                         var tuple = GetMaxWidth(block, availableSize, section);
                         width = Math.Max(width, tuple.Item1);
-                        width2 = Math.Max(width2, tuple.Item2);
+                        unbreakableWidth = Math.Max(unbreakableWidth, tuple.Item2);
 
                         if (HasReachedAvailableWidth(width, availableSize))
                             return Tuple.Create(availableSize.Width, 0.0);
                     }
 
-                    return Tuple.Create(width, width2);
+                    return Tuple.Create(width, unbreakableWidth);
                 }
             }
             else if (element is Inline)
@@ -215,20 +215,20 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Controls
                 if (element is Span)
                 {
                     var span = element as Span;
-                    double width = 0, width2 = 0, lineWidth = 0;
+                    double width = 0, unbreakableWidth = 0, lineWidth = 0;
 
                     for (var inline = span.Inlines.FirstInline; inline != null; inline = inline.NextInline)
                     {
                         var tuple = GetMaxWidth(inline, availableSize, span);
                         lineWidth = inline is LineBreak ? 0.0 : lineWidth + tuple.Item1;
                         width = Math.Max(width, lineWidth);
-                        width2 = Math.Max(width2, tuple.Item2);
+                        unbreakableWidth = Math.Max(unbreakableWidth, tuple.Item2);
 
                         if (HasReachedAvailableWidth(width, availableSize))
                             return Tuple.Create(availableSize.Width, 0.0);
                     }
 
-                    return Tuple.Create(width, width2);
+                    return Tuple.Create(width, unbreakableWidth);
                 }
                 if (element is LineBreak)
                 {
@@ -239,19 +239,19 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Controls
                 if (element is AnchoredBlock)
                 {
                     var container = element as AnchoredBlock;
-                    double width = 0, width2 = 0;
+                    double width = 0, unbreakableWidth = 0;
 
                     for (var block = container.Blocks.FirstBlock; block != null; block = block.NextBlock)
                     {
                         var tuple = GetMaxWidth(block, availableSize, element);
                         width = Math.Max(width, tuple.Item1);
-                        width2 = Math.Max(width2, tuple.Item2);
+                        unbreakableWidth = Math.Max(unbreakableWidth, tuple.Item2);
 
                         if (HasReachedAvailableWidth(width, availableSize))
                             return Tuple.Create(availableSize.Width, 0.0);
                     }
 
-                    return Tuple.Create(width, width2);
+                    return Tuple.Create(width, unbreakableWidth);
                 }
 
                 // Any other inline, such as a Run or an InlineUIContainer, is measured directly.
