@@ -22,15 +22,15 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Controls
         {
             if (value is int)
             {
-                var g = (int)value;
+                var index = (int)value;
                 // Any parameter other than Grid.RowProperty is taken to be a column index.
                 if (parameter == Grid.RowProperty)
                 {
-                    _matrixGrid.InspectRowIndex(g);
+                    _matrixGrid.InspectRowIndex(index);
                 }
                 else
                 {
-                    _matrixGrid.InspectColumnIndex(g);
+                    _matrixGrid.InspectColumnIndex(index);
                 }
             }
             return value;
