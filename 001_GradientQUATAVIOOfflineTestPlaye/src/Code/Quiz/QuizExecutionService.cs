@@ -435,7 +435,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Code.Quiz
             {
                 // get section localizations
                 var localizedSection = QuizExecutionContext.QuizInstance.QuizRecipes
-                    .SelectMany(r => r.QuizRecipeSections, (e, s) => new { r = e, s })
+                    .SelectMany(r => r.QuizRecipeSections, (recipe, s) => new { r = recipe, s })
                     .Where(a => a.s.Id == section.SectionId)
                     .Select(a => a.s)
                     .FirstOrDefault();
