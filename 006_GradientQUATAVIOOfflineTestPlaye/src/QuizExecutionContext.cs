@@ -797,15 +797,15 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Core
 
             result = Path.Combine(this.packageManager.ResultFilePath, result);
 
-            bool bypath = File.Exists(result + extension);
+            bool fileExists = File.Exists(result + extension);
 
-            if (bypath && !bypassExists)
+            if (fileExists && !bypassExists)
             {
-                while (bypath)
+                while (fileExists)
                 {
                     result += "_";
 
-                    bypath = File.Exists(result + extension);
+                    fileExists = File.Exists(result + extension);
                 }
             }
 
@@ -2673,11 +2673,11 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Core
                     }
                     else
                     {
-                        var oldEmail = this.UserLogins[userId];
+                        var oldLogin = this.UserLogins[userId];
 
-                        if (!oldEmail.EqualsTo(userLogin, ignoreCase: true))
+                        if (!oldLogin.EqualsTo(userLogin, ignoreCase: true))
                         {
-                            Console.WriteLine("[TestingUsersInfo] Overwriting entry for userId({0}), old login: {1}, new login: {2}", userId, oldEmail, userLogin);
+                            Console.WriteLine("[TestingUsersInfo] Overwriting entry for userId({0}), old login: {1}, new login: {2}", userId, oldLogin, userLogin);
                         }
                     }
                 }

@@ -653,10 +653,10 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Core
         public List<QuizInstanceUserUnitOffline> GetQuizSupervisorUsers()
         {
             CheckInitialized();
-            var participants = this.GetQuizSupervisors();
+            var supervisors = this.GetQuizSupervisors();
             List<QuizInstanceUserUnitOffline> fullUsers = this.CurrentQuizInstanceExecution.Users;
             var userList =
-                    participants
+                    supervisors
                     .Join(fullUsers, supervisor => supervisor.UserId, user => user.UserId,
                     (supervisor, user) => user)
                     .ToList();
