@@ -847,12 +847,10 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Core
 
         public Int32 GetQuizInstanceExecutionTryAttemptCount()
         {
-            var count = this.ResultPackage.QuizFormAttempts
+            return this.ResultPackage.QuizFormAttempts
                 .Count(qf => qf.UserId == this.UserId
                     && qf.QuizInstanceExecutionId == this.QuizInstanceExecutionId
                     && qf.QuizInstanceId == this.QuizInstanceId);
-
-            return count;
         }
 
         public TimeSpan GetSavedRemainingTime()
@@ -1754,16 +1752,12 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Core
 
             LogMessage("InternalSaveCurrentState", "Saved remaining time: " + isi.GetRemainingTime());
 
-            Boolean result = this.packageManager.SaveAndProtectData(ProgressStateDirectory, psFileName, pStateJSON);
-
-            return result;
+            return this.packageManager.SaveAndProtectData(ProgressStateDirectory, psFileName, pStateJSON);
         }
 
         private String GetProgressStateFileName()
         {
-            var fileName = ProgressStateFileName.FormatWith(this.UserId, this.QuizInstanceExecutionId);
-
-            return fileName;
+            return ProgressStateFileName.FormatWith(this.UserId, this.QuizInstanceExecutionId);
         }
 
         private Boolean LoadLastActiveState(DateTime actualTime, Boolean removePreviousState)
@@ -2440,7 +2434,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Core
         {
             Guid? quizFormId = this.QuizForm == null ? (Guid?)null : this.QuizForm.Id.OfflineId;
 
-            var clientEvent = new QuizExecutionClientEventOffline(eventDate,
+            return new QuizExecutionClientEventOffline(eventDate,
                 quizFormId,
                 this.QuizInstanceId,
                 this.QuizInstanceExecutionId,
@@ -2449,8 +2443,6 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Core
                 EventType = eventType,
                 EventDescription = null
             };
-
-            return clientEvent;
         }
 
         internal QuizExecutionClientEventOffline AddClientEvent(DateTime eventDate, QuizExecutionClientEventOffline clientEvent)
@@ -2517,11 +2509,9 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Core
 
             internal TestingIterationState GetLastState()
             {
-                var result = this.Iterations
+                return this.Iterations
                     .OrderByDescending(x => x.QuizInstanceRetryAttempt)
                     .FirstOrDefault();
-
-                return result;
             }
 
             private Int32 GetMaxQuizInstanceRetryAttempt()

@@ -604,8 +604,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Core
         public List<QuizInstanceParticipantOffline> GetQuizParticipants()
         {
             CheckInitialized();
-            var result = this.CurrentQuizInstanceExecution.QuizInstanceExecution.QuizInstanceParticipants;
-            return result;
+            return this.CurrentQuizInstanceExecution.QuizInstanceExecution.QuizInstanceParticipants;
         }
 
         /// <summary>
@@ -639,8 +638,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Core
         public List<QuizInstanceExecutionSupervisorOffline> GetQuizSupervisors()
         {
             CheckInitialized();
-            var result = this.CurrentQuizInstanceExecution.QuizInstanceExecution.QuizInstanceExecutionSupervisors;
-            return result;
+            return this.CurrentQuizInstanceExecution.QuizInstanceExecution.QuizInstanceExecutionSupervisors;
         }
 
         /// <summary>
@@ -776,8 +774,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Core
         private List<QuizInstanceUserUnitOffline> GetQuizUsers()
         {
             CheckInitialized();
-            var result = this.CurrentQuizInstanceExecution.Users;
-            return result;
+            return this.CurrentQuizInstanceExecution.Users;
         }
 
         private void LoadAndDecryptSmallPackage(string fileName)
