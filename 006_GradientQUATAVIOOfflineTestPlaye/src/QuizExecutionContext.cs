@@ -2389,7 +2389,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Core
 
                 var r = Convert.ToInt32(result);
 
-                if (r != (Int32)GeneralResultEnum.Success)
+                if (r != GeneralResultEnum.Success)
                 {
                     clientEvent.EventDescription = "Operation failed with result: " + result;
 
