@@ -1019,7 +1019,7 @@ namespace Gradient.QUATAVIO.WCF.Offline
         private void FindQuestionsRelatedToQuizRecipeRule(int quizRecipeId, int quizRuleId, List<IQuizFormQuestionSlave> questionsRealtedToQuizForm, ref List<IQuizFormQuestionSlave> questionsRealtedToQuizRecipeRule)
         {
             {
-                #region step 1, 2, 3.1
+                #region direct questions
                 var firstQuestions = this.ReadDirectQuestions(quizRecipeId, quizRuleId);
                 if (!this.IsGenerateSuccess())
                 {
@@ -1074,7 +1074,7 @@ namespace Gradient.QUATAVIO.WCF.Offline
                 }
                 #endregion
 
-                #region step 3.2
+                #region question bundles
                 var thisQuizRecipeQuestionBundleList = this.ReadQuizRecipeQuestionBundles(quizRecipeId, quizRuleId);
                 foreach (var thisQuizRecipeQuestionBundle in thisQuizRecipeQuestionBundleList)
                 {
@@ -1151,7 +1151,7 @@ namespace Gradient.QUATAVIO.WCF.Offline
                 }
                 #endregion
 
-                #region step 3.3
+                #region question categories
                 var thisQuizRecipeQuestionCategoryList = this.ReadQuestionCategoriesOfQuizRecipe(quizRecipeId, quizRuleId);
                 if (!this.IsGenerateSuccess())
                 {
