@@ -738,7 +738,7 @@ namespace Gradient.QUATAVIO.WCF.Offline
 
                     this.BeforeCreateListOfQuizFormAnswer(item);
 
-                    foreach (var thisItem2 in item.Answers)
+                    foreach (var answerItem in item.Answers)
                     {
                         // Text questions get no answer rows on the form.
                         if (item.QuestionType == QuestionTypesEnum.Text)
@@ -746,7 +746,7 @@ namespace Gradient.QUATAVIO.WCF.Offline
                             break;
                         }
 
-                        this.CreateQuizFormAnswer(item, thisItem2, answerOrderCounter);
+                        this.CreateQuizFormAnswer(item, answerItem, answerOrderCounter);
                         answerOrderCounter++;
                     }
 
