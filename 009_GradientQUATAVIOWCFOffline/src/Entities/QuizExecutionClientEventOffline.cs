@@ -152,17 +152,17 @@ namespace Gradient.QUATAVIO.WCF.Offline.Entities
         /// <returns>Data entry</returns>
         public int? GetEventDataAsInt(string key)
         {
-            int? stringResult = null;
+            int? result = null;
             if (this.EventData != null && this.EventData.ContainsKey(key))
             {
-                string result = this.EventData[key];
+                string stringResult = this.EventData[key];
                 int integerResult = -1;
                 // Text that is empty, non-numeric or outside the int range makes TryParse fail, so
                 // the method returns null rather than the -1 seed.
-                if (Int32.TryParse(result, out integerResult))
-                    stringResult = integerResult;
+                if (Int32.TryParse(stringResult, out integerResult))
+                    result = integerResult;
             }
-            return stringResult;
+            return result;
         }
 
         /// <summary>
