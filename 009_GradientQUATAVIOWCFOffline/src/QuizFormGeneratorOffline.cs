@@ -186,32 +186,27 @@ namespace Gradient.QUATAVIO.WCF.Offline
 
         protected override IQuizFormQuestionSlave NewQuizFormQuestionSlave(QuizRecipeQuestionOffline quizRecipeQuestion)
         {
-            var slave = quizRecipeQuestion.MapTo<QuizFormQuestionSlaveOffline>();
-            return slave;
+            return quizRecipeQuestion.MapTo<QuizFormQuestionSlaveOffline>();
         }
 
         protected override IQuizFormQuestionSlave NewQuizFormQuestionSlave(QuizRecipeQuestionBundleQuestionSliceOffline questionBundleQuestionSlice, QuizRecipeQuestionBundleSliceOffline questionBundleSlice)
         {
-            var slave = questionBundleQuestionSlice.MapTo<QuizFormQuestionSlaveOffline>(questionBundleSlice);
-            return slave;
+            return questionBundleQuestionSlice.MapTo<QuizFormQuestionSlaveOffline>(questionBundleSlice);
         }
 
         protected override IQuizFormQuestionSlave NewQuizFormQuestionSlave(QuestionSelectorEntityOffline questionSelectorEntity, QuizRecipeQuestionCategorySliceOffline questionCategorySlice)
         {
-            var slave = questionSelectorEntity.MapTo<QuizFormQuestionSlaveOffline>(questionCategorySlice);
-            return slave;
+            return questionSelectorEntity.MapTo<QuizFormQuestionSlaveOffline>(questionCategorySlice);
         }
 
         protected override IQuizFormQuestionAnswerSlave NewQuizFormQuestionAnswerSlave(QuestionAnswerSliceOffline answerSlice)
         {
-            var slave = answerSlice.MapTo<QuizFormQuestionAnswerSlaveOffline>();
-            return slave;
+            return answerSlice.MapTo<QuizFormQuestionAnswerSlaveOffline>();
         }
 
         protected override IQuizFormQuestionAnswerSlave NewQuizFormQuestionAnswerSlave(QuestionAnswerSelectorEntityOffline answerSelectorEntity, QuestionSelectorEntityOffline questionSelectorEntity)
         {
-            var slave = answerSelectorEntity.MapTo<QuizFormQuestionAnswerSlaveOffline>(questionSelectorEntity);
-            return slave;
+            return answerSelectorEntity.MapTo<QuizFormQuestionAnswerSlaveOffline>(questionSelectorEntity);
         }
 
         protected override void CreateQuizFormRecipy(int quizRecipeId)
