@@ -16,7 +16,7 @@ namespace Gradient.QUATAVIO.WCF.Offline
         {
             ArgumentValidator.EnsureArgumentNotNull(source, "source");
 
-            var result = new QuestionAnswerSliceOffline
+            return new QuestionAnswerSliceOffline
             {
                 DataLanguageId = source.DataLanguageId,
                 FixedOrderIndex = source.FixedOrderIndex,
@@ -29,15 +29,13 @@ namespace Gradient.QUATAVIO.WCF.Offline
                 QuestionId = source.QuestionId,
                 UiLanguageId = source.UiLanguageId
             };
-
-            return result;
         }
 
         public static QuizRecipeQuestionBundleSliceOffline ToOfflineSlice(this QuizRecipeQuestionBundleOffline source)
         {
             ArgumentValidator.EnsureArgumentNotNull(source, "source");
 
-            var result = new QuizRecipeQuestionBundleSliceOffline
+            return new QuizRecipeQuestionBundleSliceOffline
             {
                 DataLanguageId = source.DataLanguageId,
                 DisplayName = source.DisplayName,
@@ -52,15 +50,13 @@ namespace Gradient.QUATAVIO.WCF.Offline
                 QuizRecipeSectionId = source.QuizRecipeSectionId,
                 UiLanguageId = source.UiLanguageId
             };
-
-            return result;
         }
 
         public static QuizRecipeQuestionBundleQuestionSliceOffline ToOfflineSlice(this QuizRecipeQuestionBundleQuestionOffline source)
         {
             ArgumentValidator.EnsureArgumentNotNull(source, "source");
 
-            var result = new QuizRecipeQuestionBundleQuestionSliceOffline
+            return new QuizRecipeQuestionBundleQuestionSliceOffline
             {
                 EnableMixAnswers = source.EnableMixAnswers,
                 QuestionCommonContentId = source.QuestionCommonContentId,
@@ -70,15 +66,13 @@ namespace Gradient.QUATAVIO.WCF.Offline
                 QuizRecipeId = source.QuizRecipeId,
                 UiLanguageId = source.UiLanguageId
             };
-
-            return result;
         }
 
         public static QuizRecipeQuestionCategorySliceOffline ToOfflineSlice(this QuizRecipeQuestionCategoryOffline source)
         {
             ArgumentValidator.EnsureArgumentNotNull(source, "source");
 
-            var result = new QuizRecipeQuestionCategorySliceOffline
+            return new QuizRecipeQuestionCategorySliceOffline
             {
                 DataLanguageId = source.DataLanguageId,
                 DifficultyFrom = source.DifficultyFrom,
@@ -96,8 +90,6 @@ namespace Gradient.QUATAVIO.WCF.Offline
                 TargetGroupId = source.TargetGroupId,
                 UiLanguageId = source.UiLanguageId
             };
-
-            return result;
         }
 
         /// <summary>
@@ -108,7 +100,7 @@ namespace Gradient.QUATAVIO.WCF.Offline
         {
             ArgumentValidator.EnsureArgumentNotNull(source, "source");
 
-            var result = new T
+            return new T
             {
                 AnswerId = source.Id,
                 AnswerParentId = source.ParentId,
@@ -116,8 +108,6 @@ namespace Gradient.QUATAVIO.WCF.Offline
                 FixedOrderIndex = source.FixedOrderIndex,
                 OrderIndex = source.OrderIndex
             };
-
-            return result;
         }
 
         /// <summary>
@@ -128,7 +118,7 @@ namespace Gradient.QUATAVIO.WCF.Offline
         {
             ArgumentValidator.EnsureArgumentNotNull(source, "source");
 
-            var result = new T
+            return new T
             {
                 AnswerId = source.AnswerId,
                 AnswerParentId = source.AnswerParentId,
@@ -136,8 +126,6 @@ namespace Gradient.QUATAVIO.WCF.Offline
                 FixedOrderIndex = source.FixedOrderIndex,
                 OrderIndex = source.OrderIndex
             };
-
-            return result;
         }
 
         /// <summary>
@@ -148,7 +136,7 @@ namespace Gradient.QUATAVIO.WCF.Offline
         {
             ArgumentValidator.EnsureArgumentNotNull(source, "source");
 
-            var result = new T
+            return new T
             {
                 QuestionId = source.QuestionId,
                 MinPoints = source.MinPoints,
@@ -162,8 +150,6 @@ namespace Gradient.QUATAVIO.WCF.Offline
                 QuestionCommonContentIsFloating = source.QuestionCommonContentIsFloating,
                 QuizRecipeRuleId = source.QuizRecipeRuleId
             };
-
-            return result;
         }
 
         /// <summary>
@@ -178,7 +164,7 @@ namespace Gradient.QUATAVIO.WCF.Offline
             // Points, scoring type and section come from the bundle, so every question drawn from
             // one bundle scores alike; only identity, type and answer mixing come from the
             // question itself.
-            var result = new T
+            return new T
             {
                 QuestionId = questionBundleQuestionSlice.QuestionId,
                 MinPoints = questionBundleSlice.MinPoints,
@@ -190,8 +176,6 @@ namespace Gradient.QUATAVIO.WCF.Offline
                 QuestionType = (QuestionTypesEnum)questionBundleQuestionSlice.QuestionTypeId,
                 EnableMixAnswers = questionBundleQuestionSlice.EnableMixAnswers
             };
-
-            return result;
         }
 
         /// <summary>
@@ -205,7 +189,7 @@ namespace Gradient.QUATAVIO.WCF.Offline
             // Points, scoring type and section come from the category pick, and identity and type
             // come from the selected question, so all questions drawn by one category pick share
             // one scoring setup.
-            var result = new T
+            return new T
             {
                 QuestionId = questionSelectorEntity.QuestionId,
                 MinPoints = questionCategorySlice.MinPoints,
@@ -217,8 +201,6 @@ namespace Gradient.QUATAVIO.WCF.Offline
                 QuestionType = (QuestionTypesEnum)questionSelectorEntity.QuestionTypeId,
                 EnableMixAnswers = questionSelectorEntity.EnableMixAnswers
             };
-
-            return result;
         }
 
         /// <summary>
@@ -229,15 +211,13 @@ namespace Gradient.QUATAVIO.WCF.Offline
         {
             ArgumentValidator.EnsureArgumentNotNull(source, "source");
 
-            var result = new QuizRecipeSectionSliceOffline
+            return new QuizRecipeSectionSliceOffline
             {
                 Id = source.Id,
                 IsStatic = source.IsStatic,
                 OrderIndex = source.OrderIndex,
                 QuizRecipeId = source.QuizRecipeId
             };
-
-            return result;
         }
     }
 }
