@@ -29,9 +29,7 @@ namespace Gradient.QUATAVIO.WCF.Offline.Packages
 
 			// Compact formatting is the default; set indentedFormatting only to make the output
 			// readable, since it makes the zip larger.
-			var result = JObjectConvert.ToJson(quizPaperTestResultPackage, indentedFormatting);
-
-			return result;
+			return JObjectConvert.ToJson(quizPaperTestResultPackage, indentedFormatting);
 		}
 
 		/// <summary>
@@ -44,9 +42,7 @@ namespace Gradient.QUATAVIO.WCF.Offline.Packages
 		{
 			ArgumentValidator.EnsureArgumentNotNull(quizResultPackage, "quizResultPackage");
 
-			var result = JObjectConvert.ToJson(quizResultPackage, indentedFormatting);
-
-			return result;
+			return JObjectConvert.ToJson(quizResultPackage, indentedFormatting);
 		}
 
 		/// <summary>
@@ -92,9 +88,7 @@ namespace Gradient.QUATAVIO.WCF.Offline.Packages
 		{
 			ArgumentValidator.EnsureArgumentNotNull(quizBigPackage, "quizBigPackage");
 
-			var result = JObjectConvert.ToJson(quizBigPackage, indentedFormatting);
-
-			return result;
+			return JObjectConvert.ToJson(quizBigPackage, indentedFormatting);
 		}
 
 		/// <summary>
@@ -126,9 +120,7 @@ namespace Gradient.QUATAVIO.WCF.Offline.Packages
 		{
 			ArgumentValidator.EnsureArgumentNotNull(quizSmallPackage, "quizSmallPackage");
 
-			var result = JObjectConvert.ToJson(quizSmallPackage, indentedFormatting);
-
-			return result;
+			return JObjectConvert.ToJson(quizSmallPackage, indentedFormatting);
 		}
 
 		/// <summary>

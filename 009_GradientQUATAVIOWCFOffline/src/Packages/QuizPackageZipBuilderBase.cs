@@ -84,8 +84,7 @@ namespace Gradient.QUATAVIO.WCF.Offline.Packages
 
 				// Create the zip file in memory
 				zipBuilder.CreateZip();
-				var zipContent = zipBuilder.ZipFileContent;
-				return zipContent;
+				return zipBuilder.ZipFileContent;
 			}
 		}
 

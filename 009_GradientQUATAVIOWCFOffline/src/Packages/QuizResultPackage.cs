@@ -102,8 +102,7 @@ namespace Gradient.QUATAVIO.WCF.Offline.Packages
         {
             if (this.QuizForms != null)
             {
-                var rootQuizForms = this.QuizForms.Where(x => !x.IsLinked).ToList();
-                return rootQuizForms;
+                return this.QuizForms.Where(x => !x.IsLinked).ToList();
             }
             return null;
         }
@@ -143,8 +142,7 @@ namespace Gradient.QUATAVIO.WCF.Offline.Packages
             var associatedPostQuizFormIds = this.GetAssociatedPostQuizFormIds(rootQuizFormId);
             if (associatedPostQuizFormIds != null)
             {
-                var postQuizForms = this.QuizForms.Where(x => x.Id.OfflineId.In(associatedPostQuizFormIds)).ToList();
-                return postQuizForms;
+                return this.QuizForms.Where(x => x.Id.OfflineId.In(associatedPostQuizFormIds)).ToList();
             }
             return null;
         }
