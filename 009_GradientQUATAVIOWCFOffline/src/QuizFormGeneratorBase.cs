@@ -284,8 +284,8 @@ namespace Gradient.QUATAVIO.WCF.Offline
             ArgumentValidator.EnsureArgumentNotNull(options, "options");
 
             Options = options;
-            DataLanguageId = 1;
-            UILanguageId = 1;
+            DataLanguageId = LanguageHelper.DefaultDataLanguageId;
+            UILanguageId = LanguageHelper.DefaultUiLanguageId;
 
             CurrentQuizInstanceId = -1;
 
