@@ -170,7 +170,7 @@ namespace Gradient.QUATAVIO.Common
 				}
 				else
 				{
-					ret = ((char)++nextCha).ToString();
+					ret = (++nextCha).ToString();
 				}
 			}
 			return ret;

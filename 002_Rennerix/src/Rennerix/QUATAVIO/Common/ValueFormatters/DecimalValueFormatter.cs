@@ -24,7 +24,7 @@ namespace Gradient.QUATAVIO.Common.ValueFormatters
 
 		protected override string InternalFormatValue(Decimal? value, params object[] args)
 		{
-			int decimalPlaces = (int) GetFromArgs(args, 0, 2);
+			int decimalPlaces = GetFromArgs(args, 0, 2);
 			string textForNullValue = GetFromArgs(args, 1, string.Empty);
 			CultureInfo culture = GetFromArgs(args, 2, CultureInfo.CurrentUICulture);
 
