@@ -112,9 +112,7 @@ namespace Gradient.QUATAVIO.Common.Helpers
 
 			var index = idCollection.IndexOf(recipeId.Value);
 
-			string variantName = VariantNames;
-
-			return variantName.Split(',')[index];
+			return VariantNames.Split(',')[index];
 		}
 
 		/// <summary>
