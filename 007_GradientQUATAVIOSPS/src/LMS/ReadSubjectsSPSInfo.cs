@@ -78,7 +78,7 @@ namespace Gradient.QUATAVIO.SPS.LMS
 			/// </summary>
 			public static SortColumn ByColumnName(string columnname)
 			{
-				var result = (SortColumn)null;
+				SortColumn result = null;
 				// A null name makes ContainsKey throw ArgumentNullException before this check can
 				// report it. An unknown name raises a plain Exception that echoes the name, so
 				// callers cannot catch this case by a narrower exception type.
@@ -853,7 +853,7 @@ namespace Gradient.QUATAVIO.SPS.LMS
 			/// </summary>
 			public static SearchColumn ByColumnName(string columnname)
 			{
-				var result = (SearchColumn)null;
+				SearchColumn result = null;
 				if (!SearchColumnDict.ContainsKey(columnname))
 				{
 					throw new Exception("Specified column name '" + columnname + "' does not exist in sps stored procedure");

@@ -64,7 +64,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
                 // Returns the instance stored when the map was built, so every call for the same
                 // name yields the same shared SortColumn object; the property getters below
                 // instead create a fresh one on each access.
-                result = (SortColumn)SortColumnDict[columnname];
+                result = SortColumnDict[columnname];
                 return result;
             }
             /// <summary>
@@ -223,7 +223,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
                     throw new Exception("Specified column name '" + columnname + "' does not exist in sps stored procedure");
                 // Strings are immutable, so sharing the stored value carries no risk of one caller
                 // changing another's column.
-                result = (string)FilterColumnDict[columnname];
+                result = FilterColumnDict[columnname];
                 return result;
             }
             public static string Id
@@ -371,7 +371,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
                 SearchColumn result = null;
                 if (!SearchColumnDict.ContainsKey(columnname))
                     throw new Exception("Specified column name '" + columnname + "' does not exist in sps stored procedure");
-                result = (SearchColumn)SearchColumnDict[columnname];
+                result = SearchColumnDict[columnname];
                 return result;
             }
             /// <summary>

@@ -69,7 +69,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
                 SortColumn result = null;
                 if (!SortColumnDict.ContainsKey(columnname))
                     throw new Exception("Specified column name '" + columnname + "' does not exist in sps stored procedure");
-                result = (SortColumn)SortColumnDict[columnname];
+                result = SortColumnDict[columnname];
                 return result;
             }
             /// <summary>
@@ -223,7 +223,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
                 string result = null;
                 if (!FilterColumnDict.ContainsKey(columnname))
                     throw new Exception("Specified column name '" + columnname + "' does not exist in sps stored procedure");
-                result = (string)FilterColumnDict[columnname];
+                result = FilterColumnDict[columnname];
                 return result;
             }
             public static string Id
@@ -368,7 +368,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
                 SearchColumn result = null;
                 if (!SearchColumnDict.ContainsKey(columnname))
                     throw new Exception("Specified column name '" + columnname + "' does not exist in sps stored procedure");
-                result = (SearchColumn)SearchColumnDict[columnname];
+                result = SearchColumnDict[columnname];
                 return result;
             }
             /// <summary>

@@ -68,7 +68,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
                 if (!Sort.SortColumnDict.ContainsKey(columnname)) {
                     throw new Exception("Specified column name '" + columnname + "' does not exist in sps stored procedure");
                 }
-                result = (SortColumn)Sort.SortColumnDict[columnname];
+                result = Sort.SortColumnDict[columnname];
                 return result;
             }
             private static Dictionary<string, SortColumn> SortColumnDict = new Dictionary<string, SortColumn>() 
@@ -141,7 +141,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
                 if (!FilterColumn.FilterColumnDict.ContainsKey(columnname)) {
                     throw new Exception("Specified column name '" + columnname + "' does not exist in sps stored procedure");
                 }
-                result = (string)FilterColumn.FilterColumnDict[columnname];
+                result = FilterColumn.FilterColumnDict[columnname];
                 return result;
             }
             private static Dictionary<string, string> FilterColumnDict = new Dictionary<string, string>() 
@@ -214,7 +214,7 @@ namespace Gradient.QUATAVIO.SPS.QUATAVIO
                 if (!Search.SearchColumnDict.ContainsKey(columnname)) {
                     throw new Exception("Specified column name '" + columnname + "' does not exist in sps stored procedure");
                 }
-                result = (SearchColumn)Search.SearchColumnDict[columnname];
+                result = Search.SearchColumnDict[columnname];
                 return result;
             }
             private static Dictionary<string, SearchColumn> SearchColumnDict = new Dictionary<string, SearchColumn>() 
