@@ -22,9 +22,9 @@ namespace Gradient.QUATAVIO.SPS.Conditions
                   params BaseSortCondition[] listCondition)
         {
             this.ListOfConditions = new SortConditionList();
-            foreach (BaseSortCondition searchCondition in listCondition)
+            foreach (BaseSortCondition sortCondition in listCondition)
             {
-                this.ListOfConditions.Add(searchCondition);
+                this.ListOfConditions.Add(sortCondition);
             }
         }
 
