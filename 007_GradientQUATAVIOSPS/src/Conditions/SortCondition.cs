@@ -34,9 +34,7 @@ namespace Gradient.QUATAVIO.SPS.Conditions
 
         public override string GetStringCondition()
         {
-            string strCondition = " " + this.Column.Name + " " + this.SortOrder.ToString() + " ";
-
-            return strCondition;
+            return " " + this.Column.Name + " " + this.SortOrder.ToString() + " ";
         }
 
         public override string ToString()

@@ -22,8 +22,7 @@ namespace Gradient.QUATAVIO.SPS.Conditions.Builder
         public string GetSQL()
         {
             var condition = BuildFinalCondition();
-            string strCondition = condition.GetStringCondition();
-            return strCondition;
+            return condition.GetStringCondition();
         }
 
         internal BaseSearchCondition BuildFinalCondition()
