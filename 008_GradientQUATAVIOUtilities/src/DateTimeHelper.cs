@@ -83,11 +83,9 @@ namespace Gradient.QUATAVIO.Utilities
             // culture arrived first.
             string key = (formatPattern ?? string.Empty) + formatCulture.TwoLetterISOLanguageName;
 
-            LocalDateTimePattern localDateTimePattern = LocalDateTimePatterns.GetOrAdd(
+            return LocalDateTimePatterns.GetOrAdd(
                 key: key,
                 valueFactory: k => LocalDateTimePattern.Create(formatPattern, formatCulture));
-
-            return localDateTimePattern;
         }
 
         /// <summary>
@@ -226,10 +224,8 @@ namespace Gradient.QUATAVIO.Utilities
 
             // A requested name with no matching zone is simply missing from the result; the Id
             // values are distinct, so ToDictionary does not throw on duplicate keys.
-            Dictionary<string, TimeZoneSimpleInfo> timeZoneCollection = timeZoneBclInfoCollection
+            return timeZoneBclInfoCollection
                 .ToDictionary(x => x.Name, x => x);
-
-            return timeZoneCollection;
         }
 
         /// <summary>

@@ -29,9 +29,7 @@ namespace Gradient.QUATAVIO.Utilities.Common
 
             // The cast drops the fraction toward zero, so 1234.9 ms becomes 1234 ms and -1.5 ms
             // becomes -1 ms; more than int.MaxValue milliseconds overflows the cast.
-            var truncatedTimespan = new TimeSpan(days: 0, hours: 0, minutes: 0, seconds: 0, milliseconds: (int)timespanInMs);
-
-            return truncatedTimespan;
+            return new TimeSpan(days: 0, hours: 0, minutes: 0, seconds: 0, milliseconds: (int)timespanInMs);
         }
 
         /// <summary>
@@ -44,9 +42,7 @@ namespace Gradient.QUATAVIO.Utilities.Common
             var timespanInMs = timespan.TotalMilliseconds;
 
             // Same truncation as the nullable overload, for example 2.0004 seconds gives 2000 ms.
-            var truncatedTimespan = new TimeSpan(days: 0, hours: 0, minutes: 0, seconds: 0, milliseconds: (int)timespanInMs);
-
-            return truncatedTimespan;
+            return new TimeSpan(days: 0, hours: 0, minutes: 0, seconds: 0, milliseconds: (int)timespanInMs);
         }
     }
 }

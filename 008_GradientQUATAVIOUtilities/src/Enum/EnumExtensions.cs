@@ -30,14 +30,13 @@ namespace Gradient.QUATAVIO.Utilities.Enum
         /// <returns>The underlying enum type.</returns>
         public static Type GetEnumTypeFromNullableEnum(this Type nullableEnumType)
         {
-            Type type = nullableEnumType;
-            if (type.IsNullableEnum())
+            if (nullableEnumType.IsNullableEnum())
             {
                 // For Nullable<E>, the only generic argument is E.
-                return type.GetGenericArguments()[0];
+                return nullableEnumType.GetGenericArguments()[0];
             }
 
-            throw new InvalidOperationException(string.Format("Type '{0}' is not nullable!", type));
+            throw new InvalidOperationException(string.Format("Type '{0}' is not nullable!", nullableEnumType));
         }
 
         /// <summary>
