@@ -300,14 +300,14 @@ namespace Gradient.QUATAVIO.Utilities
 
         public static DateTime GetWeekAheadTime(DateTime now)
         {
-            DateTime weekAgo = now.AddDays(7);
-            weekAgo = weekAgo.Subtract(weekAgo.TimeOfDay);
+            DateTime weekAhead = now.AddDays(7);
+            weekAhead = weekAhead.Subtract(weekAhead.TimeOfDay);
 
             // 86399 seconds moves to 23:59:59 of the day seven days ahead; for example, the 3rd at
             // 15:30 gives the 10th at 23:59:59.
-            weekAgo = weekAgo.AddSeconds(86399);
+            weekAhead = weekAhead.AddSeconds(86399);
 
-            return weekAgo;
+            return weekAhead;
         }
 
         #endregion Methods

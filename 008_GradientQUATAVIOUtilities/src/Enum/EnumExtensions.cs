@@ -19,8 +19,8 @@ namespace Gradient.QUATAVIO.Utilities.Enum
         /// <returns><c>true</c> if the type is a nullable enum type; otherwise, <c>false</c>.</returns>
         public static bool IsNullableEnum(this Type type)
         {
-            var u = Nullable.GetUnderlyingType(type);
-            return (u != null) && u.IsEnum;
+            var underlyingType = Nullable.GetUnderlyingType(type);
+            return (underlyingType != null) && underlyingType.IsEnum;
         }
 
         /// <summary>
