@@ -36,9 +36,9 @@ namespace Gradient.QUATAVIO.Formats
                     var nodeName = reader.Name.ToLower();
                     // Video and audio go through the same path as images, so one collection holds
                     // all media kinds.
-                    var isImage = nodeName.In("img", "video", "audio");
+                    var isMedia = nodeName.In("img", "video", "audio");
 
-                    if (isImage)
+                    if (isMedia)
                     {
                         bool isValidMedia = true;
                         if (reader.HasAttributes)
@@ -152,9 +152,9 @@ namespace Gradient.QUATAVIO.Formats
                 while (reader.Read())
                 {
                     var nodeName = reader.Name.ToLower();
-                    var isImage = nodeName.In("img", "video", "audio");
+                    var isMedia = nodeName.In("img", "video", "audio");
 
-                    if (isImage && reader.HasAttributes)
+                    if (isMedia && reader.HasAttributes)
                     {
                         var markupMedia = new MarkupMedia();
                         StorageEnums? storage = null;
@@ -278,13 +278,13 @@ namespace Gradient.QUATAVIO.Formats
                     while (reader.Read())
                     {
                         var nodeName = reader.Name.ToLower();
-                        var isImage = nodeName.In("img", "video", "audio");
+                        var isMedia = nodeName.In("img", "video", "audio");
                         switch (reader.NodeType)
                         {
                             case XmlNodeType.Element:
                                 if (nodeName != "html")
                                 {
-                                    if (isImage)
+                                    if (isMedia)
                                     {
                                         // When media are skipped no start element is written; the
                                         // matching end tag is also suppressed further down.
@@ -324,7 +324,7 @@ namespace Gradient.QUATAVIO.Formats
                                 xmlWriter.WriteComment(reader.Value);
                                 break;
                             case XmlNodeType.EndElement:
-                                if (nodeName != "html" && !(isImage && skipImages))
+                                if (nodeName != "html" && !(isMedia && skipImages))
                                 {
                                     xmlWriter.WriteFullEndElement();
                                 }
@@ -336,7 +336,7 @@ namespace Gradient.QUATAVIO.Formats
                         if (reader.HasAttributes && nodeName != "html")
                         {
 
-                            if (isImage && skipImages)
+                            if (isMedia && skipImages)
                             {
                             }
                             else
@@ -348,7 +348,7 @@ namespace Gradient.QUATAVIO.Formats
                                     // The rewrite applies only to an attribute whose value equals
                                     // a collected TempPath; for other attributes of a matched
                                     // element the else branch copies them as they are.
-                                    if (isImage && imagesList.Items.Count > 0 && imagesList.Items.Any(x => x.TempPath == reader.Value))
+                                    if (isMedia && imagesList.Items.Count > 0 && imagesList.Items.Any(x => x.TempPath == reader.Value))
                                     {
                                         try
                                         {

@@ -142,8 +142,8 @@ namespace Gradient.QUATAVIO.Formats
                             // These checks are run while the reader is on an attribute;
                             // GetAttribute still searches the owning element's attributes, so the
                             // result is the same for every attribute.
-                            Func<XmlReader, bool> f1 = reader => reader.GetAttribute(HtmlMarkupConsts.QuatavioAttributeImageId) != null;
-                            Func<XmlReader, bool> f2 = reader => reader.GetAttribute(HtmlMarkupConsts.QuatavioAttributeStorageId) != null;
+                            Func<XmlReader, bool> hasImageId = reader => reader.GetAttribute(HtmlMarkupConsts.QuatavioAttributeImageId) != null;
+                            Func<XmlReader, bool> hasStorageId = reader => reader.GetAttribute(HtmlMarkupConsts.QuatavioAttributeStorageId) != null;
 
                             // Перебираем все атрибуты данной ноды
                             // Например <img width="46" xmlns="" src="../../uploads/storageid/2013/6/253/e_gorya.png?ts=5007" height="50" imageid="253" storageid="2">
@@ -151,7 +151,7 @@ namespace Gradient.QUATAVIO.Formats
                             {
                                 // Если нода является image, video, audio и содержит все специфические атрибуты Quatavio (imageId, storageId), 
                                 // то используем особый метод записи атрибутов
-                                if (is_Image_or_Media && f1(rd) && f2(rd))
+                                if (is_Image_or_Media && hasImageId(rd) && hasStorageId(rd))
                                 {
                                     // If parsing fails, the attribute is copied through as it is
                                     // instead of aborting the whole conversion.
@@ -170,10 +170,10 @@ namespace Gradient.QUATAVIO.Formats
                                         {
                                             // A mediatype that does not parse is dropped, and then
                                             // no data-media-type attribute is written.
-                                            int mediaType_uint;
-                                            if (int.TryParse(rd.Value, out mediaType_uint))
+                                            int mediaTypeNumber;
+                                            if (int.TryParse(rd.Value, out mediaTypeNumber))
                                             {
-                                                mediaType = mediaType_uint;
+                                                mediaType = mediaTypeNumber;
                                             }
                                         }
                                         else if (rd.Name.ToLower() != HtmlMarkupConsts.HtmlAttributeSrc)
@@ -219,7 +219,7 @@ namespace Gradient.QUATAVIO.Formats
 
                             // The reader is still on the last attribute here, and the id checks
                             // again search the owning element.
-                            if (is_Image_or_Media && f1(rd) && f2(rd))
+                            if (is_Image_or_Media && hasImageId(rd) && hasStorageId(rd))
                             {
                                 wr.WriteStartAttribute(HtmlMarkupConsts.HtmlAttributeSrc);
                                 // For example, with a base path "/files/" the src becomes
