@@ -282,10 +282,10 @@ namespace Gradient.QUATAVIO.Formats
                         // The number is one more than the parent's current child count. For
                         // example, with two items already added the third gets "3.". Any non-"li"
                         // child already in the list shifts the numbering.
-                        var runs = parentPanel.ChildsCount + 1;
+                        var itemNumber = parentPanel.ChildsCount + 1;
 
                         child = new BulletDecoratorHost { Margin = new Thickness(10, 5, 0, 0) };
-                        var numberRun = new Run(string.Format("{0}.", runs));
+                        var numberRun = new Run(string.Format("{0}.", itemNumber));
                         ((BulletDecoratorHost)child).Bullet = new TextBlock(numberRun) { Margin = new Thickness(0, 0, 0, 0), Style = Application.Current.Resources["TListItemElement"] as Style };
                         if (element.HasChildNodes && element.ChildNodes.IsPureText())
                         {
@@ -299,18 +299,18 @@ namespace Gradient.QUATAVIO.Formats
 
                     if (element.ParentNode.Name.ToLower() == "ul")
                     {
-                        var fgListStyleType = this.GetListStyleType(element.ParentNode);
+                        var listStyleType = this.GetListStyleType(element.ParentNode);
 
                         child = new BulletDecoratorHost { Margin = new Thickness(10, 5, 0, 0) };
 
                         // GetListStyleType can return UpperRoman or LowerAlpha, but only Circle
                         // and Square get a bullet shape here. The other styles leave Bullet unset.
-                        if (fgListStyleType == ListStyleType.Circle)
+                        if (listStyleType == ListStyleType.Circle)
                         {
                             ((BulletDecoratorHost)child).Bullet = new Ellipse { Fill = Brushes.Black, Stroke = Brushes.White, StrokeThickness = 1, Width = 8, Height = 8 };
                         }
 
-                        if (fgListStyleType == ListStyleType.Square)
+                        if (listStyleType == ListStyleType.Square)
                         {
                             ((BulletDecoratorHost)child).Bullet = new System.Windows.Shapes.Rectangle { Fill = Brushes.Black, Stroke = Brushes.White, StrokeThickness = 1, Width = 8, Height = 8 };
                         }
