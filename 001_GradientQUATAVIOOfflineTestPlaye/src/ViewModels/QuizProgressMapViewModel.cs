@@ -1,137 +1,97 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Gradient.QUATAVIO.Offline.TestPlayer.Code.Quiz;
+using Gradient.QUATAVIO.Offline.TestPlayer.Models;
+
 namespace Gradient.QUATAVIO.Offline.TestPlayer.ViewModels
 {
-    using System;
-    using System.Collections.Generic;
-    using Gradient.QUATAVIO.Offline.TestPlayer.Code;
-    using Gradient.QUATAVIO.Offline.TestPlayer.Code.Extensions;
-    using Gradient.QUATAVIO.Offline.TestPlayer.Code.Quiz;
-    using Gradient.QUATAVIO.Offline.TestPlayer.Models;
-    using Gradient.QUATAVIO.Offline.TestPlayer.Resources;
-
     /// <summary>
-    /// Base for one entry on the progress map. Each entry wraps a quiz page and navigates to it
-    /// through the quiz navigation service.
+    /// Builds one page entry per navigation page and keeps the entry for the current page marked.
     /// </summary>
-    public abstract class QuizProgressMapPageViewModel : ViewModelBase
+    public class QuizProgressMapViewModel : ViewModelBase
     {
         private IServiceProvider serviceProvider;
 
         private QuizNavigationService quizNavigationService;
+        private QuizExecutionService quizExecutionService;
 
-        private bool isCurrent;
+        private List<QuizProgressMapPageViewModel> pages;
 
-        private QuizPage model;
-
-        private System.Windows.Input.ICommand navigateToCommand;
-
-        public QuizProgressMapPageViewModel(IServiceProvider serviceProvider, QuizPage model)
+        public QuizProgressMapViewModel(IServiceProvider serviceProvider)
         {
             this.serviceProvider = serviceProvider;
-            this.model = model;
 
-            // The command is gated by CanNavigateTo, so the entry is disabled whenever the service
-            // refuses the page index.
-            this.navigateToCommand = new DelegateCommand(s => this.NavigateTo(), s => this.CanNavigateTo());
+            quizNavigationService = (QuizNavigationService)serviceProvider.GetService(typeof(QuizNavigationService));
+            quizExecutionService = (QuizExecutionService)serviceProvider.GetService(typeof(QuizExecutionService));
+
+            quizNavigationService.CurrentPageChanged += quizNavigationService_CurrentPageChanged;
+
+            pages = CreatePages();
         }
 
-        public bool IsCurrent
+        #region Properties
+
+        public List<QuizProgressMapPageViewModel> Pages
         {
-            get { return this.isCurrent; }
-            set
+            get { return pages; }
+        }
+
+        #endregion
+
+        /// <summary>
+        /// Entries are added in page order, so list index i matches navigation page index i.
+        /// CurrentPageChanged depends on this.
+        /// </summary>
+        private List<QuizProgressMapPageViewModel> CreatePages()
+        {
+            List<QuizProgressMapPageViewModel> viewModels = new List<QuizProgressMapPageViewModel>();
+            for (int i = 0; i < quizNavigationService.PageCount; i++)
             {
-                if (this.isCurrent != value)
+                QuizPage page = quizExecutionService.GetPage(i);
+
+                QuizQuestionsPage questionsPage = page as QuizQuestionsPage;
+                if (questionsPage != null)
                 {
-                    this.isCurrent = value;
-                    this.OnPropertyChanged("IsCurrent");
+                    // Each question cell keeps its page so that navigating to it can first go to
+                    // that page.
+                    List<QuizProgressMapQuestionViewModel> questionViewModels = questionsPage.Questions
+                        .Select(q => new QuizProgressMapQuestionViewModel(serviceProvider, page, q)).ToList();
+
+                    viewModels.Add(new QuizProgressMapQuestionsPageViewModel(serviceProvider, questionsPage, questionViewModels));
+                }
+                else
+                {
+                    QuizSectionPage sectionPage = page as QuizSectionPage;
+                    if (page != null)
+                    {
+                        viewModels.Add(new QuizProgressMapSectionPageViewModel(serviceProvider, sectionPage));
+                    }
                 }
             }
+
+            return viewModels;
         }
 
         /// <summary>
-        /// Resolved on first use rather than in the constructor. The service only needs to be
-        /// registered by the time a command runs. A null result is not cached and is asked for
-        /// again on the next access.
+        /// Every page is cleared first so that exactly one page is current. The index must be
+        /// within the list built by CreatePages.
         /// </summary>
-        private QuizNavigationService QuizNavigationService
+        private void quizNavigationService_CurrentPageChanged(object sender, EventArgs e)
         {
-            get
+            // set current page
+            foreach (QuizProgressMapPageViewModel pageViewModel in pages)
             {
-                if (this.quizNavigationService == null)
-                {
-                    this.quizNavigationService = (QuizNavigationService)this.serviceProvider.GetService(typeof(QuizNavigationService));
-                }
-                return this.quizNavigationService;
+                pageViewModel.IsCurrent = false;
             }
+
+            pages[quizNavigationService.CurrentPageIndex].IsCurrent = true;
         }
 
-        public System.Windows.Input.ICommand NavigateToCommand
+        protected override void OnDispose()
         {
-            get { return this.navigateToCommand; }
+            quizNavigationService.CurrentPageChanged -= quizNavigationService_CurrentPageChanged;
+            base.OnDispose();
         }
-
-        private void NavigateTo()
-        {
-            this.QuizNavigationService.NavigateToPage(this.model);
-        }
-
-        private bool CanNavigateTo()
-        {
-            // The check passes the page's InternalPageIndex, while navigation passes the page
-            // itself.
-            return this.QuizNavigationService.CanNavigateToPage(this.model.InternalPageIndex);
-        }
-    }
-
-    /// <summary>
-    /// Entry for a questions page. The question view models are supplied by the caller and exposed
-    /// as given.
-    /// </summary>
-    public class QuizProgressMapQuestionsPageViewModel : QuizProgressMapPageViewModel
-    {
-        public QuizProgressMapQuestionsPageViewModel(IServiceProvider serviceProvider, QuizQuestionsPage model, IEnumerable<QuizProgressMapQuestionViewModel> questions)
-            :
-            base(serviceProvider, model)
-        {
-            this.questions = questions;
-        }
-
-        public IEnumerable<QuizProgressMapQuestionViewModel> Questions
-        {
-            get { return this.questions; }
-        }
-
-        private IEnumerable<QuizProgressMapQuestionViewModel> questions;
-    }
-
-    public class QuizProgressMapSectionPageViewModel : QuizProgressMapPageViewModel
-    {
-        public QuizProgressMapSectionPageViewModel(IServiceProvider serviceProvider, QuizSectionPage page)
-            :
-            base(serviceProvider, page)
-        {
-            this.page = page;
-        }
-
-        public string SectionName
-        {
-            get { return this.GetSectionName(); }
-        }
-
-        private string GetSectionName()
-        {
-            // A header section gets the start label and a footer section gets the end label, both
-            // with the section index. Any other type yields an empty string.
-            switch (page.Section.Type)
-            {
-                case SectionType.Header:
-                    return Strings.ViewsInternal.QuizExecutionInternal.ProgressMapInternal.SectionStart(this.page.Section.Index);
-                case SectionType.Footer:
-                    return Strings.ViewsInternal.QuizExecutionInternal.ProgressMapInternal.SectionEnd(this.page.Section.Index);
-                default:
-                    return "";
-            }
-        }
-
-        private QuizSectionPage page;
     }
 }
