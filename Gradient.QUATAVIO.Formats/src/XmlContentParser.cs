@@ -274,15 +274,12 @@ namespace Gradient.QUATAVIO.Formats
                     }
 
                     // An "li" under "ol" or "ul" replaces the child built above with a bullet
-                    // decorator. The text-only content set a few lines up is dropped except where
-                    // the "ol" branch copies InnerText back in. For "ul" the inner host is always
-                    // empty and gets filled by the child loop only when renderChildren is true.
+                    // decorator, whose inner host takes the text-only content again.
                     if (element.ParentNode.Name.ToLower() == "ol")
                     {
-                        // The number is one more than the parent's current child count. For
-                        // example, with two items already added the third gets "3.". Any non-"li"
-                        // child already in the list shifts the numbering.
-                        var itemNumber = parentPanel.ChildsCount + 1;
+                        // The number is one more than the count of "li" items before this one. For
+                        // example, the third item gets "3.".
+                        var itemNumber = element.ParentNode.ChildNodes.Cast<XmlNode>().TakeWhile(x => x != element).Count(x => x.Name.ToLower() == "li") + 1;
 
                         child = new BulletDecoratorHost { Margin = new Thickness(10, 5, 0, 0) };
                         var numberRun = new Run(string.Format("{0}.", itemNumber));
@@ -315,7 +312,14 @@ namespace Gradient.QUATAVIO.Formats
                             ((BulletDecoratorHost)child).Bullet = new System.Windows.Shapes.Rectangle { Fill = Brushes.Black, Stroke = Brushes.White, StrokeThickness = 1, Width = 8, Height = 8 };
                         }
 
-                        ((BulletDecoratorHost)child).Child = new TextBlockHost { Margin = new Thickness(5, 0, 0, 0), Style = Application.Current.Resources["TListItemElement"] as Style };
+                        if (element.HasChildNodes && element.ChildNodes.IsPureText())
+                        {
+                            ((BulletDecoratorHost)child).Child = new TextBlockHost { Text = element.InnerText, Margin = new Thickness(5, 0, 0, 0), Style = Application.Current.Resources["TListItemElement"] as Style };
+                        }
+                        else
+                        {
+                            ((BulletDecoratorHost)child).Child = new TextBlockHost { Margin = new Thickness(5, 0, 0, 0), Style = Application.Current.Resources["TListItemElement"] as Style };
+                        }
                     }
 
                     break;
@@ -495,12 +499,26 @@ namespace Gradient.QUATAVIO.Formats
                                         break;
                                     case "color":
                                         // The colour text goes through WPF's ColorConverter. An
-                                        // unparsable value throws here and is not caught.
-                                        run.Foreground = GetBrush(valueString);
+                                        // unparsable value leaves the colour unchanged.
+                                        try
+                                        {
+                                            run.Foreground = GetBrush(valueString);
+                                        }
+                                        catch (Exception ex)
+                                        {
+                                            Console.WriteLine(ex);
+                                        }
 
                                         break;
                                     case "background-color":
-                                        run.Background = GetBrush(valueString);
+                                        try
+                                        {
+                                            run.Background = GetBrush(valueString);
+                                        }
+                                        catch (Exception ex)
+                                        {
+                                            Console.WriteLine(ex);
+                                        }
 
                                         break;
                                     case "text-decoration":
@@ -626,7 +644,14 @@ namespace Gradient.QUATAVIO.Formats
                                 switch (nameString)
                                 {
                                     case "background-color":
-                                        textBlock.Background = GetBrush(valueString);
+                                        try
+                                        {
+                                            textBlock.Background = GetBrush(valueString);
+                                        }
+                                        catch (Exception ex)
+                                        {
+                                            Console.WriteLine(ex);
+                                        }
 
                                         break;
                                     case "padding-left":
@@ -634,10 +659,17 @@ namespace Gradient.QUATAVIO.Formats
                                         var padding = textBlock.Padding;
                                         // Only Left is replaced and the other sides are kept. For
                                         // example, "8px" gives a left padding of 8. A non-numeric
-                                        // value throws.
+                                        // value leaves the padding unchanged.
                                         padding = new Thickness(padding.Left, textBlock.Padding.Top, textBlock.Padding.Right, textBlock.Padding.Bottom);
-                                        padding.Left = Convert.ToDouble(valueString);
-                                        textBlock.Padding = padding;
+                                        try
+                                        {
+                                            padding.Left = Convert.ToDouble(valueString);
+                                            textBlock.Padding = padding;
+                                        }
+                                        catch (Exception ex)
+                                        {
+                                            Console.WriteLine(ex);
+                                        }
                                         break;
                                 }
                             }

@@ -456,11 +456,11 @@ namespace Gradient.QUATAVIO.WCF.Offline
                 if (this.Options.ProcessPostInstances)
                 {
                     this.GeneratePostInstances();
+                    this.CanCommit = this.IsGenerateSuccess();
                 }
             }
             
-            // Checked again after post instances, because their generation may run into an error
-            // path.
+            // Checked again after post instances, because a failed one clears CanCommit above.
             if (this.CanCommit)
             {
                 this.GeneratorActionResult.Action = ActionEnum.Inserted;
@@ -784,6 +784,9 @@ namespace Gradient.QUATAVIO.WCF.Offline
                 if (currentSectionPaging == null)
                 {
                     this.Log($"Could not find currentSectionPaging for sectionId - {currentSectionId}, currentRecipeId - {currentRecipeId} ", LogMessageType.Error);
+                    this.HandleGenerationResult(QuizFormGeneratorStatusEnum.NoQuizRecipePagings);
+                    this.GeneratorActionResult.Result = ResultEnum.Error;
+                    return result;
                 }
 
                 var questionsRealtedToQuizRecipeRule = new List<IQuizFormQuestionSlave>();
@@ -796,8 +799,7 @@ namespace Gradient.QUATAVIO.WCF.Offline
                 // The mapping keys are 1-based question positions and its values are 1-based page
                 // numbers. Subtracting one gives the 0-based page within this section. With
                 // division "2,3" and 7 questions, positions 1-2 map to page 0, 3-5 to page 1 and
-                // 6-7 to page 2. A null paging was only logged above, so this line still
-                // dereferences it.
+                // 6-7 to page 2.
                 var pageIndexMapping = this.CreatePageIndexMapping(currentSectionPaging.PageDivision, questionsRealtedToQuizRecipeRule.Count);
                 for (int i = 0; i < questionsRealtedToQuizRecipeRule.Count; i++)
                 {
@@ -881,7 +883,7 @@ namespace Gradient.QUATAVIO.WCF.Offline
                     }
                 }
 
-                if (this.QuizInstance.MixPages)
+                if (this.QuizInstance.MixPages && result.Any())
                 {
                     // The starting index is read before the shuffle, so after reordering the pages
                     // are renumbered from the section's original first page.
@@ -1312,10 +1314,10 @@ namespace Gradient.QUATAVIO.WCF.Offline
             }
             else if (questionSlave.QuestionType == QuestionTypesEnum.CorrectOrderSequence)
             {
-                // Answers with any fixed position are left in their stored order. Otherwise
-                // reshuffling repeats until at least one answer is away from its 0-based
-                // OrderIndex, so the sequence is never shown already solved.
-                if (questionSlave.Answers.All(x => x.FixedOrderIndex == null))
+                // Answers with any fixed position, or fewer than two answers, are left in their
+                // stored order. Otherwise reshuffling repeats until at least one answer is away
+                // from its 0-based OrderIndex, so the sequence is never shown already solved.
+                if (questionSlave.Answers.Count > 1 && questionSlave.Answers.All(x => x.FixedOrderIndex == null))
                 {
                     questionSlave.Answers.Shuffle(this.GetRandom(((int)DateTime.Now.Ticks & 0x0000FFFF)));
 

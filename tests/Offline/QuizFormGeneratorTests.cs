@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading.Tasks;
 using Gradient.QUATAVIO.Enums;
 using Gradient.QUATAVIO.Enums.QUATAVIO;
 using Gradient.QUATAVIO.WCF.Offline;
@@ -163,12 +164,43 @@ namespace Gradient.QUATAVIO.Tests.Offline
             Assert.NotEqual(new[] { 10, 11, 12 }, answerIds);
         }
 
+        [Fact]
+        public void GenerateEndsWithOrderingQuestionOfOneAnswer()
+        {
+            var question = Question(1, QuestionTypesEnum.Ordering);
+            question.QuestionAnswers.RemoveRange(1, 2);
+            var generator = Generator(Bundle(100, new[] { Recipe(1, "1", question) }, new[] { question }));
+
+            var generating = Task.Run(() => generator.Generate(UserId));
+
+            Assert.True(generating.Wait(10000));
+            Assert.True(generating.Result.IsSuccess());
+        }
+
+        [Fact]
+        public void GenerateMixesPagesPastSectionWithoutQuestions()
+        {
+            var questions = new[] { Question(1), Question(2) };
+            var recipe = Recipe(1, "1", questions);
+            recipe.QuizRecipeSections.Add(new QuizRecipeSectionOffline { Id = 2, QuizRecipeId = 1 });
+            recipe.QuizRecipeRules.Add(new QuizRecipeRuleOffline { Id = 2, QuizRecipeId = 1, QuizRecipeSectionId = 2 });
+            recipe.QuizRecipePagings.Add(new QuizRecipePagingOffline { QuizRecipeId = 1, QuizRecipeSectionId = 2, PageDivision = "1" });
+            var root = Bundle(100, new[] { recipe }, questions);
+            root.QuizInstance.QuizInstance.MixPages = true;
+            var generator = Generator(root);
+
+            Assert.True(generator.Generate(UserId).IsSuccess());
+            Assert.Equal(new[] { 0, 1 }, generator.GetGeneratedQuizFormQuestions().Select(x => x.PageIndex).OrderBy(x => x));
+        }
+
         [Theory]
         [InlineData("NoExecution", QuizFormGeneratorStatusEnum.MissingQuizInstanceExecution, ResultEnum.Success)]
         [InlineData("NotParticipant", QuizFormGeneratorStatusEnum.UserDoesNotBelongToQuizInstanceExecution, ResultEnum.Success)]
         [InlineData("NoRecipe", QuizFormGeneratorStatusEnum.QuizFormHasNoQuizRecipe, ResultEnum.Success)]
         [InlineData("Duplicate", QuizFormGeneratorStatusEnum.DuplicatedQuestionDefined, ResultEnum.Error)]
         [InlineData("ShortBundle", QuizFormGeneratorStatusEnum.NotEnoughQuesions, ResultEnum.Error)]
+        [InlineData("NoPaging", QuizFormGeneratorStatusEnum.NoQuizRecipePagings, ResultEnum.Error)]
+        [InlineData("PostNoRecipe", QuizFormGeneratorStatusEnum.QuizFormHasNoQuizRecipe, ResultEnum.Success)]
         public void GenerateReportsErrorStatus(string fault, QuizFormGeneratorStatusEnum status, ResultEnum result)
         {
             var question = Question(1);
@@ -177,8 +209,12 @@ namespace Gradient.QUATAVIO.Tests.Offline
             {
                 recipe.QuizRecipeQuestionBundles.Add(new QuizRecipeQuestionBundleUnitOffline { QuizRecipeQuestionBundle = new QuizRecipeQuestionBundleOffline { Id = 7, QuizRecipeId = 1, QuizRecipeRuleId = 1, NumberOfQuestions = 1 } });
             }
-            var root = Bundle(100, fault == "NoRecipe" ? new QuizRecipeUnitOffline[0] : new[] { recipe }, new[] { question });
-            var generator = fault == "NoExecution" ? new QuizFormGeneratorOffline(new QuizFormGeneratorOptionsOffline { InstanceBundle = root }) : Generator(root);
+            if (fault == "NoPaging")
+            {
+                recipe.QuizRecipePagings.Clear();
+            }
+            var root = Bundle(100, fault == "NoRecipe" ? new QuizRecipeUnitOffline[0] : new[] { recipe }, new[] { question }, fault == "PostNoRecipe" ? new[] { 200 } : new int[0]);
+            var generator = fault == "NoExecution" ? new QuizFormGeneratorOffline(new QuizFormGeneratorOptionsOffline { InstanceBundle = root }) : Generator(root, Bundle(200, new QuizRecipeUnitOffline[0], new QuestionUnitOffline[0]));
 
             var generated = generator.Generate(fault == "NotParticipant" ? UserId + 1 : UserId);
 

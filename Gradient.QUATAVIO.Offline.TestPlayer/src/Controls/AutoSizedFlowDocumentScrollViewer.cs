@@ -105,8 +105,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Controls
         /// <summary>
         /// Returns (full width, widest unbreakable piece). Blocks take the maximum of their
         /// children, while inline runs add up, because inlines sit side by side on one line. Once
-        /// the constraint width is reached, the result is (available width, 0), so the second value
-        /// is lost in that case.
+        /// the constraint width is reached, the result is (available width, widest piece so far).
         /// </summary>
         private Tuple<double, double> GetMaxWidth(FrameworkContentElement element, Size availableSize, FrameworkContentElement parent)
         {
@@ -124,7 +123,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Controls
                     // Stops walking further blocks once the finite width is already used up; with
                     // infinite width this never triggers.
                     if (HasReachedAvailableWidth(width, availableSize))
-                        return Tuple.Create(availableSize.Width, 0.0);
+                        return Tuple.Create(availableSize.Width, unbreakableWidth);
                 }
 
                 return Tuple.Create(width, unbreakableWidth);
@@ -148,7 +147,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Controls
                     }
 
                     if (HasReachedAvailableWidth(width, availableSize))
-                        return Tuple.Create(availableSize.Width, 0.0);
+                        return Tuple.Create(availableSize.Width, width);
                     return Tuple.Create(width, width);
                 }
                 if (element is Paragraph)
@@ -167,7 +166,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Controls
                         unbreakableWidth = Math.Max(unbreakableWidth, tuple.Item2);
 
                         if (HasReachedAvailableWidth(width, availableSize))
-                            return Tuple.Create(availableSize.Width, 0.0);
+                            return Tuple.Create(availableSize.Width, unbreakableWidth);
                     }
 
                     return Tuple.Create(width, unbreakableWidth);
@@ -186,7 +185,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Controls
                             unbreakableWidth = Math.Max(unbreakableWidth, tuple.Item2);
 
                             if (HasReachedAvailableWidth(width, availableSize))
-                                return Tuple.Create(availableSize.Width, 0.0);
+                                return Tuple.Create(availableSize.Width, unbreakableWidth);
                         }
                     }
 
@@ -204,7 +203,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Controls
                         unbreakableWidth = Math.Max(unbreakableWidth, tuple.Item2);
 
                         if (HasReachedAvailableWidth(width, availableSize))
-                            return Tuple.Create(availableSize.Width, 0.0);
+                            return Tuple.Create(availableSize.Width, unbreakableWidth);
                     }
 
                     return Tuple.Create(width, unbreakableWidth);
@@ -225,7 +224,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Controls
                         unbreakableWidth = Math.Max(unbreakableWidth, tuple.Item2);
 
                         if (HasReachedAvailableWidth(width, availableSize))
-                            return Tuple.Create(availableSize.Width, 0.0);
+                            return Tuple.Create(availableSize.Width, unbreakableWidth);
                     }
 
                     return Tuple.Create(width, unbreakableWidth);
@@ -248,7 +247,7 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Controls
                         unbreakableWidth = Math.Max(unbreakableWidth, tuple.Item2);
 
                         if (HasReachedAvailableWidth(width, availableSize))
-                            return Tuple.Create(availableSize.Width, 0.0);
+                            return Tuple.Create(availableSize.Width, unbreakableWidth);
                     }
 
                     return Tuple.Create(width, unbreakableWidth);

@@ -74,9 +74,9 @@ namespace Gradient.QUATAVIO.Offline.TestPlayer.Code.Navigation
 
         public void NavigateTo(Type navigableContentType)
         {
-            // The cast picks the overload that takes a back type, so this navigates with no back
-            // screen at all, not the registered default back screen.
-            NavigateTo(navigableContentType, (Type)null);
+            // The cast picks the overload that takes parameters, so the registered default back
+            // screen is kept, as in the generic overload.
+            NavigateTo(navigableContentType, (object)null);
         }
 
         public void NavigateTo(Type navigableContentType, object parameters)
